@@ -1,0 +1,15 @@
+using Slush.XuiRuntime;
+using FlatRedBall.Xml;
+using XuiEditor.GeneratedXuis;
+using Slush.Graphics;
+using CoreXui;
+using XuiEditor.GeneratedXuis.CoreXui;
+namespace Slush.GeneratedXuis.screens
+{
+    /// <summary>
+    /// Holds no members, so nothing is added for the mobile controls screen here.
+    /// </summary>
+    public class MobileControlsXuis
+    {
+    }
+}

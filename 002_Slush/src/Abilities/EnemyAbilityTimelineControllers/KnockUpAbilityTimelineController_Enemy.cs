@@ -1,0 +1,60 @@
+using FlatRedBall;
+using FlatRedBall.Math;
+using Slush.Entities;
+using Slush.Collision;
+
+namespace Slush.Abilities.EnemyAbilityTimelineControllers
+{
+    public class KnockUpAbilityTimelineController_Enemy : AbilityTimelineController
+    {
+        private IEnemyAbilityUser mIEnemyAbilityUser;
+
+        public KnockUpAbilityTimelineController_Enemy(IEnemyAbilityUser abilityUser)
+        {
+            mIEnemyAbilityUser = abilityUser;
+            mAbilityUser = abilityUser;
+            AnimationStartName = "knockback_start";
+            AnimationEndName = "knockback_end";
+
+            InitializeAbility();
+        }
+
+
+        void InitializeAbility()
+        {
+            AddFrame(new AbilityFrame(mAbilityUser)
+            {
+                FrameNumber = 0,
+                canCancel = false,
+                canTurn = false,
+                canInputMovement = false,
+                isInvincible = true,
+                clearAttacks = mAbilityUser.ClearAttacks,
+                velocity = { X = -6, Y = -(GlobalData.EnemyKnockupVelocity * 1.35f ) },
+                YAccelerationFrame = 1.5f
+            });
+
+            AddFrame(new AbilityFrame(mAbilityUser)
+            {
+                FrameNumber = 29,
+                velocity = { X = 0, Z = 0 },
+                CanGetUp = true,
+            });
+
+            AddFrame(new AbilityFrame(mAbilityUser)
+            {
+                FrameNumber = 64,
+                CanGetUp = false,
+                timeline = { startFrame = "getup_start" }
+            });
+
+            AddFrame(new AbilityFrame(mAbilityUser)
+            {
+                FrameNumber = 79,
+                canInputMovement = true,
+                isInvincible = false,
+                canCancel = true
+            });
+        }
+    }
+}

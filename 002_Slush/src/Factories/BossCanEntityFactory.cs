@@ -1,0 +1,144 @@
+#if FRB_XNA || WINDOWS_8 || MONODROID
+using Keys = Microsoft.Xna.Framework.Input.Keys;
+#endif
+using FlatRedBall.Graphics;
+using FlatRedBall.Math;
+using Slush.Entities;
+using Slush.Performance;
+using Slush.Entities.EnvironmentObjects;
+#if FRB_XNA || WINDOWS_8 || SILVERLIGHT || XBOX360 || MONODROID
+using Matrix = Microsoft.Xna.Framework.Matrix;
+using Vector2 = Microsoft.Xna.Framework.Vector2;
+using Vector3 = Microsoft.Xna.Framework.Vector3;
+using Vector4 = Microsoft.Xna.Framework.Vector4;
+using Quaternion = Microsoft.Xna.Framework.Quaternion;
+#endif
+
+namespace Slush.Factories
+{
+	public class BossCanEntityFactory : IEntityFactory
+	{
+		static string mContentManagerName;
+		static PoolList<BossCanEntity> mPool = new PoolList<BossCanEntity>();
+
+		static PositionedObjectList<BossCanEntity> mScreenListReference;
+		public static PositionedObjectList<BossCanEntity> ScreenListReference
+		{
+			get { return BossCanEntityFactory.mScreenListReference; }
+			set { BossCanEntityFactory.mScreenListReference = value; }
+		}
+
+
+		static PositionedObjectList<XuiEntity> mBaseScreenListReference;
+
+		public static System.Action<Slush.Entities.EnvironmentObjects.BossCanEntity> EntitySpawned;
+
+		private static BossCanEntityFactory mSelf;
+		public static BossCanEntityFactory Self
+		{
+			get
+			{
+				if (mSelf == null)
+				{
+					mSelf = new BossCanEntityFactory();
+				}
+				return mSelf;
+			}
+		}
+        
+        public BossCanEntityFactory() { }
+		
+		public static BossCanEntity CreateNew()
+		{
+			return CreateNew(null);
+		}
+
+		public static BossCanEntity CreateNew(FlatRedBall.Graphics.Layer layer)
+		{
+			if (string.IsNullOrEmpty(mContentManagerName))
+			{
+				throw new System.Exception("You must first initialize the factory to use it.");
+			}
+
+			BossCanEntity entity = null;
+
+
+			// Processing CreateNew for normal entities
+			
+				entity = new Slush.Entities.EnvironmentObjects.BossCanEntity(mContentManagerName, false);
+
+				entity.AddToManagers(layer);
+
+
+			if (mScreenListReference != null)
+			{
+				mScreenListReference.Add(entity);
+			}
+			if (mBaseScreenListReference != null)
+			{
+				mBaseScreenListReference.Add((Slush.Entities.XuiEntity)entity);
+			}
+
+			if (EntitySpawned != null)
+			{
+				EntitySpawned(entity);
+			}
+			
+			return entity;
+		}
+
+		public static void Initialize(PositionedObjectList<BossCanEntity> listFromScreen, string contentManager)
+		{
+			mContentManagerName = contentManager;
+			mScreenListReference = listFromScreen;
+		}
+		public static void Initialize(PositionedObjectList<XuiEntity> listFromScreen, string contentManager)
+		{
+			mContentManagerName = contentManager;
+			mBaseScreenListReference = listFromScreen;
+		}
+
+		public static void Destroy()
+		{
+			mContentManagerName = null;
+			mScreenListReference = null;
+			mPool.Clear();
+			EntitySpawned = null;
+			
+		}
+
+		private static void FactoryInitialize()
+		{
+			int numberOfEntitiesToPreload = 20;
+
+			// because this is a factory, we need to pre-create several entities
+			// and add them to the pool
+			for (int i = 0; i < numberOfEntitiesToPreload; i++)
+			{
+				BossCanEntity entityToAdd = new BossCanEntity(mContentManagerName, false);
+				mPool.AddToPool(entityToAdd);
+			}
+		}
+
+		public static void MakeUnused(BossCanEntity objectToMakeUnused)
+		{
+ 			MakeUnused(objectToMakeUnused, true);
+		}
+
+		public static void MakeUnused(BossCanEntity objectToMakeUnused, bool callDestroy)
+		{	
+			if(callDestroy)
+				objectToMakeUnused.Destroy();
+		}
+
+        object IEntityFactory.CreateNew()
+        {
+            return CreateNew();
+        }
+
+        object IEntityFactory.CreateNew(FlatRedBall.Graphics.Layer layer)
+        {
+            return CreateNew(layer);
+        }
+    }
+}

@@ -1,0 +1,127 @@
+using FlatRedBall;
+using FlatRedBall.Graphics;
+#if FRB_XNA || SILVERLIGHT
+using Microsoft.Xna.Framework.Graphics;
+#endif
+using FlatRedBall.Math.Geometry;
+using FlatRedBall.Utilities;
+using Slush.Entities;
+using Slush.Entities.Enemies;
+using Slush.Entities.HUD;
+using Slush.Entities.VisualEffects;
+using Slush.Entities.Weapons;
+using Slush.Performance;
+using Slush.Entities.EnvironmentObjects;
+using Slush.Entities.Tiles;
+using Slush.Entities.Collectables;
+
+namespace Slush.Factories
+{
+    public class FireBreathFactory : IEntityFactory
+    {
+        static string mContentManagerName;
+        static PoolList<FireBreath> mPool = new PoolList<FireBreath>();
+
+        static FlatRedBall.Math.PositionedObjectList<FireBreath> mScreenListReference;
+        static FlatRedBall.Math.PositionedObjectList<Slush.Entities.XuiEntity> mBaseScreenListReference;
+        public static System.Action<FireBreath> EntitySpawned;
+        static FireBreathFactory mSelf;
+        public static FireBreath CreateNew()
+        {
+            return CreateNew(null);
+        }
+
+        public static FireBreath CreateNew(Layer layer)
+        {
+            if (string.IsNullOrEmpty(mContentManagerName))
+            {
+                throw new System.Exception("You must first initialize the factory to use it.");
+            }
+            FireBreath returnObject = null;
+            returnObject = new FireBreath(mContentManagerName, addToManagers:false);
+            
+            returnObject.AddToManagers(layer);
+
+            if (mScreenListReference != null) mScreenListReference.Add(returnObject);
+            if (mBaseScreenListReference != null) mBaseScreenListReference.Add(returnObject);
+            if (EntitySpawned != null) EntitySpawned(returnObject);
+            return returnObject;
+        }
+        public static void Initialize(FlatRedBall.Math.PositionedObjectList<FireBreath> listFromScreen, string contentManager)
+        {
+            mContentManagerName = contentManager;
+            mScreenListReference = listFromScreen;
+        }
+
+
+
+
+        public static void Initialize(FlatRedBall.Math.PositionedObjectList<Slush.Entities.XuiEntity> listFromScreen, string contentManager)
+        {
+            mContentManagerName = contentManager;
+            mBaseScreenListReference = listFromScreen;
+        }
+        public static void Destroy()
+        {
+            mContentManagerName = null;
+            mScreenListReference = null;
+            mPool.Clear();
+            EntitySpawned = null;
+        }
+
+        private static void FactoryInitialize()
+        {
+
+            const int numberOfInstancesToPreload = 20;
+
+            for (int i = 0; i < numberOfInstancesToPreload; i++)
+            {
+                FireBreath instanceToAdd = new FireBreath(mContentManagerName, false);
+                mPool.AddToPool(instanceToAdd);
+            }
+        }
+
+        public static void MakeUnused(FireBreath objectToMakeUnused)
+        {
+            MakeUnused(objectToMakeUnused, true);
+        }
+
+        public static void MakeUnused(FireBreath objectToMakeUnused, bool callDestroy)
+        {
+            if (callDestroy)
+            {
+                objectToMakeUnused.Destroy();
+            }
+        }
+
+        #region IEntityFactory Members
+
+        object IEntityFactory.CreateNew()
+        {
+            return CreateNew();
+        }
+
+        object IEntityFactory.CreateNew(Layer layer)
+        {
+            return CreateNew(layer);
+        }
+        public static FlatRedBall.Math.PositionedObjectList<FireBreath> ScreenListReference
+        {
+            get { return mScreenListReference; }
+            set { mScreenListReference = value; }
+        }
+        public static FireBreathFactory Self
+        {
+            get
+            {
+                if (mSelf == null)
+                {
+                    mSelf = new FireBreathFactory();
+                }
+                return mSelf;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,128 @@
+using FlatRedBall;
+using FlatRedBall.Graphics;
+#if FRB_XNA || SILVERLIGHT
+using Microsoft.Xna.Framework.Graphics;
+#endif
+using FlatRedBall.Math.Geometry;
+using FlatRedBall.Utilities;
+using Slush.Entities;
+using Slush.Entities.Enemies;
+using Slush.Entities.HUD;
+using Slush.Entities.VisualEffects;
+using Slush.Entities.Weapons;
+using Slush.Performance;
+using Slush.Entities.EnvironmentObjects;
+using Slush.Entities.Tiles;
+using Slush.Entities.Collectables;
+using Slush.Entities.Abilities;
+
+namespace Slush.Factories
+{
+    public class Level1BossFactory : IEntityFactory
+    {
+        static string mContentManagerName;
+        static PoolList<Level1Boss> mPool = new PoolList<Level1Boss>();
+
+        static FlatRedBall.Math.PositionedObjectList<Level1Boss> mScreenListReference;
+        static FlatRedBall.Math.PositionedObjectList<Slush.Entities.XuiEntity> mBaseScreenListReference;
+        public static System.Action<Level1Boss> EntitySpawned;
+        static Level1BossFactory mSelf;
+        public static Level1Boss CreateNew()
+        {
+            return CreateNew(null);
+        }
+
+        public static Level1Boss CreateNew(Layer layer)
+        {
+            if (string.IsNullOrEmpty(mContentManagerName))
+            {
+                throw new System.Exception("You must first initialize the factory to use it.");
+            }
+            Level1Boss returnObject = null;
+            returnObject = new Level1Boss(mContentManagerName, addToManagers:false);
+            
+            returnObject.AddToManagers(layer);
+
+            if (mScreenListReference != null) mScreenListReference.Add(returnObject);
+            if (mBaseScreenListReference != null) mBaseScreenListReference.Add(returnObject);
+            if (EntitySpawned != null) EntitySpawned(returnObject);
+            return returnObject;
+        }
+        public static void Initialize(FlatRedBall.Math.PositionedObjectList<Level1Boss> listFromScreen, string contentManager)
+        {
+            mContentManagerName = contentManager;
+            mScreenListReference = listFromScreen;
+        }
+
+
+
+
+        public static void Initialize(FlatRedBall.Math.PositionedObjectList<Slush.Entities.XuiEntity> listFromScreen, string contentManager)
+        {
+            mContentManagerName = contentManager;
+            mBaseScreenListReference = listFromScreen;
+        }
+        public static void Destroy()
+        {
+            mContentManagerName = null;
+            mScreenListReference = null;
+            mPool.Clear();
+            EntitySpawned = null;
+        }
+
+        private static void FactoryInitialize()
+        {
+
+            const int numberOfInstancesToPreload = 20;
+
+            for (int i = 0; i < numberOfInstancesToPreload; i++)
+            {
+                Level1Boss instanceToAdd = new Level1Boss(mContentManagerName, false);
+                mPool.AddToPool(instanceToAdd);
+            }
+        }
+
+        public static void MakeUnused(Level1Boss objectToMakeUnused)
+        {
+            MakeUnused(objectToMakeUnused, true);
+        }
+
+        public static void MakeUnused(Level1Boss objectToMakeUnused, bool callDestroy)
+        {
+            if (callDestroy)
+            {
+                objectToMakeUnused.Destroy();
+            }
+        }
+
+        #region IEntityFactory Members
+
+        object IEntityFactory.CreateNew()
+        {
+            return CreateNew();
+        }
+
+        object IEntityFactory.CreateNew(Layer layer)
+        {
+            return CreateNew(layer);
+        }
+        public static FlatRedBall.Math.PositionedObjectList<Level1Boss> ScreenListReference
+        {
+            get { return mScreenListReference; }
+            set { mScreenListReference = value; }
+        }
+        public static Level1BossFactory Self
+        {
+            get
+            {
+                if (mSelf == null)
+                {
+                    mSelf = new Level1BossFactory();
+                }
+                return mSelf;
+            }
+        }
+
+        #endregion
+    }
+}

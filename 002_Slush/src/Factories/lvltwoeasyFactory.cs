@@ -1,0 +1,164 @@
+using System;
+using FlatRedBall;
+using FlatRedBall.Graphics;
+using FlatRedBall.Math;
+using FlatRedBall.Math.Geometry;
+using FlatRedBall.AI.Pathfinding;
+using Slush.Entities;
+
+namespace Slush.Factories
+{
+    /// <summary>
+    /// Static factory for lvltwoeasy enemies. The instance exists only so the factory can be handed
+    /// out as an IEntityFactory through Self.
+    /// </summary>
+    public class lvltwoeasyFactory :
+        Slush.Performance.IEntityFactory
+    {
+        /// <summary>
+        /// A non-empty name marks the factory as initialized. CreateNew throws while it is null or
+        /// empty.
+        /// </summary>
+        private static string mContentManagerName;
+        private static PositionedObjectList<Slush.Entities.Enemies.lvltwoeasy> mScreenListReference = null;
+        private static PositionedObjectList<XuiEntity> mBaseScreenListReference = null;
+        /// <summary>
+        /// Called once per CreateNew, after the enemy is registered and listed. Destroy drops all
+        /// subscribers.
+        /// </summary>
+        public static Action<Slush.Entities.Enemies.lvltwoeasy> EntitySpawned;
+        private static Slush.Performance.PoolList<Slush.Entities.Enemies.lvltwoeasy> mPool = new Slush.Performance.PoolList<Slush.Entities.Enemies.lvltwoeasy>();
+
+        public static PositionedObjectList<Slush.Entities.Enemies.lvltwoeasy> ScreenListReference
+        {
+            get { return lvltwoeasyFactory.mScreenListReference; }
+            set { lvltwoeasyFactory.mScreenListReference = value; }
+        }
+
+        public static Slush.Entities.Enemies.lvltwoeasy CreateNew()
+        {
+            // Same as CreateNew(layer), with a null layer passed through to AddToManagers.
+            return CreateNew(null);
+        }
+
+        public static Slush.Entities.Enemies.lvltwoeasy CreateNew(Layer layer)
+        {
+		    // Fails before any enemy is built, so none is constructed without a content manager
+		    // name.
+		    if (string.IsNullOrEmpty(mContentManagerName))
+		    {
+    			throw new Exception("You must first initialize the factory to use it.");
+		    }
+
+            Slush.Entities.Enemies.lvltwoeasy returnObject = null;
+            returnObject = new Slush.Entities.Enemies.lvltwoeasy(mContentManagerName, false);
+            // The enemy is registered with the engine before it is added to lists or announced, so
+            // lists and listeners only see a managed enemy.
+            returnObject.AddToManagers(layer);
+
+            // Either list may be unset. Each is filled only when set, so one enemy can land in
+            // both or in neither.
+            if (lvltwoeasyFactory.mScreenListReference != null)
+            {
+                lvltwoeasyFactory.mScreenListReference.Add(returnObject);
+            }
+            if (lvltwoeasyFactory.mBaseScreenListReference != null)
+            {
+                lvltwoeasyFactory.mBaseScreenListReference.Add(returnObject);
+            }
+
+            if (EntitySpawned != null)
+            {
+                EntitySpawned(returnObject);
+            }
+
+            return returnObject;
+        }
+
+        /// <summary>
+        /// Each Initialize overload sets the name and one list. Calling both keeps the later name
+        /// and both lists.
+        /// </summary>
+        public static void Initialize(
+            PositionedObjectList<Slush.Entities.Enemies.lvltwoeasy> listFromScreen, 
+            string contentManager) 
+        {
+            mContentManagerName = contentManager;
+            lvltwoeasyFactory.mScreenListReference = listFromScreen;
+        }
+        public static void Initialize(
+            PositionedObjectList<XuiEntity> listFromScreen, 
+            string contentManager) 
+        {
+            mContentManagerName = contentManager;
+            lvltwoeasyFactory.mBaseScreenListReference = listFromScreen;
+
+        }
+
+        /// <summary>
+        /// After this, CreateNew throws until Initialize runs again.
+        /// </summary>
+        public static void Destroy()
+        {
+            mContentManagerName = null;
+            lvltwoeasyFactory.mScreenListReference = null;
+
+            mPool.Clear();
+
+            EntitySpawned = null;
+        }
+        
+        /// <summary>
+        /// Builds 20 enemies straight into the pool, without AddToManagers and without adding them
+        /// to any list.
+        /// </summary>
+        static void FactoryInitialize()
+    	{
+		    for (int i = 0; i < 20; i++)
+		    {
+                Slush.Entities.Enemies.lvltwoeasy newEntity = new Slush.Entities.Enemies.lvltwoeasy(mContentManagerName, false);
+				mPool.AddToPool(newEntity);
+			}
+		
+        }
+
+        /// <summary>
+        /// The one-argument form always destroys the enemy.
+        /// </summary>
+        public static void MakeUnused(Slush.Entities.Enemies.lvltwoeasy objectToMakeUnused)
+        {
+            MakeUnused(objectToMakeUnused, true);
+        }
+
+        public static void MakeUnused(Slush.Entities.Enemies.lvltwoeasy objectToMakeUnused, bool callDestroy)
+        {
+            if (callDestroy)
+            {
+                objectToMakeUnused.Destroy();
+            }
+        }
+        object Performance.IEntityFactory.CreateNew()
+        {
+            return CreateNew();
+        }
+        object Performance.IEntityFactory.CreateNew(Layer layer)
+        {
+            return CreateNew(layer);
+        }
+        /// <summary>
+        /// Created on first access and reused afterwards.
+        /// </summary>
+        public static lvltwoeasyFactory Self
+        {
+            get
+            {
+                if (mSelf == null)
+                {
+                    mSelf = new lvltwoeasyFactory();
+                }
+                return mSelf;
+            }
+        }
+        static lvltwoeasyFactory mSelf;
+    }
+}

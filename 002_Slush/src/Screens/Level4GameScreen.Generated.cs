@@ -1,0 +1,1339 @@
+#region Using Directives
+
+using FlatRedBall.Graphics.Animation;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Media;
+using FlatRedBall;
+using FlatRedBall.Screens;
+using FlatRedBall.Content.AnimationChain;
+using FlatRedBall.Utilities;
+using Slush.Entities;
+	
+using Slush.Factories;
+using Microsoft.Xna.Framework.Input;
+using FlatRedBall.Input;
+#if FRB_XNA || SILVERLIGHT
+using Keys = Microsoft.Xna.Framework.Input.Keys;
+#endif
+#endregion
+
+namespace Slush.Screens
+{
+    public partial class Level4GameScreen : GameScreen
+    {
+
+        // Generated Content
+        private static Microsoft.Xna.Framework.Media.Song mlvl4_music;
+        private static string mLastContentManagerForlvl4_music;
+        public static Microsoft.Xna.Framework.Media.Song lvl4_music
+        {
+            get
+            {
+                if (Level4GameScreen.mlvl4_music == null || mLastContentManagerForlvl4_music != "Level4GameScreen")
+                {
+                    mLastContentManagerForlvl4_music = "Level4GameScreen";
+                    mlvl4_music = FlatRedBall.FlatRedBallServices.Load<Microsoft.Xna.Framework.Media.Song>(@"content/convertedmusic/lvl4_music.ogg", "Level4GameScreen");
+                }
+                return mlvl4_music;
+            }
+        }
+        private static Microsoft.Xna.Framework.Media.Song mmusic_boss_2_mono;
+        private static string mLastContentManagerFormusic_boss_2_mono;
+        public static Microsoft.Xna.Framework.Media.Song music_boss_2_mono
+        {
+            get
+            {
+                if (Level4GameScreen.mmusic_boss_2_mono == null || mLastContentManagerFormusic_boss_2_mono != "Level4GameScreen")
+                {
+                    mLastContentManagerFormusic_boss_2_mono = "Level4GameScreen";
+                    mmusic_boss_2_mono = FlatRedBall.FlatRedBallServices.Load<Microsoft.Xna.Framework.Media.Song>(@"content/convertedmusic/music_boss_2_mono.ogg", "Level4GameScreen");
+                }
+                return mmusic_boss_2_mono;
+            }
+        }
+        Slush.XuiRuntime.XuiCanvasRuntime lvl4_1;
+        Slush.XuiRuntime.XuiCanvasRuntime lvl4_2;
+        Slush.XuiRuntime.XuiCanvasRuntime lvl4_5;
+        Slush.XuiRuntime.XuiCanvasRuntime lvl4_bkgmobile;
+        
+        [System.Obsolete("Use GetFile instead")]
+        public static object GetStaticMember(string memberName)
+        {
+            switch(memberName)
+            {
+                case "lvl4_music":
+                    return Level4GameScreen.lvl4_music;
+                case "music_boss_2_mono":
+                    return Level4GameScreen.music_boss_2_mono;
+            }
+            return null;
+        }
+        public static object GetFile(string memberName)
+        {
+            switch(memberName)
+            {
+                case "lvl4_music":
+                    return Level4GameScreen.lvl4_music;
+                case "music_boss_2_mono":
+                    return Level4GameScreen.music_boss_2_mono;
+            }
+            return null;
+        }
+        object GetMember(string memberName)
+        {
+            switch(memberName)
+            {
+                case "lvl4_music":
+                    return Level4GameScreen.lvl4_music;
+                case "music_boss_2_mono":
+                    return Level4GameScreen.music_boss_2_mono;
+            }
+            return null;
+        }
+
+
+        public override void Initialize(bool addToManagers)
+        {
+            LoadStaticContent(ContentManagerName);
+            mXuiEntityList = new FlatRedBall.Math.PositionedObjectList<Slush.Entities.XuiEntity>();
+            // Entity Factories can create new entities,
+            // and the newly-created entities automatically
+            // get added to mXuiEntityList.
+			Slush.Factories.CanEntityFactory.Initialize(XuiEntityList, ContentManagerName);
+            PlayerInstance = CreatePlayerInstance();
+
+            PlayerInstance.X = 271f;
+            PlayerInstance.Y = 366f;
+            PlayerInstance.Z = 0f;
+            this.CameraControllerInstance = new Slush.Entities.CameraController(this.ContentManagerName, false);
+            CameraControllerInstance.EntityToFollow = PlayerInstance;
+            this.lvl4_1 = new Slush.XuiRuntime.XuiCanvasRuntime();
+            this.lvl4_1.Name = "lvl4_1";
+            this.lvl4_1.Width = 1280f;
+            this.lvl4_1.Height = 720f;
+            Slush.GeneratedXuis.levels.lvl4_1Xuis.AddChildrenToRoot(this.lvl4_1, this.ContentManagerName);
+            this.lvl4_2 = new Slush.XuiRuntime.XuiCanvasRuntime();
+            this.lvl4_2.Name = "lvl4_2";
+            this.lvl4_2.Width = 1280f;
+            this.lvl4_2.Height = 720f;
+            Slush.GeneratedXuis.levels.lvl4_2Xuis.AddChildrenToRoot(this.lvl4_2, this.ContentManagerName);
+            this.lvl4_5 = new Slush.XuiRuntime.XuiCanvasRuntime();
+            this.lvl4_5.Name = "lvl4_5";
+            this.lvl4_5.Width = 1280f;
+            this.lvl4_5.Height = 720f;
+            Slush.GeneratedXuis.levels.lvl4_5Xuis.AddChildrenToRoot(this.lvl4_5, this.ContentManagerName);
+            this.lvl4_bkgmobile = new Slush.XuiRuntime.XuiCanvasRuntime();
+            this.lvl4_bkgmobile.Name = "lvl4_bkgmobile";
+            this.lvl4_bkgmobile.Width = 1280f;
+            this.lvl4_bkgmobile.Height = 720f;
+            Slush.GeneratedXuis.levels.lvl4_bkgmobileXuis.AddChildrenToRoot(this.lvl4_bkgmobile, this.ContentManagerName);
+            this.CreateEntitiesFromXui();
+
+
+            NextScreen = typeof (Slush.Screens.WorldMapScreen).FullName;
+
+
+            base.Initialize(addToManagers);
+
+        }
+
+        public static void LoadStaticContent(string contentManagerName)
+        {
+            if (string.IsNullOrEmpty(contentManagerName))
+            {
+                throw new System.ArgumentException("contentManagerName cannot be empty or null");
+            }
+            GameScreen.LoadStaticContent(contentManagerName);
+            
+
+            
+            CustomLoadStaticContent(contentManagerName);
+        }
+
+
+
+
+
+        private void CreateEntitiesFromXui()
+        {
+            #region OysterSpawner lvlFourHard1
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_1;
+                oysterSpawnerInstance.Name = @"lvlFourHard1";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1093.37f;
+                oysterSpawnerInstance.Y = 517.571f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.3094f;
+                oysterSpawnerInstance.Pivot.Y = 26.3113f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 0.5f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy1
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_1;
+                oysterSpawnerInstance.Name = @"lvlFourEasy1";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 47.8244f;
+                oysterSpawnerInstance.Y = 391.62f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 32.7396f;
+                oysterSpawnerInstance.Pivot.Y = 29.1829f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 3.5f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy2
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_1;
+                oysterSpawnerInstance.Name = @"lvlFourEasy2";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 61.4826f;
+                oysterSpawnerInstance.Y = 541.918f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.8704f;
+                oysterSpawnerInstance.Pivot.Y = 28.8766f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 4f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy3
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_1;
+                oysterSpawnerInstance.Name = @"lvlFourEasy3";
+                oysterSpawnerInstance.Width = 51f;
+                oysterSpawnerInstance.Height = 50.833f;
+                oysterSpawnerInstance.X = 1051.11f;
+                oysterSpawnerInstance.Y = 413.454f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 28.1971f;
+                oysterSpawnerInstance.Pivot.Y = 25.309f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 1f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 1);
+                oysterSpawnerInstance.SpecialDropType = "health";
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy4
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_1;
+                oysterSpawnerInstance.Name = @"lvlFourEasy4";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1121.75f;
+                oysterSpawnerInstance.Y = 644.14f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 32.285f;
+                oysterSpawnerInstance.Pivot.Y = 28.3029f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 1f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 3);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy5
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_1;
+                oysterSpawnerInstance.Name = @"lvlFourEasy5";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 505.568f;
+                oysterSpawnerInstance.Y = 646.94f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 33.3096f;
+                oysterSpawnerInstance.Pivot.Y = 28.8762f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 4f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 2);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_1
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_1";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(425.384f, 444.692f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_1;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 3f;
+                hazardSpawnerInstance.TimeBetweenFalls = 3f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_2
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_2";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(780.315f, 521.415f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_1;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 3f;
+                hazardSpawnerInstance.TimeBetweenFalls = 6f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_3
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_3";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(1303.08f, 581.895f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_1;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 2f;
+                hazardSpawnerInstance.TimeBetweenFalls = 5f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_4
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_4";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(1174.3f, 441.927f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_1;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 3f;
+                hazardSpawnerInstance.TimeBetweenFalls = 6f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region LavaPoolEntity lavaPool_1
+            {
+                var lavaPool = new Slush.Entities.EnvironmentObjects.LavaPoolEntity(this.ContentManagerName, false);
+                
+                lavaPool.Name = @"lavaPool_1";
+                lavaPool.Width = 317.68f;
+                lavaPool.Height = 227.52f;
+                lavaPool.PositionXui = new Microsoft.Xna.Framework.Vector3(796.859f, 490.611f, 0f);
+                lavaPool.PositionXuiOffset = lavaPool.PositionXui;
+                lavaPool.Pivot = new Microsoft.Xna.Framework.Vector3(158.84f, 113.76f, 0f);
+                lavaPool.XuiChunk = lvl4_2;
+
+                XuiEntityList.Add(lavaPool);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_1
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_1";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(1661.99f, 581.769f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_2;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 3f;
+                hazardSpawnerInstance.TimeBetweenFalls = 5f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_2
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_2";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(1956.03f, 444.397f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_2;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 3f;
+                hazardSpawnerInstance.TimeBetweenFalls = 5f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_3
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_3";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(2221.25f, 485.895f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_2;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 4f;
+                hazardSpawnerInstance.TimeBetweenFalls = 7f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_4
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_4";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(2460.47f, 610.617f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_2;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 3f;
+                hazardSpawnerInstance.TimeBetweenFalls = 6f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region HazardSpawner Fireball_5
+            {
+                var hazardSpawnerInstance = new Slush.Entities.EnvironmentObjects.HazardSpawner(this.ContentManagerName, false);
+                
+                hazardSpawnerInstance.Factory = Slush.Factories.FireballEntityFactory.Self;
+                hazardSpawnerInstance.Name = @"Fireball_5";
+                hazardSpawnerInstance.Width = 61f;
+                hazardSpawnerInstance.Height = 52.833f;
+                hazardSpawnerInstance.PositionXui = new Microsoft.Xna.Framework.Vector3(2513.78f, 413.774f, 0f);
+                hazardSpawnerInstance.PositionXuiOffset = hazardSpawnerInstance.PositionXui;
+                hazardSpawnerInstance.Pivot = new Microsoft.Xna.Framework.Vector3(0f, -800f, 0f);
+                hazardSpawnerInstance.XuiChunk = lvl4_2;
+                hazardSpawnerInstance.FallQuantity = 50;
+                hazardSpawnerInstance.FallDelay = 3f;
+                hazardSpawnerInstance.TimeBetweenFalls = 5f;
+
+                XuiEntityList.Add(hazardSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region LavaPoolEntity lavaPool_2
+            {
+                var lavaPool = new Slush.Entities.EnvironmentObjects.LavaPoolEntity(this.ContentManagerName, false);
+                
+                lavaPool.Name = @"lavaPool_2";
+                lavaPool.Width = 317.68f;
+                lavaPool.Height = 214.559f;
+                lavaPool.PositionXui = new Microsoft.Xna.Framework.Vector3(3458.46f, 321.25f, 0f);
+                lavaPool.PositionXuiOffset = lavaPool.PositionXui;
+                lavaPool.Pivot = new Microsoft.Xna.Framework.Vector3(158.84f, 107.28f, 0f);
+                lavaPool.XuiChunk = lvl4_2;
+
+                XuiEntityList.Add(lavaPool);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourHard1
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourHard1";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1271.24f;
+                oysterSpawnerInstance.Y = 407.928f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 27.1435f;
+                oysterSpawnerInstance.Pivot.Y = 27.4554f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                oysterSpawnerInstance.IsInitialStateWaitForPlayer = true;
+                oysterSpawnerInstance.SpecialDropType = "silver_bullet";
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourHard2
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourHard2";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1005.14f;
+                oysterSpawnerInstance.Y = 420.811f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = -430.699f;
+                oysterSpawnerInstance.Pivot.Y = 22.4788f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 2.5f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy1
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy1";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1326.32f;
+                oysterSpawnerInstance.Y = 423.142f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 30.794f;
+                oysterSpawnerInstance.Pivot.Y = 28.1374f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                oysterSpawnerInstance.IsInitialStateWaitForPlayer = true;
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy2
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy2";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 571.35f;
+                oysterSpawnerInstance.Y = 486.592f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.9767f;
+                oysterSpawnerInstance.Pivot.Y = 28.559f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 2f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy3
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy3";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 588.59f;
+                oysterSpawnerInstance.Y = 366.727f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.4668f;
+                oysterSpawnerInstance.Pivot.Y = 27.4526f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 0f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy4
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy4";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1529f;
+                oysterSpawnerInstance.Y = 400.327f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 30.2633f;
+                oysterSpawnerInstance.Pivot.Y = 29.8526f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 0f;
+                oysterSpawnerInstance.SecondsPerSpawn = 4f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy5
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy5";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1764.11f;
+                oysterSpawnerInstance.Y = 657.595f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 30.2901f;
+                oysterSpawnerInstance.Pivot.Y = 25.9045f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 0.5f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy6
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy6";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1726.13f;
+                oysterSpawnerInstance.Y = 544.11f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 24.5521f;
+                oysterSpawnerInstance.Pivot.Y = 30.2375f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 1f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy7
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy7";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 1680.77f;
+                oysterSpawnerInstance.Y = 431.75f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 32.0181f;
+                oysterSpawnerInstance.Pivot.Y = 29.0699f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 1.5f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
+                oysterSpawnerInstance.SpecialDropType = "health";
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy8
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy8";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 2332.15f;
+                oysterSpawnerInstance.Y = 657.31f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 32.0181f;
+                oysterSpawnerInstance.Pivot.Y = 29.0699f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 1f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy9
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy9";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 2396.08f;
+                oysterSpawnerInstance.Y = 543.55f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 32.0181f;
+                oysterSpawnerInstance.Pivot.Y = 29.0699f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 1.5f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy10
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy10";
+                oysterSpawnerInstance.Width = 61f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 2428.92f;
+                oysterSpawnerInstance.Y = 427.198f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 32.0181f;
+                oysterSpawnerInstance.Pivot.Y = 29.0699f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 2f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy11
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy11";
+                oysterSpawnerInstance.Width = 68.4648f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 3942.71f;
+                oysterSpawnerInstance.Y = 579.981f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 33.283f;
+                oysterSpawnerInstance.Pivot.Y = 30.3029f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy12
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy12";
+                oysterSpawnerInstance.Width = 68.4648f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 3863.51f;
+                oysterSpawnerInstance.Y = 481.581f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 33.283f;
+                oysterSpawnerInstance.Pivot.Y = 30.3029f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 0.5f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
+                oysterSpawnerInstance.SpecialDropType = "chill_shield";
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourHard3
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourHard3";
+                oysterSpawnerInstance.Width = 68.4648f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 3983f;
+                oysterSpawnerInstance.Y = 499.301f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.665f;
+                oysterSpawnerInstance.Pivot.Y = 28.6599f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 3f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy13
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy13";
+                oysterSpawnerInstance.Width = 68.4648f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 3148.2f;
+                oysterSpawnerInstance.Y = 529.501f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.665f;
+                oysterSpawnerInstance.Pivot.Y = 28.6599f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+                oysterSpawnerInstance.Delay = 1f;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 18);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy14
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy14";
+                oysterSpawnerInstance.Width = 68.4648f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 3034.2f;
+                oysterSpawnerInstance.Y = 588.301f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.665f;
+                oysterSpawnerInstance.Pivot.Y = 28.6599f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 19);
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy15
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy15";
+                oysterSpawnerInstance.Width = 68.4648f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 3059.4f;
+                oysterSpawnerInstance.Y = 421.501f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.665f;
+                oysterSpawnerInstance.Pivot.Y = 28.6599f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 20);
+                oysterSpawnerInstance.SpecialDropType = "health";
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region OysterSpawner lvlFourEasy16
+            {
+                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                oysterSpawnerInstance.XuiChunk = lvl4_2;
+                oysterSpawnerInstance.Name = @"lvlFourEasy16";
+                oysterSpawnerInstance.Width = 68.4648f;
+                oysterSpawnerInstance.Height = 52.833f;
+                oysterSpawnerInstance.X = 4029.6f;
+                oysterSpawnerInstance.Y = 601.101f;
+                oysterSpawnerInstance.Z = 0f;
+                oysterSpawnerInstance.Pivot.X = 31.665f;
+                oysterSpawnerInstance.Pivot.Y = 28.6599f;
+                oysterSpawnerInstance.Pivot.Z = 0f;
+                oysterSpawnerInstance.SpawnQuantity = 1;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 20);
+                oysterSpawnerInstance.SpecialDropType = "health";
+                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
+                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
+                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
+                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+
+                SpawnerList.Add(oysterSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+            #region BossSpawner boss1
+            {
+                var bossSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                
+                
+                bossSpawnerInstance.XuiChunk = lvl4_5;
+                bossSpawnerInstance.Name = @"boss1";
+                bossSpawnerInstance.Width = 61f;
+                bossSpawnerInstance.Height = 52.833f;
+                bossSpawnerInstance.X = 1719.52f;
+                bossSpawnerInstance.Y = 333.237f;
+                bossSpawnerInstance.Z = 0f;
+                bossSpawnerInstance.Pivot.X = -241.962f;
+                bossSpawnerInstance.Pivot.Y = 27.9468f;
+                bossSpawnerInstance.Pivot.Z = 0f;
+                bossSpawnerInstance.SpawnQuantity = 1;
+
+
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(bossSpawnerInstance);
+                float xuiXSet = bossSpawnerInstance.PositionXui.X;
+                bossSpawnerInstance.XuiX = xuiXSet;
+                bossSpawnerInstance.PositionXuiOffset = bossSpawnerInstance.PositionXui;
+                bossSpawnerInstance.LayerToSpawnOn = mLayer;
+                bossSpawnerInstance.SetEnemyFactory(Slush.Factories.Level4BossFactory.Self);
+
+                SpawnerList.Add(bossSpawnerInstance);
+                
+                
+            }
+            #endregion
+
+
+
+        }
+        public override void Destroy()
+        {
+			Slush.Factories.Level1BossFactory.Destroy();
+			Slush.Factories.Level2BossFactory.Destroy();
+			Slush.Factories.Level3BossFactory.Destroy();
+			Slush.Factories.Level4BossFactory.Destroy();
+			Slush.Factories.Level5BossFactory.Destroy();
+			Slush.Factories.lvlfiveeasyFactory.Destroy();
+			Slush.Factories.lvlfiveeasysummonFactory.Destroy();
+			Slush.Factories.lvlfivehardFactory.Destroy();
+			Slush.Factories.lvlfivehardsummonFactory.Destroy();
+			Slush.Factories.lvlfivesummonFactory.Destroy();
+			Slush.Factories.lvlfoureasyFactory.Destroy();
+			Slush.Factories.lvlfourhardFactory.Destroy();
+			Slush.Factories.lvloneeasyFactory.Destroy();
+			Slush.Factories.lvlonehardFactory.Destroy();
+			Slush.Factories.lvlthreeeasyFactory.Destroy();
+			Slush.Factories.lvlthreehardFactory.Destroy();
+			Slush.Factories.lvltwoeasyFactory.Destroy();
+			Slush.Factories.lvltwohardFactory.Destroy();
+			Slush.Factories.EnemyFactory.Destroy();
+			Slush.Factories.AcidEntityFactory.Destroy();
+			Slush.Factories.BossBottleEntityFactory.Destroy();
+			Slush.Factories.BossBottlePackEntityFactory.Destroy();
+			Slush.Factories.BossBoulderFactory.Destroy();
+			Slush.Factories.BossCanEntityFactory.Destroy();
+			Slush.Factories.BossCanPackEntityFactory.Destroy();
+			Slush.Factories.BottleEntityFactory.Destroy();
+			Slush.Factories.BottlePackEntityFactory.Destroy();
+			Slush.Factories.BoulderEntityFactory.Destroy();
+			Slush.Factories.BurningCoalEntityFactory.Destroy();
+			Slush.Factories.CanEntityFactory.Destroy();
+			Slush.Factories.CanPackEntityFactory.Destroy();
+			Slush.Factories.ChillShieldFactory.Destroy();
+			Slush.Factories.FireballEntityFactory.Destroy();
+			Slush.Factories.FirePatchEntityFactory.Destroy();
+			Slush.Factories.FlamingBoulderEntityFactory.Destroy();
+			Slush.Factories.FlamingBranchEntityFactory.Destroy();
+			Slush.Factories.HealthPowerupEntityFactory.Destroy();
+			Slush.Factories.PowerupEntityFactory.Destroy();
+			Slush.Factories.SilverBulletFactory.Destroy();
+			Slush.Factories.AcidBlobFactory.Destroy();
+			Slush.Factories.AttackSparkEffectFactory.Destroy();
+			Slush.Factories.BioCellFactory.Destroy();
+			Slush.Factories.DashTrailFactory.Destroy();
+			Slush.Factories.FireBreathFactory.Destroy();
+			Slush.Factories.RockySpecialEffectFactory.Destroy();
+			Slush.Factories.VisualEffectFactory.Destroy();
+			if (mlvl4_music != null)
+			{
+				FlatRedBall.Audio.AudioManager.StopSong();
+				if (this.UnloadsContentManagerWhenDestroyed && this.ContentManagerName != "Global")
+				{
+					mlvl4_music.Dispose();
+				}
+				mlvl4_music = null;
+			}
+			if (mmusic_boss_2_mono != null)
+			{
+				FlatRedBall.Audio.AudioManager.StopSong();
+				if (this.UnloadsContentManagerWhenDestroyed && this.ContentManagerName != "Global")
+				{
+					mmusic_boss_2_mono.Dispose();
+				}
+				mmusic_boss_2_mono = null;
+			}
+            this.XuiEntityList.MakeOneWay();
+            this.XuiEntityList.MakeTwoWay();
+            this.CameraControllerInstance.Destroy();
+			for (int i = this.SpawnerList.Count - 1; i > -1; i--)
+			{
+				SpawnerList[i].Destroy();
+			}
+            this.PlayerInstance.Destroy();
+           this.lvl4_1.Destroy();
+           this.lvl4_2.Destroy();
+           this.lvl4_5.Destroy();
+           this.lvl4_bkgmobile.Destroy();
+           base.Destroy();
+			CustomDestroy();
+        }
+		
+		
+    }
+}
