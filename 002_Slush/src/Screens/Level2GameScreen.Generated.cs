@@ -45,35 +45,35 @@ namespace Slush.Screens
             mXuiEntityList = new FlatRedBall.Math.PositionedObjectList <Slush.Entities.XuiEntity>();
             CanEntityFactory.Initialize(XuiEntityList, ContentManagerName);
             PlayerInstance = CreatePlayerInstance();
-            PlayerInstance.X = @271f;
-            PlayerInstance.Y = @366f;
-            PlayerInstance.Z = @0f;
+            PlayerInstance.X = 271f;
+            PlayerInstance.Y = 366f;
+            PlayerInstance.Z = 0f;
             CameraControllerInstance = new Slush.Entities.CameraController(ContentManagerName, false);
             CameraControllerInstance.EntityToFollow = PlayerInstance;
             lvl2_1 = new Slush.XuiRuntime.XuiCanvasRuntime();
             lvl2_1.Name = "lvl2_1";
-            lvl2_1.Width = @1280f;
-            lvl2_1.Height = @720f;
+            lvl2_1.Width = 1280f;
+            lvl2_1.Height = 720f;
             lvl2_1Xuis.AddChildrenToRoot(lvl2_1, ContentManagerName);
             lvl2_bkg = new Slush.XuiRuntime.XuiCanvasRuntime();
             lvl2_bkg.Name = "lvl2_bkg";
-            lvl2_bkg.Width = @1280f;
-            lvl2_bkg.Height = @720f;
+            lvl2_bkg.Width = 1280f;
+            lvl2_bkg.Height = 720f;
             lvl2_bkgXuis.AddChildrenToRoot(lvl2_bkg, ContentManagerName);
             lvl2_2 = new Slush.XuiRuntime.XuiCanvasRuntime();
             lvl2_2.Name = "lvl2_2";
-            lvl2_2.Width = @1280f;
-            lvl2_2.Height = @720f;
+            lvl2_2.Width = 1280f;
+            lvl2_2.Height = 720f;
             lvl2_2Xuis.AddChildrenToRoot(lvl2_2, ContentManagerName);
             lvl2_3 = new Slush.XuiRuntime.XuiCanvasRuntime();
             lvl2_3.Name = "lvl2_3";
-            lvl2_3.Width = @1280f;
-            lvl2_3.Height = @720f;
+            lvl2_3.Width = 1280f;
+            lvl2_3.Height = 720f;
             lvl2_3Xuis.AddChildrenToRoot(lvl2_3, ContentManagerName);
             lvl2_4 = new Slush.XuiRuntime.XuiCanvasRuntime();
             lvl2_4.Name = "lvl2_4";
-            lvl2_4.Width = @1280f;
-            lvl2_4.Height = @720f;
+            lvl2_4.Width = 1280f;
+            lvl2_4.Height = 720f;
             lvl2_4Xuis.AddChildrenToRoot(lvl2_4, ContentManagerName);
             CreateEntitiesFromXui();
             NextScreen = typeof (WorldMapScreen).FullName;
@@ -262,7 +262,7 @@ namespace Slush.Screens
         public override void AssignCustomVariables(bool callOnContainedElements)
         {
             base.AssignCustomVariables(callOnContainedElements);
-            LevelMaxZ = @300f;
+            LevelMaxZ = 300f;
         }
 
         public override void ConvertToManuallyUpdated()
@@ -323,16 +323,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner.XuiChunk = lvl2_1;
                 slushSpawner.Name = "lvlTwoEasy1";
-                slushSpawner.Width = @61f;
-                slushSpawner.Height = @52.833333586252f;
-                slushSpawner.X = @1172.53701f;
-                slushSpawner.Y = @761.220947526899f;
-                slushSpawner.Z = @0f;
-                slushSpawner.Pivot.X = @-108.03299f;
-                slushSpawner.Pivot.Y = @-149.657959f;
-                slushSpawner.Pivot.Z = @0f;
+                slushSpawner.Width = 61f;
+                slushSpawner.Height = 52.833333586252f;
+                slushSpawner.X = 1172.53701f;
+                slushSpawner.Y = 761.220947526899f;
+                slushSpawner.Z = 0f;
+                slushSpawner.Pivot.X = -108.03299f;
+                slushSpawner.Pivot.Y = -149.657959f;
+                slushSpawner.Pivot.Z = 0f;
                 slushSpawner.SpawnQuantity = 1;
-                slushSpawner.Delay = @1f;
+                slushSpawner.Delay = 1f;
                 slushSpawner.SetSpawnerTypeByOnScreen();
                 float spawnerXuiXTemp = slushSpawner.PositionXui.X;
                 slushSpawner.XuiX = spawnerXuiXTemp;
@@ -345,14 +345,14 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner1 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner1.XuiChunk = lvl2_1;
                 slushSpawner1.Name = "lvlTwoEasy2";
-                slushSpawner1.Width = @61f;
-                slushSpawner1.Height = @52.833333586252f;
-                slushSpawner1.X = @379.842987f;
-                slushSpawner1.Y = @305.288177077412f;
-                slushSpawner1.Z = @0f;
-                slushSpawner1.Pivot.X = @-235.931f;
-                slushSpawner1.Pivot.Y = @135.474007f;
-                slushSpawner1.Pivot.Z = @0f;
+                slushSpawner1.Width = 61f;
+                slushSpawner1.Height = 52.833333586252f;
+                slushSpawner1.X = 379.842987f;
+                slushSpawner1.Y = 305.288177077412f;
+                slushSpawner1.Z = 0f;
+                slushSpawner1.Pivot.X = -235.931f;
+                slushSpawner1.Pivot.Y = 135.474007f;
+                slushSpawner1.Pivot.Z = 0f;
                 slushSpawner1.SpawnQuantity = 1;
                 slushSpawner1.Delay = 1.2f;
                 slushSpawner1.SetSpawnerTypeByOnScreen();
@@ -367,17 +367,17 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner2 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner2.XuiChunk = lvl2_1;
                 slushSpawner2.Name = "lvlTwoEasy3";
-                slushSpawner2.Width = @61f;
-                slushSpawner2.Height = @52.833333586252f;
-                slushSpawner2.X = @1113.36023f;
-                slushSpawner2.Y = @263.777947010336f;
-                slushSpawner2.Z = @0f;
-                slushSpawner2.Pivot.X = @-198.515f;
-                slushSpawner2.Pivot.Y = @216.065033f;
-                slushSpawner2.Pivot.Z = @0f;
-                slushSpawner2.SecondsPerSpawn = @0f;
+                slushSpawner2.Width = 61f;
+                slushSpawner2.Height = 52.833333586252f;
+                slushSpawner2.X = 1113.36023f;
+                slushSpawner2.Y = 263.777947010336f;
+                slushSpawner2.Z = 0f;
+                slushSpawner2.Pivot.X = -198.515f;
+                slushSpawner2.Pivot.Y = 216.065033f;
+                slushSpawner2.Pivot.Z = 0f;
+                slushSpawner2.SecondsPerSpawn = 0f;
                 slushSpawner2.SpawnQuantity = 1;
-                slushSpawner2.Delay = @1f;
+                slushSpawner2.Delay = 1f;
                 slushSpawner2.SetSpawnerTypeByOnScreen();
                 float spawnerXuiXTemp2 = slushSpawner2.PositionXui.X;
                 slushSpawner2.XuiX = spawnerXuiXTemp2;
@@ -390,14 +390,14 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner3 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner3.XuiChunk = lvl2_1;
                 slushSpawner3.Name = "lvlTwoEasy5";
-                slushSpawner3.Width = @61f;
-                slushSpawner3.Height = @52.833333586252f;
-                slushSpawner3.X = @104.923004f;
-                slushSpawner3.Y = @614.263122859566f;
-                slushSpawner3.Z = @0f;
-                slushSpawner3.Pivot.X = @29.8267021f;
-                slushSpawner3.Pivot.Y = @22.835875f;
-                slushSpawner3.Pivot.Z = @0f;
+                slushSpawner3.Width = 61f;
+                slushSpawner3.Height = 52.833333586252f;
+                slushSpawner3.X = 104.923004f;
+                slushSpawner3.Y = 614.263122859566f;
+                slushSpawner3.Z = 0f;
+                slushSpawner3.Pivot.X = 29.8267021f;
+                slushSpawner3.Pivot.Y = 22.835875f;
+                slushSpawner3.Pivot.Z = 0f;
                 slushSpawner3.SpawnQuantity = 1;
                 slushSpawner3.SetSpawnerTypeByOnScreen();
                 slushSpawner3.SetSpawnerTypeByEnemiesKilled(1);
@@ -412,15 +412,15 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner4 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner4.XuiChunk = lvl2_1;
                 slushSpawner4.Name = "lvlTwoEasy4";
-                slushSpawner4.Width = @61f;
-                slushSpawner4.Height = @52.833333586252f;
-                slushSpawner4.X = @1188.19458f;
-                slushSpawner4.Y = @458.171722126412f;
-                slushSpawner4.Z = @0f;
-                slushSpawner4.Pivot.X = @33.2829971f;
-                slushSpawner4.Pivot.Y = @30.3029251f;
-                slushSpawner4.Pivot.Z = @0f;
-                slushSpawner4.SecondsPerSpawn = @0f;
+                slushSpawner4.Width = 61f;
+                slushSpawner4.Height = 52.833333586252f;
+                slushSpawner4.X = 1188.19458f;
+                slushSpawner4.Y = 458.171722126412f;
+                slushSpawner4.Z = 0f;
+                slushSpawner4.Pivot.X = 33.2829971f;
+                slushSpawner4.Pivot.Y = 30.3029251f;
+                slushSpawner4.Pivot.Z = 0f;
+                slushSpawner4.SecondsPerSpawn = 0f;
                 slushSpawner4.SpawnQuantity = 1;
                 slushSpawner4.SetSpawnerTypeByOnScreen();
                 slushSpawner4.SetSpawnerTypeByEnemiesKilled(2);
@@ -434,51 +434,51 @@ namespace Slush.Screens
             {
                 Slush.Entities.EnvironmentObjects.FirePatchEntity firePatchEntity = new Slush.Entities.EnvironmentObjects.FirePatchEntity(ContentManagerName, false);
                 firePatchEntity.Name = "firePatch_1";
-                firePatchEntity.Width = @145.960007f;
-                firePatchEntity.Height = @107.552986258584f;
+                firePatchEntity.Width = 145.960007f;
+                firePatchEntity.Height = 107.552986258584f;
                 firePatchEntity.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @894.679993f,
-                    @406.940002f,
-                    @0f);
+                    894.679993f,
+                    406.940002f,
+                    0f);
                 firePatchEntity.PositionXuiOffset = firePatchEntity.PositionXui;
                 firePatchEntity.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @72.9800034f,
-                    @53.7765007f,
-                    @0f);
+                    72.9800034f,
+                    53.7765007f,
+                    0f);
                 firePatchEntity.XuiChunk = lvl2_1;
                 XuiEntityList.Add(firePatchEntity);
             }
             {
                 Slush.Entities.EnvironmentObjects.BoulderEntity boulderEntity = new Slush.Entities.EnvironmentObjects.BoulderEntity(ContentManagerName, false);
                 boulderEntity.Name = "Boulder_2";
-                boulderEntity.Width = @61f;
-                boulderEntity.Height = @52.833333586252f;
+                boulderEntity.Width = 61f;
+                boulderEntity.Height = 52.833333586252f;
                 boulderEntity.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @629.877991f,
-                    @653.244005f,
-                    @0f);
+                    629.877991f,
+                    653.244005f,
+                    0f);
                 boulderEntity.PositionXuiOffset = boulderEntity.PositionXui;
                 boulderEntity.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @33.2829971f,
-                    @30.3029251f,
-                    @0f);
+                    33.2829971f,
+                    30.3029251f,
+                    0f);
                 boulderEntity.XuiChunk = lvl2_1;
                 XuiEntityList.Add(boulderEntity);
             }
             {
                 Slush.Entities.EnvironmentObjects.FirePatchEntity firePatchEntity1 = new Slush.Entities.EnvironmentObjects.FirePatchEntity(ContentManagerName, false);
                 firePatchEntity1.Name = "firePatch_2";
-                firePatchEntity1.Width = @145.960007f;
-                firePatchEntity1.Height = @103.233001708984f;
+                firePatchEntity1.Width = 145.960007f;
+                firePatchEntity1.Height = 103.233001708984f;
                 firePatchEntity1.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @260.399384f,
-                    @444.979492f,
-                    @0f);
+                    260.399384f,
+                    444.979492f,
+                    0f);
                 firePatchEntity1.PositionXuiOffset = firePatchEntity1.PositionXui;
                 firePatchEntity1.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @72.9800034f,
-                    @51.6164989f,
-                    @0f);
+                    72.9800034f,
+                    51.6164989f,
+                    0f);
                 firePatchEntity1.XuiChunk = lvl2_1;
                 XuiEntityList.Add(firePatchEntity1);
             }
@@ -486,16 +486,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner5 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner5.XuiChunk = lvl2_2;
                 slushSpawner5.Name = "lvlTwoEasy1";
-                slushSpawner5.Width = @61f;
-                slushSpawner5.Height = @52.833333586252f;
-                slushSpawner5.X = @-282.919983f;
-                slushSpawner5.Y = @445.502014970779f;
-                slushSpawner5.Z = @0f;
-                slushSpawner5.Pivot.X = @-427.288788f;
-                slushSpawner5.Pivot.Y = @25.8558121f;
-                slushSpawner5.Pivot.Z = @0f;
+                slushSpawner5.Width = 61f;
+                slushSpawner5.Height = 52.833333586252f;
+                slushSpawner5.X = -282.919983f;
+                slushSpawner5.Y = 445.502014970779f;
+                slushSpawner5.Z = 0f;
+                slushSpawner5.Pivot.X = -427.288788f;
+                slushSpawner5.Pivot.Y = 25.8558121f;
+                slushSpawner5.Pivot.Z = 0f;
                 slushSpawner5.SpawnQuantity = 1;
-                slushSpawner5.Delay = @3f;
+                slushSpawner5.Delay = 3f;
                 slushSpawner5.SetSpawnerTypeByOnScreen();
                 slushSpawner5.SetSpawnerTypeByEnemiesKilled(5);
                 float spawnerXuiXTemp5 = slushSpawner5.PositionXui.X;
@@ -509,16 +509,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner6 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner6.XuiChunk = lvl2_2;
                 slushSpawner6.Name = "lvlTwoEasy2";
-                slushSpawner6.Width = @61f;
-                slushSpawner6.Height = @52.833333586252f;
-                slushSpawner6.X = @-334.039429f;
-                slushSpawner6.Y = @605.997101180196f;
-                slushSpawner6.Z = @0f;
-                slushSpawner6.Pivot.X = @-524.844971f;
-                slushSpawner6.Pivot.Y = @36.0002365f;
-                slushSpawner6.Pivot.Z = @0f;
+                slushSpawner6.Width = 61f;
+                slushSpawner6.Height = 52.833333586252f;
+                slushSpawner6.X = -334.039429f;
+                slushSpawner6.Y = 605.997101180196f;
+                slushSpawner6.Z = 0f;
+                slushSpawner6.Pivot.X = -524.844971f;
+                slushSpawner6.Pivot.Y = 36.0002365f;
+                slushSpawner6.Pivot.Z = 0f;
                 slushSpawner6.SpawnQuantity = 1;
-                slushSpawner6.Delay = @0f;
+                slushSpawner6.Delay = 0f;
                 slushSpawner6.SetSpawnerTypeByOnScreen();
                 slushSpawner6.SetSpawnerTypeByEnemiesKilled(5);
                 float spawnerXuiXTemp6 = slushSpawner6.PositionXui.X;
@@ -532,17 +532,17 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner7 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner7.XuiChunk = lvl2_2;
                 slushSpawner7.Name = "lvlTwoEasy3";
-                slushSpawner7.Width = @61f;
-                slushSpawner7.Height = @52.833333586252f;
-                slushSpawner7.X = @222.230026f;
-                slushSpawner7.Y = @491.518594189556f;
-                slushSpawner7.Z = @0f;
-                slushSpawner7.Pivot.X = @145.084991f;
-                slushSpawner7.Pivot.Y = @192.479965f;
-                slushSpawner7.Pivot.Z = @0f;
+                slushSpawner7.Width = 61f;
+                slushSpawner7.Height = 52.833333586252f;
+                slushSpawner7.X = 222.230026f;
+                slushSpawner7.Y = 491.518594189556f;
+                slushSpawner7.Z = 0f;
+                slushSpawner7.Pivot.X = 145.084991f;
+                slushSpawner7.Pivot.Y = 192.479965f;
+                slushSpawner7.Pivot.Z = 0f;
                 slushSpawner7.SpawnQuantity = 1;
-                slushSpawner7.Delay = @1f;
-                slushSpawner7.SecondsPerSpawn = @6f;
+                slushSpawner7.Delay = 1f;
+                slushSpawner7.SecondsPerSpawn = 6f;
                 slushSpawner7.SetSpawnerTypeByOnScreen();
                 slushSpawner7.SetSpawnerTypeByEnemiesKilled(5);
                 slushSpawner7.SpecialDropType = "silver_bullet";
@@ -557,16 +557,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner8 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner8.XuiChunk = lvl2_2;
                 slushSpawner8.Name = "lvlTwoEasy4";
-                slushSpawner8.Width = @52f;
-                slushSpawner8.Height = @52.833333586252f;
-                slushSpawner8.X = @88.4209976f;
-                slushSpawner8.Y = @345.715084350353f;
-                slushSpawner8.Z = @0f;
-                slushSpawner8.Pivot.X = @391.694031f;
-                slushSpawner8.Pivot.Y = @133.084991f;
-                slushSpawner8.Pivot.Z = @0f;
+                slushSpawner8.Width = 52f;
+                slushSpawner8.Height = 52.833333586252f;
+                slushSpawner8.X = 88.4209976f;
+                slushSpawner8.Y = 345.715084350353f;
+                slushSpawner8.Z = 0f;
+                slushSpawner8.Pivot.X = 391.694031f;
+                slushSpawner8.Pivot.Y = 133.084991f;
+                slushSpawner8.Pivot.Z = 0f;
                 slushSpawner8.SpawnQuantity = 1;
-                slushSpawner8.Delay = @0f;
+                slushSpawner8.Delay = 0f;
                 slushSpawner8.SetSpawnerTypeByOnScreen();
                 slushSpawner8.SetSpawnerTypeByEnemiesKilled(6);
                 float spawnerXuiXTemp8 = slushSpawner8.PositionXui.X;
@@ -580,14 +580,14 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner9 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner9.XuiChunk = lvl2_2;
                 slushSpawner9.Name = "lvlTwoEasy5";
-                slushSpawner9.Width = @61f;
-                slushSpawner9.Height = @52.833333586252f;
-                slushSpawner9.X = @532.445984f;
-                slushSpawner9.Y = @628.936219195147f;
-                slushSpawner9.Z = @0f;
-                slushSpawner9.Pivot.X = @-79.9312f;
-                slushSpawner9.Pivot.Y = @-37.9362222f;
-                slushSpawner9.Pivot.Z = @0f;
+                slushSpawner9.Width = 61f;
+                slushSpawner9.Height = 52.833333586252f;
+                slushSpawner9.X = 532.445984f;
+                slushSpawner9.Y = 628.936219195147f;
+                slushSpawner9.Z = 0f;
+                slushSpawner9.Pivot.X = -79.9312f;
+                slushSpawner9.Pivot.Y = -37.9362222f;
+                slushSpawner9.Pivot.Z = 0f;
                 slushSpawner9.SpawnQuantity = 1;
                 slushSpawner9.SetSpawnerTypeByOnScreen();
                 slushSpawner9.SetSpawnerTypeByEnemiesKilled(7);
@@ -602,14 +602,14 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner10 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner10.XuiChunk = lvl2_2;
                 slushSpawner10.Name = "lvlTwoEasy6";
-                slushSpawner10.Width = @61f;
-                slushSpawner10.Height = @52.833333586252f;
-                slushSpawner10.X = @629.044983f;
-                slushSpawner10.Y = @316.936813559304f;
-                slushSpawner10.Z = @0f;
-                slushSpawner10.Pivot.X = @-56.53007f;
-                slushSpawner10.Pivot.Y = @116.862f;
-                slushSpawner10.Pivot.Z = @0f;
+                slushSpawner10.Width = 61f;
+                slushSpawner10.Height = 52.833333586252f;
+                slushSpawner10.X = 629.044983f;
+                slushSpawner10.Y = 316.936813559304f;
+                slushSpawner10.Z = 0f;
+                slushSpawner10.Pivot.X = -56.53007f;
+                slushSpawner10.Pivot.Y = 116.862f;
+                slushSpawner10.Pivot.Z = 0f;
                 slushSpawner10.SpawnQuantity = 1;
                 slushSpawner10.SetSpawnerTypeByOnScreen();
                 slushSpawner10.SetSpawnerTypeByEnemiesKilled(8);
@@ -624,16 +624,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner11 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner11.XuiChunk = lvl2_2;
                 slushSpawner11.Name = "lvlTwoHard1";
-                slushSpawner11.Width = @61f;
-                slushSpawner11.Height = @52.833333586252f;
-                slushSpawner11.X = @385.238098f;
-                slushSpawner11.Y = @397.334167358155f;
-                slushSpawner11.Z = @0f;
-                slushSpawner11.Pivot.X = @29.8770027f;
-                slushSpawner11.Pivot.Y = @32.2661f;
-                slushSpawner11.Pivot.Z = @0f;
+                slushSpawner11.Width = 61f;
+                slushSpawner11.Height = 52.833333586252f;
+                slushSpawner11.X = 385.238098f;
+                slushSpawner11.Y = 397.334167358155f;
+                slushSpawner11.Z = 0f;
+                slushSpawner11.Pivot.X = 29.8770027f;
+                slushSpawner11.Pivot.Y = 32.2661f;
+                slushSpawner11.Pivot.Z = 0f;
                 slushSpawner11.SpawnQuantity = 1;
-                slushSpawner11.Delay = @0.5f;
+                slushSpawner11.Delay = 0.5f;
                 slushSpawner11.SetSpawnerTypeByOnScreen();
                 slushSpawner11.SetSpawnerTypeByCameraHalt();
                 slushSpawner11.SetSpawnerTypeByEnemiesKilled(10);
@@ -648,16 +648,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner12 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner12.XuiChunk = lvl2_2;
                 slushSpawner12.Name = "lvlTwoEasy7";
-                slushSpawner12.Width = @61f;
-                slushSpawner12.Height = @52.833333586252f;
-                slushSpawner12.X = @1149.23804f;
-                slushSpawner12.Y = @385.335571587548f;
-                slushSpawner12.Z = @0f;
-                slushSpawner12.Pivot.X = @33.4725037f;
-                slushSpawner12.Pivot.Y = @32.2633133f;
-                slushSpawner12.Pivot.Z = @0f;
+                slushSpawner12.Width = 61f;
+                slushSpawner12.Height = 52.833333586252f;
+                slushSpawner12.X = 1149.23804f;
+                slushSpawner12.Y = 385.335571587548f;
+                slushSpawner12.Z = 0f;
+                slushSpawner12.Pivot.X = 33.4725037f;
+                slushSpawner12.Pivot.Y = 32.2633133f;
+                slushSpawner12.Pivot.Z = 0f;
                 slushSpawner12.SpawnQuantity = 1;
-                slushSpawner12.Delay = @5f;
+                slushSpawner12.Delay = 5f;
                 slushSpawner12.SetSpawnerTypeByOnScreen();
                 slushSpawner12.SetSpawnerTypeByEnemiesKilled(8);
                 slushSpawner12.SetSpawnerTypeByCameraHalt();
@@ -671,34 +671,34 @@ namespace Slush.Screens
             {
                 Slush.Entities.EnvironmentObjects.FirePatchEntity firePatchEntity2 = new Slush.Entities.EnvironmentObjects.FirePatchEntity(ContentManagerName, false);
                 firePatchEntity2.Name = "firePatch_1";
-                firePatchEntity2.Width = @145.960007f;
-                firePatchEntity2.Height = @103.233001708984f;
+                firePatchEntity2.Width = 145.960007f;
+                firePatchEntity2.Height = 103.233001708984f;
                 firePatchEntity2.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @426.086914f,
-                    @618.818665637602f,
-                    @0f);
+                    426.086914f,
+                    618.818665637602f,
+                    0f);
                 firePatchEntity2.PositionXuiOffset = firePatchEntity2.PositionXui;
                 firePatchEntity2.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @72.9800034f,
-                    @51.6164989f,
-                    @0f);
+                    72.9800034f,
+                    51.6164989f,
+                    0f);
                 firePatchEntity2.XuiChunk = lvl2_2;
                 XuiEntityList.Add(firePatchEntity2);
             }
             {
                 Slush.Entities.EnvironmentObjects.FirePatchEntity firePatchEntity3 = new Slush.Entities.EnvironmentObjects.FirePatchEntity(ContentManagerName, false);
                 firePatchEntity3.Name = "firePatch_3";
-                firePatchEntity3.Width = @145.960007f;
-                firePatchEntity3.Height = @102.504005432129f;
+                firePatchEntity3.Width = 145.960007f;
+                firePatchEntity3.Height = 102.504005432129f;
                 firePatchEntity3.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @795.35907f,
-                    @452.699219640173f,
-                    @0f);
+                    795.35907f,
+                    452.699219640173f,
+                    0f);
                 firePatchEntity3.PositionXuiOffset = firePatchEntity3.PositionXui;
                 firePatchEntity3.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @72.9800034f,
-                    @51.2520027f,
-                    @0f);
+                    72.9800034f,
+                    51.2520027f,
+                    0f);
                 firePatchEntity3.XuiChunk = lvl2_2;
                 XuiEntityList.Add(firePatchEntity3);
             }
@@ -706,16 +706,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner13 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner13.XuiChunk = lvl2_3;
                 slushSpawner13.Name = "lvlTwoEasy1";
-                slushSpawner13.Width = @61f;
-                slushSpawner13.Height = @52.833333586252f;
-                slushSpawner13.X = @328.816162f;
-                slushSpawner13.Y = @332.479980738906f;
-                slushSpawner13.Z = @0f;
-                slushSpawner13.Pivot.X = @-218.537994f;
-                slushSpawner13.Pivot.Y = @97.2379150f;
-                slushSpawner13.Pivot.Z = @0f;
+                slushSpawner13.Width = 61f;
+                slushSpawner13.Height = 52.833333586252f;
+                slushSpawner13.X = 328.816162f;
+                slushSpawner13.Y = 332.479980738906f;
+                slushSpawner13.Z = 0f;
+                slushSpawner13.Pivot.X = -218.537994f;
+                slushSpawner13.Pivot.Y = 97.2379150f;
+                slushSpawner13.Pivot.Z = 0f;
                 slushSpawner13.SpawnQuantity = 1;
-                slushSpawner13.Delay = @0f;
+                slushSpawner13.Delay = 0f;
                 slushSpawner13.SetSpawnerTypeByOnScreen();
                 slushSpawner13.SetSpawnerTypeByEnemiesKilled(13);
                 slushSpawner13.SetSpawnerTypeByCameraHalt();
@@ -730,14 +730,14 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner14 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner14.XuiChunk = lvl2_3;
                 slushSpawner14.Name = "lvlTwoEasy2";
-                slushSpawner14.Width = @61f;
-                slushSpawner14.Height = @52.833333586252f;
-                slushSpawner14.X = @802.015869f;
-                slushSpawner14.Y = @643.59490537493f;
-                slushSpawner14.Z = @0f;
-                slushSpawner14.Pivot.X = @148.967987f;
-                slushSpawner14.Pivot.Y = @-23.6705f;
-                slushSpawner14.Pivot.Z = @0f;
+                slushSpawner14.Width = 61f;
+                slushSpawner14.Height = 52.833333586252f;
+                slushSpawner14.X = 802.015869f;
+                slushSpawner14.Y = 643.59490537493f;
+                slushSpawner14.Z = 0f;
+                slushSpawner14.Pivot.X = 148.967987f;
+                slushSpawner14.Pivot.Y = -23.6705f;
+                slushSpawner14.Pivot.Z = 0f;
                 slushSpawner14.SpawnQuantity = 1;
                 slushSpawner14.Delay = 0.5f;
                 slushSpawner14.SetSpawnerTypeByOnScreen();
@@ -755,16 +755,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner15 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner15.XuiChunk = lvl2_3;
                 slushSpawner15.Name = "lvlTwoEasy3";
-                slushSpawner15.Width = @61f;
-                slushSpawner15.Height = @52.833333586252f;
-                slushSpawner15.X = @319.679932f;
-                slushSpawner15.Y = @657.215027734751f;
-                slushSpawner15.Z = @0f;
-                slushSpawner15.Pivot.X = @-180.314987f;
-                slushSpawner15.Pivot.Y = @85.4790955f;
-                slushSpawner15.Pivot.Z = @0f;
+                slushSpawner15.Width = 61f;
+                slushSpawner15.Height = 52.833333586252f;
+                slushSpawner15.X = 319.679932f;
+                slushSpawner15.Y = 657.215027734751f;
+                slushSpawner15.Z = 0f;
+                slushSpawner15.Pivot.X = -180.314987f;
+                slushSpawner15.Pivot.Y = 85.4790955f;
+                slushSpawner15.Pivot.Z = 0f;
                 slushSpawner15.SpawnQuantity = 1;
-                slushSpawner15.Delay = @2f;
+                slushSpawner15.Delay = 2f;
                 slushSpawner15.SetSpawnerTypeByOnScreen();
                 slushSpawner15.SetSpawnerTypeByEnemiesKilled(13);
                 slushSpawner15.SetSpawnerTypeByCameraHalt();
@@ -779,16 +779,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner16 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner16.XuiChunk = lvl2_3;
                 slushSpawner16.Name = "lvlTwoEasy4";
-                slushSpawner16.Width = @61f;
-                slushSpawner16.Height = @52.833333586252f;
-                slushSpawner16.X = @859.082031f;
-                slushSpawner16.Y = @475.360107657122f;
-                slushSpawner16.Z = @0f;
-                slushSpawner16.Pivot.X = @232.742004f;
-                slushSpawner16.Pivot.Y = @39.026312f;
-                slushSpawner16.Pivot.Z = @0f;
+                slushSpawner16.Width = 61f;
+                slushSpawner16.Height = 52.833333586252f;
+                slushSpawner16.X = 859.082031f;
+                slushSpawner16.Y = 475.360107657122f;
+                slushSpawner16.Z = 0f;
+                slushSpawner16.Pivot.X = 232.742004f;
+                slushSpawner16.Pivot.Y = 39.026312f;
+                slushSpawner16.Pivot.Z = 0f;
                 slushSpawner16.SpawnQuantity = 1;
-                slushSpawner16.Delay = @1f;
+                slushSpawner16.Delay = 1f;
                 slushSpawner16.SetSpawnerTypeByOnScreen();
                 slushSpawner16.SetSpawnerTypeByEnemiesKilled(14);
                 slushSpawner16.SetSpawnerTypeByCameraHalt();
@@ -803,14 +803,14 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner17 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner17.XuiChunk = lvl2_3;
                 slushSpawner17.Name = "lvlTwoEasy5";
-                slushSpawner17.Width = @61f;
-                slushSpawner17.Height = @52.833333586252f;
-                slushSpawner17.X = @412.565796f;
-                slushSpawner17.Y = @477.851015651929f;
-                slushSpawner17.Z = @0f;
-                slushSpawner17.Pivot.X = @-198.562f;
-                slushSpawner17.Pivot.Y = @7.50433f;
-                slushSpawner17.Pivot.Z = @0f;
+                slushSpawner17.Width = 61f;
+                slushSpawner17.Height = 52.833333586252f;
+                slushSpawner17.X = 412.565796f;
+                slushSpawner17.Y = 477.851015651929f;
+                slushSpawner17.Z = 0f;
+                slushSpawner17.Pivot.X = -198.562f;
+                slushSpawner17.Pivot.Y = 7.50433f;
+                slushSpawner17.Pivot.Z = 0f;
                 slushSpawner17.SpawnQuantity = 1;
                 slushSpawner17.Delay = 1.5f;
                 slushSpawner17.SetSpawnerTypeByOnScreen();
@@ -827,14 +827,14 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner18 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner18.XuiChunk = lvl2_3;
                 slushSpawner18.Name = "lvlTwoHard1";
-                slushSpawner18.Width = @61f;
-                slushSpawner18.Height = @52.833333586252f;
-                slushSpawner18.X = @1536.15686f;
-                slushSpawner18.Y = @437.594115726057f;
-                slushSpawner18.Z = @0f;
-                slushSpawner18.Pivot.X = @28.3914948f;
-                slushSpawner18.Pivot.Y = @24.0171757f;
-                slushSpawner18.Pivot.Z = @0f;
+                slushSpawner18.Width = 61f;
+                slushSpawner18.Height = 52.833333586252f;
+                slushSpawner18.X = 1536.15686f;
+                slushSpawner18.Y = 437.594115726057f;
+                slushSpawner18.Z = 0f;
+                slushSpawner18.Pivot.X = 28.3914948f;
+                slushSpawner18.Pivot.Y = 24.0171757f;
+                slushSpawner18.Pivot.Z = 0f;
                 slushSpawner18.SpawnQuantity = 1;
                 slushSpawner18.SetSpawnerTypeByOnScreen();
                 slushSpawner18.IsInitialStateWaitForPlayer = true;
@@ -850,14 +850,14 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner19 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner19.XuiChunk = lvl2_3;
                 slushSpawner19.Name = "lvlTwoHard2";
-                slushSpawner19.Width = @61f;
-                slushSpawner19.Height = @52.833333586252f;
-                slushSpawner19.X = @1631.8894f;
-                slushSpawner19.Y = @599.109069324998f;
-                slushSpawner19.Z = @0f;
-                slushSpawner19.Pivot.X = @31.7060947f;
-                slushSpawner19.Pivot.Y = @30.6703110f;
-                slushSpawner19.Pivot.Z = @0f;
+                slushSpawner19.Width = 61f;
+                slushSpawner19.Height = 52.833333586252f;
+                slushSpawner19.X = 1631.8894f;
+                slushSpawner19.Y = 599.109069324998f;
+                slushSpawner19.Z = 0f;
+                slushSpawner19.Pivot.X = 31.7060947f;
+                slushSpawner19.Pivot.Y = 30.6703110f;
+                slushSpawner19.Pivot.Z = 0f;
                 slushSpawner19.SpawnQuantity = 1;
                 slushSpawner19.SetSpawnerTypeByOnScreen();
                 slushSpawner19.IsInitialStateWaitForPlayer = true;
@@ -873,34 +873,34 @@ namespace Slush.Screens
             {
                 Slush.Entities.EnvironmentObjects.BoulderEntity boulderEntity1 = new Slush.Entities.EnvironmentObjects.BoulderEntity(ContentManagerName, false);
                 boulderEntity1.Name = "Boulder_4";
-                boulderEntity1.Width = @61f;
-                boulderEntity1.Height = @52.833333586252f;
+                boulderEntity1.Width = 61f;
+                boulderEntity1.Height = 52.833333586252f;
                 boulderEntity1.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @918.222f,
-                    @383.964386286438f,
-                    @0f);
+                    918.222f,
+                    383.964386286438f,
+                    0f);
                 boulderEntity1.PositionXuiOffset = boulderEntity1.PositionXui;
                 boulderEntity1.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @33.2829971f,
-                    @30.3029251f,
-                    @0f);
+                    33.2829971f,
+                    30.3029251f,
+                    0f);
                 boulderEntity1.XuiChunk = lvl2_3;
                 XuiEntityList.Add(boulderEntity1);
             }
             {
                 Slush.Entities.EnvironmentObjects.FirePatchEntity firePatchEntity4 = new Slush.Entities.EnvironmentObjects.FirePatchEntity(ContentManagerName, false);
                 firePatchEntity4.Name = "firePatch_7";
-                firePatchEntity4.Width = @145.960007f;
-                firePatchEntity4.Height = @103.233001708984f;
+                firePatchEntity4.Width = 145.960007f;
+                firePatchEntity4.Height = 103.233001708984f;
                 firePatchEntity4.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @461.218994f,
-                    @476.46100719769f,
-                    @0f);
+                    461.218994f,
+                    476.46100719769f,
+                    0f);
                 firePatchEntity4.PositionXuiOffset = firePatchEntity4.PositionXui;
                 firePatchEntity4.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @72.9800034f,
-                    @51.6164989f,
-                    @0f);
+                    72.9800034f,
+                    51.6164989f,
+                    0f);
                 firePatchEntity4.XuiChunk = lvl2_3;
                 XuiEntityList.Add(firePatchEntity4);
             }
@@ -908,17 +908,17 @@ namespace Slush.Screens
                 Slush.Entities.EnvironmentObjects.HazardSpawner hazardSpawner = new Slush.Entities.EnvironmentObjects.HazardSpawner(ContentManagerName, false);
                 hazardSpawner.Factory = Slush.Factories.FlamingBranchEntityFactory.Self;
                 hazardSpawner.Name = "FlamingBranch_1";
-                hazardSpawner.Width = @61f;
-                hazardSpawner.Height = @52.833333586252f;
+                hazardSpawner.Width = 61f;
+                hazardSpawner.Height = 52.833333586252f;
                 hazardSpawner.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @110.944f,
-                    @548.089966678619f,
-                    @0f);
+                    110.944f,
+                    548.089966678619f,
+                    0f);
                 hazardSpawner.PositionXuiOffset = hazardSpawner.PositionXui;
                 hazardSpawner.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @0f,
-                    @-800f,
-                    @0f);
+                    0f,
+                    -800f,
+                    0f);
                 hazardSpawner.XuiChunk = lvl2_3;
                 hazardSpawner.FallQuantity = 50;
                 hazardSpawner.FallDelay = 3f;
@@ -929,17 +929,17 @@ namespace Slush.Screens
                 Slush.Entities.EnvironmentObjects.HazardSpawner hazardSpawner1 = new Slush.Entities.EnvironmentObjects.HazardSpawner(ContentManagerName, false);
                 hazardSpawner1.Factory = Slush.Factories.FlamingBranchEntityFactory.Self;
                 hazardSpawner1.Name = "FlamingBranch_2";
-                hazardSpawner1.Width = @61f;
-                hazardSpawner1.Height = @52.833333586252f;
+                hazardSpawner1.Width = 61f;
+                hazardSpawner1.Height = 52.833333586252f;
                 hazardSpawner1.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @-7.80000305f,
-                    @415.946014530182f,
-                    @0f);
+                    -7.80000305f,
+                    415.946014530182f,
+                    0f);
                 hazardSpawner1.PositionXuiOffset = hazardSpawner1.PositionXui;
                 hazardSpawner1.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @0f,
-                    @-800f,
-                    @0f);
+                    0f,
+                    -800f,
+                    0f);
                 hazardSpawner1.XuiChunk = lvl2_3;
                 hazardSpawner1.FallQuantity = 50;
                 hazardSpawner1.FallDelay = 3f;
@@ -950,17 +950,17 @@ namespace Slush.Screens
                 Slush.Entities.EnvironmentObjects.HazardSpawner hazardSpawner2 = new Slush.Entities.EnvironmentObjects.HazardSpawner(ContentManagerName, false);
                 hazardSpawner2.Factory = Slush.Factories.FlamingBranchEntityFactory.Self;
                 hazardSpawner2.Name = "FlamingBranch_4";
-                hazardSpawner2.Width = @61f;
-                hazardSpawner2.Height = @52.833333586252f;
+                hazardSpawner2.Width = 61f;
+                hazardSpawner2.Height = 52.833333586252f;
                 hazardSpawner2.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @604.903992f,
-                    @625.033997666498f,
-                    @0f);
+                    604.903992f,
+                    625.033997666498f,
+                    0f);
                 hazardSpawner2.PositionXuiOffset = hazardSpawner2.PositionXui;
                 hazardSpawner2.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @0f,
-                    @-800f,
-                    @0f);
+                    0f,
+                    -800f,
+                    0f);
                 hazardSpawner2.XuiChunk = lvl2_3;
                 hazardSpawner2.FallQuantity = 50;
                 hazardSpawner2.FallDelay = 3f;
@@ -971,17 +971,17 @@ namespace Slush.Screens
                 Slush.Entities.EnvironmentObjects.HazardSpawner hazardSpawner3 = new Slush.Entities.EnvironmentObjects.HazardSpawner(ContentManagerName, false);
                 hazardSpawner3.Factory = Slush.Factories.FlamingBranchEntityFactory.Self;
                 hazardSpawner3.Name = "FlamingBranch_5";
-                hazardSpawner3.Width = @61f;
-                hazardSpawner3.Height = @52.833333586252f;
+                hazardSpawner3.Width = 61f;
+                hazardSpawner3.Height = 52.833333586252f;
                 hazardSpawner3.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @839.624023f,
-                    @559.113983857981f,
-                    @0f);
+                    839.624023f,
+                    559.113983857981f,
+                    0f);
                 hazardSpawner3.PositionXuiOffset = hazardSpawner3.PositionXui;
                 hazardSpawner3.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @0f,
-                    @-800f,
-                    @0f);
+                    0f,
+                    -800f,
+                    0f);
                 hazardSpawner3.XuiChunk = lvl2_3;
                 hazardSpawner3.FallQuantity = 50;
                 hazardSpawner3.FallDelay = 3f;
@@ -992,17 +992,17 @@ namespace Slush.Screens
                 Slush.Entities.EnvironmentObjects.HazardSpawner hazardSpawner4 = new Slush.Entities.EnvironmentObjects.HazardSpawner(ContentManagerName, false);
                 hazardSpawner4.Factory = Slush.Factories.FlamingBranchEntityFactory.Self;
                 hazardSpawner4.Name = "FlamingBranch_6";
-                hazardSpawner4.Width = @61f;
-                hazardSpawner4.Height = @52.833333586252f;
+                hazardSpawner4.Width = 61f;
+                hazardSpawner4.Height = 52.833333586252f;
                 hazardSpawner4.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @1116.37695f,
-                    @403.834045910835f,
-                    @0f);
+                    1116.37695f,
+                    403.834045910835f,
+                    0f);
                 hazardSpawner4.PositionXuiOffset = hazardSpawner4.PositionXui;
                 hazardSpawner4.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @0f,
-                    @-800f,
-                    @0f);
+                    0f,
+                    -800f,
+                    0f);
                 hazardSpawner4.XuiChunk = lvl2_3;
                 hazardSpawner4.FallQuantity = 50;
                 hazardSpawner4.FallDelay = 3f;
@@ -1013,17 +1013,17 @@ namespace Slush.Screens
                 Slush.Entities.EnvironmentObjects.HazardSpawner hazardSpawner5 = new Slush.Entities.EnvironmentObjects.HazardSpawner(ContentManagerName, false);
                 hazardSpawner5.Factory = Slush.Factories.FlamingBranchEntityFactory.Self;
                 hazardSpawner5.Name = "FlamingBranch_7";
-                hazardSpawner5.Width = @61f;
-                hazardSpawner5.Height = @52.833333586252f;
+                hazardSpawner5.Width = 61f;
+                hazardSpawner5.Height = 52.833333586252f;
                 hazardSpawner5.PositionXui = new Microsoft.Xna.Framework.Vector3(
-                    @1335.84009f,
-                    @561.082031490313f,
-                    @0f);
+                    1335.84009f,
+                    561.082031490313f,
+                    0f);
                 hazardSpawner5.PositionXuiOffset = hazardSpawner5.PositionXui;
                 hazardSpawner5.Pivot = new Microsoft.Xna.Framework.Vector3(
-                    @0f,
-                    @-800f,
-                    @0f);
+                    0f,
+                    -800f,
+                    0f);
                 hazardSpawner5.XuiChunk = lvl2_3;
                 hazardSpawner5.FallQuantity = 50;
                 hazardSpawner5.FallDelay = 3f;
@@ -1034,16 +1034,16 @@ namespace Slush.Screens
                 Slush.Entities.Spawner slushSpawner20 = new Slush.Entities.Spawner(ContentManagerName, false);
                 slushSpawner20.XuiChunk = lvl2_4;
                 slushSpawner20.Name = "boss1";
-                slushSpawner20.Width = @63.5920067f;
-                slushSpawner20.Height = @52.833333586252f;
-                slushSpawner20.X = @1583.73425f;
-                slushSpawner20.Y = @489.998032543453f;
-                slushSpawner20.Z = @0f;
-                slushSpawner20.Pivot.X = @31.7699432f;
-                slushSpawner20.Pivot.Y = @31.7716084f;
-                slushSpawner20.Pivot.Z = @0f;
+                slushSpawner20.Width = 63.5920067f;
+                slushSpawner20.Height = 52.833333586252f;
+                slushSpawner20.X = 1583.73425f;
+                slushSpawner20.Y = 489.998032543453f;
+                slushSpawner20.Z = 0f;
+                slushSpawner20.Pivot.X = 31.7699432f;
+                slushSpawner20.Pivot.Y = 31.7716084f;
+                slushSpawner20.Pivot.Z = 0f;
                 slushSpawner20.SpawnQuantity = 1;
-                slushSpawner20.Delay = @1.5f;
+                slushSpawner20.Delay = 1.5f;
                 slushSpawner20.SetSpawnerTypeByOnScreen();
                 float spawnerXuiXTemp20 = slushSpawner20.PositionXui.X;
                 slushSpawner20.XuiX = spawnerXuiXTemp20;
