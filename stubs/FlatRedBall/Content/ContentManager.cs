@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's ContentManager.
+namespace FlatRedBall.Content
+{
+    public class ContentManager
+    {
+    }
+}

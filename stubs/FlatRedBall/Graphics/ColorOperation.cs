@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's ColorOperation.
+namespace FlatRedBall.Graphics
+{
+    public enum ColorOperation
+    {
+    }
+}

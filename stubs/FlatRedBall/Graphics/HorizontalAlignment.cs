@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's HorizontalAlignment.
+namespace FlatRedBall.Graphics
+{
+    public enum HorizontalAlignment
+    {
+    }
+}

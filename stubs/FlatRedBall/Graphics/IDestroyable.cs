@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's IDestroyable.
+namespace FlatRedBall.Graphics
+{
+    public interface IDestroyable
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's IVisible.
+namespace FlatRedBall.Graphics
+{
+    public interface IVisible
+    {
+    }
+}

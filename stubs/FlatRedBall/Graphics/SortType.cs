@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's SortType.
+namespace FlatRedBall.Graphics
+{
+    public enum SortType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for FlatRedBall's Text.
+using FlatRedBall;
+
+namespace FlatRedBall.Graphics
+{
+    public class Text : PositionedObject
+    {
+    }
+}

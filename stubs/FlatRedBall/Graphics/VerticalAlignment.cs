@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's VerticalAlignment.
+namespace FlatRedBall.Graphics
+{
+    public enum VerticalAlignment
+    {
+    }
+}

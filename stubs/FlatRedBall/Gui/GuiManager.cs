@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's GuiManager: holds the cursor.
+namespace FlatRedBall.Gui
+{
+    public static class GuiManager
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's IClickable.
+namespace FlatRedBall.Gui
+{
+    public interface IClickable
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's ITextDisplay.
+namespace FlatRedBall.Gui
+{
+    public interface ITextDisplay
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's I2DInput.
+namespace FlatRedBall.Input
+{
+    public interface I2DInput
+    {
+    }
+}

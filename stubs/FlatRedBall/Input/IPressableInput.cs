@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's IPressableInput.
+namespace FlatRedBall.Input
+{
+    public interface IPressableInput
+    {
+    }
+}

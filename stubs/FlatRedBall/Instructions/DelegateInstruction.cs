@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's DelegateInstruction.
+namespace FlatRedBall.Instructions
+{
+    public class DelegateInstruction : Instruction
+    {
+    }
+}

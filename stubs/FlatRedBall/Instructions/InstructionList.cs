@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's InstructionList.
+namespace FlatRedBall.Instructions
+{
+    public class InstructionList
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's MathFunctions.
+namespace FlatRedBall.Math
+{
+    public static class MathFunctions
+    {
+    }
+}

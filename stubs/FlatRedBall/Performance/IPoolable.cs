@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's IPoolable.
+namespace FlatRedBall.Performance
+{
+    public interface IPoolable
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's AsyncLoadingState.
+namespace FlatRedBall.Screens
+{
+    public enum AsyncLoadingState
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's Screen.
+namespace FlatRedBall.Screens
+{
+    public class Screen
+    {
+    }
+}

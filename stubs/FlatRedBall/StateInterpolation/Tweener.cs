@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's Tweener: a value eased over time.
+namespace StateInterpolation
+{
+    public class Tweener
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's TimeManager: the engine's clock.
+namespace FlatRedBall
+{
+    public static class TimeManager
+    {
+    }
+}

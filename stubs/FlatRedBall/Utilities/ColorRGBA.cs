@@ -1,0 +1,7 @@
+// Stand-in for FlatRedBall's ColorRGBA.
+namespace FlatRedBall.Utilities
+{
+    public struct ColorRGBA
+    {
+    }
+}
