@@ -1,7 +1,0 @@
-// Stand-in for FlatRedBall's ColorRGBA.
-namespace FlatRedBall.Utilities
-{
-    public struct ColorRGBA
-    {
-    }
-}
