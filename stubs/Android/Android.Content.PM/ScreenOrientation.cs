@@ -1,0 +1,8 @@
+// Stand-in for Android's ScreenOrientation.
+namespace Android.Content.PM
+{
+    public enum ScreenOrientation
+    {
+        SensorLandscape
+    }
+}

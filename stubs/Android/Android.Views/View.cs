@@ -1,0 +1,7 @@
+// Stand-in for Android's View.
+namespace Android.Views
+{
+    public class View
+    {
+    }
+}

@@ -1,0 +1,26 @@
+// Stand-in for Android's Toast: writes its text to the console.
+using System;
+using Android.Content;
+
+namespace Android.Widget
+{
+    public class Toast
+    {
+        private readonly string text;
+
+        private Toast(string text)
+        {
+            this.text = text;
+        }
+
+        public static Toast MakeText(Context context, string text, ToastLength duration)
+        {
+            return new Toast(text);
+        }
+
+        public void Show()
+        {
+            Console.WriteLine(text);
+        }
+    }
+}
