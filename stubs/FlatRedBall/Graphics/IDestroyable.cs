@@ -3,5 +3,6 @@ namespace FlatRedBall.Graphics
 {
     public interface IDestroyable
     {
+        void Destroy();
     }
 }
