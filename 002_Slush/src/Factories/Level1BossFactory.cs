@@ -14,7 +14,6 @@ using Slush.Performance;
 using Slush.Entities.EnvironmentObjects;
 using Slush.Entities.Tiles;
 using Slush.Entities.Collectables;
-using Slush.Entities.Abilities;
 
 namespace Slush.Factories
 {

@@ -1,0 +1,8 @@
+namespace Slush.AI
+{
+    public interface IAICondition
+    {
+        bool IsConditionMet();
+        void ResetTimedData();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Slush.AI
+{
+    public interface IAnd
+    {
+        IAnd And(IAICondition newCondition);
+    }
+}

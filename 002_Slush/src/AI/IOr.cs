@@ -1,0 +1,7 @@
+namespace Slush.AI
+{
+    public interface IOr
+    {
+        IOr Or(IAICondition newCondition);
+    }
+}

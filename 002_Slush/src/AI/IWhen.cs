@@ -1,0 +1,7 @@
+namespace Slush.AI
+{
+    public interface IWhen
+    {
+        IAndOr When(IAICondition condition);
+    }
+}

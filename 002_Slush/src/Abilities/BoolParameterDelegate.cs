@@ -1,0 +1,4 @@
+namespace Slush.Abilities
+{
+    public delegate void BoolParameterDelegate(bool value);
+}

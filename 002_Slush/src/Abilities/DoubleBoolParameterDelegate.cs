@@ -1,0 +1,4 @@
+namespace Slush.Abilities
+{
+    public delegate void DoubleBoolParameterDelegate(double number, bool value);
+}

@@ -1,0 +1,4 @@
+namespace Slush.Abilities
+{
+    public delegate void ReviveBlinkDelegate(double frequency, bool shouldShowSceneFirstFrame, double timeToEndBlinking);
+}

@@ -1,0 +1,13 @@
+namespace Slush.Entities
+{
+    /// <summary>
+    /// Which of ShadowEntity's canvases is shown.
+    /// </summary>
+    public enum ShadowType
+    {
+        Shadow,
+        ShadowSmall,
+        ShadowWarn,
+        MobileShadowWarn
+    }
+}
