@@ -235,7 +235,7 @@ namespace Slush.Entities
             InitializeInput();
             mHasMovedInsideXBounds = true;
             SpecialRecoverFill = true;
-            ShadowEntityInstance.SetShadowType(ShadowEntity.ShadowType.Shadow);
+            ShadowEntityInstance.SetShadowType(ShadowType.Shadow);
 
             mGameScreen = ScreenManager.CurrentScreen as GameScreen;
         }

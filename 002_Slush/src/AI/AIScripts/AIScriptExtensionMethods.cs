@@ -86,7 +86,7 @@ namespace Slush.AI.AIScripts
         /// Absolute per-axis gaps, so the result never has negative components and the argument
         /// order does not matter.
         /// </summary>
-        public static Vector3 GetVector3Distances(Vector3 target, Vector3 origin)
+        public static Vector3 GetVector3Distances(this Vector3 target, Vector3 origin)
         {
             return new Vector3(Math.Abs(target.X - origin.X), Math.Abs(target.Y - origin.Y), Math.Abs(target.Z - origin.Z));
         }

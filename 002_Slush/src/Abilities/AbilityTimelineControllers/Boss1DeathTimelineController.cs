@@ -28,7 +28,7 @@ namespace Slush.Abilities.AbilityTimelineControllers
             this.AddFrame(new AbilityFrame(this.mAbilityUser)
             {
                 FrameNumber = 0,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = -1,
                     z = 0,
@@ -39,7 +39,7 @@ namespace Slush.Abilities.AbilityTimelineControllers
                 canTurn = false,
                 canCollideWithCharacters = false,
                 play = "sfx_enemy_death1",
-                timeline = new TimelineFrameHelper()
+                timeline = new TimelineSwitch()
                 {
                     startFrame = "death_start",
                     endFrame = "death_end",
@@ -57,7 +57,7 @@ namespace Slush.Abilities.AbilityTimelineControllers
             this.AddFrame(new AbilityFrame(this.mAbilityUser)
             {
                 FrameNumber = 15,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                 },

@@ -28,7 +28,7 @@ namespace Slush.Abilities.AbilityTimelineControllers
             {
                 FrameNumber = 0,
                 endGrab = this.mAbilityUser.EndGrab,
-                timeline = new TimelineFrameHelper()
+                timeline = new TimelineSwitch()
                 {
                     startFrame = "idle_start",
                     endFrame = "idle_end",

@@ -30,14 +30,14 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers
                 canInputMovement = false,
                 isInvincible = true,
                 clearAttacks = mAbilityUser.ClearAttacks,
-                velocity = { X = -6, Y = -(GlobalData.EnemyKnockupVelocity * 1.35f ) },
+                velocity = { x = -6, y = -(GlobalData.EnemyKnockupVelocity * 1.35f ) },
                 YAccelerationFrame = 1.5f
             });
 
             AddFrame(new AbilityFrame(mAbilityUser)
             {
                 FrameNumber = 29,
-                velocity = { X = 0, Z = 0 },
+                velocity = { x = 0, z = 0 },
                 CanGetUp = true,
             });
 

@@ -21,7 +21,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers
             {
                 FrameNumber = 0,
                 canCancel = false,
-                velocity = { X = 17, Y = -(GlobalData.EnemyKnockupVelocity * 1.35f) },
+                velocity = { x = 17, y = -(GlobalData.EnemyKnockupVelocity * 1.35f) },
                 YAccelerationFrame = 1.5f,
                 canInputMovement = false,
                 canCollideWithCharacters = false
@@ -30,7 +30,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers
             AddFrame(new AbilityFrame(mAbilityUser)
             {
                 FrameNumber = 29,
-                velocity = { X = 0, Y = 0 },
+                velocity = { x = 0, y = 0 },
                 YAccelerationFrame = 1.5f,
                 CanGetUp = true,
                 canCollideWithCharacters = true

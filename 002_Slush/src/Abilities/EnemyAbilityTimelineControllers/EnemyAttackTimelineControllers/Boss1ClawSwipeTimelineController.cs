@@ -27,14 +27,14 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 FrameNumber = 0,
                 canCancel = false,
                 canTurn = false,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     z = 0,
                 },
                 canInputMovement = false,
                 animateHurt = false,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = "swipe_start",
                     endFrame = "swipe_end",
@@ -80,13 +80,13 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 canCancel = true,
                 canTurn = true,
 
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     z = 0,
                 },
                 canInputMovement = true,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = IdleAnimation,
                     endFrame = "idle_end",

@@ -27,14 +27,14 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 FrameNumber = 0,
                 canCancel = false,
                 canTurn = false,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     z = 0,
                 },
                 canInputMovement = false,
                 animateHurt = false,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = "shake_start",
                     endFrame = "shake_end",
@@ -99,13 +99,13 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 clearAttacks = this.abilityUser.ClearAttacks,
                 canCancel = true,
                 canTurn = true,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     z = 0,
                 },
                 canInputMovement = true,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = IdleAnimation,
                     endFrame = "idle_end",

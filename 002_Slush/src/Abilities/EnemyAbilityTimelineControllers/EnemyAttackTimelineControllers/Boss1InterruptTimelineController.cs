@@ -29,7 +29,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 FrameNumber = 0,
                 canCancel = false,
                 canTurn = false,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     z = 0,
@@ -74,13 +74,13 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 FrameNumber = 79,
                 canCancel = true,
                 canTurn = true,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     y = 0,
                 },
                 canInputMovement = true,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = IdleAnimation,
                     endFrame = "idle_end",

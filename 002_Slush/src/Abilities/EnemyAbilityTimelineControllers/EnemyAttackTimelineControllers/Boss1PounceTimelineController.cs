@@ -31,7 +31,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 FrameNumber = 0,
                 canCancel = false,
                 canTurn = false,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     z = 0,
@@ -39,7 +39,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 canInputMovement = false,
                 canCollideWithCharacters = false,
                 animateHurt = false,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = "pounce_start",
                     endFrame = "pounce_end",
@@ -51,7 +51,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
             this.AddFrame(new AbilityFrame(abilityUser)
             {
                 FrameNumber = 29,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     y = -33.333333f,
@@ -64,7 +64,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
             // 61 frames.
             this.AddFrame(new AbilityFrame(abilityUser){
                 FrameNumber = 59,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     y = 0,
                 },
@@ -76,7 +76,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
             {
                 FrameNumber = 120,
                 canInputMovement = false,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     y = 50,
@@ -147,13 +147,13 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                       canCancel = true,
                       canTurn = true,
                       clearAttacks = this.abilityUser.ClearAttacks,
-                      velocity = new Vector3FrameHelper
+                      velocity = new XuiVector3
                       {
                           x = 0,
                           z = 0,
                       },
                       canInputMovement = true,
-                      timeline = new TimelineFrameHelper
+                      timeline = new TimelineSwitch
                       {
                           startFrame = IdleAnimation,
                           endFrame = "idle_end",

@@ -28,7 +28,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 FrameNumber = 0,
                 canCancel = false,
                 canTurn = false,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     y = 0,
@@ -38,7 +38,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 animateHurt = false,
                 canCollideWithCharacters = false,
                 FacePlayer = this.abilityUser.FacePlayer,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = "chomp_start",
                     endFrame = "eat_up_end",
@@ -116,7 +116,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 canInputMovement = true,
                 canCancel = true,
                 canTurn = true,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = IdleAnimation,
                     endFrame = "idle_end"

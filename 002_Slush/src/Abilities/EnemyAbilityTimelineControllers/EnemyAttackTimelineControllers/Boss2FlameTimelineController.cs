@@ -30,14 +30,14 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 FrameNumber = 0,
                 canCancel = false,
                 canTurn = false,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     z = 0,
                 },
                 canInputMovement = false,
                 animateHurt = false,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = "flamewave_start",
                     endFrame = "flamewave_end",
@@ -87,7 +87,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 FrameNumber = 118,
                 canCancel = true,
                 canTurn = true,
-                velocity = new Vector3FrameHelper
+                velocity = new XuiVector3
                 {
                     x = 0,
                     y = 0,
@@ -95,7 +95,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
 
                 },
                 canInputMovement = true,
-                timeline = new TimelineFrameHelper
+                timeline = new TimelineSwitch
                 {
                     startFrame = IdleAnimation,
                     endFrame = "idle_end",
