@@ -12,7 +12,6 @@ using XnaColor = System.Drawing.Color;
 using XnaColor = Microsoft.Xna.Framework.Color;
 #endif
 using FlatRedBall.Graphics.Animation;
-using CameraController;
 using FlatRedBall.Graphics.Particle;
 using Slush.Characters;
 using FlatRedBall.ManagedSpriteGroups;

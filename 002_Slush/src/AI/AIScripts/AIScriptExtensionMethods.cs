@@ -274,6 +274,7 @@ namespace Slush.AI.AIScripts
         {
             return () =>
             {
+                enemy.DecideMove = args;
                 switch (args)
                 {
                     case DecideMoveArgs.None: break;
