@@ -15,7 +15,6 @@ namespace FlatRedBall.DataTypes { internal static class NamespaceMarker { } }
 namespace FlatRedBall.Endianness { internal static class NamespaceMarker { } }
 namespace FlatRedBall.Entities { internal static class NamespaceMarker { } }
 namespace FlatRedBall.Factories { internal static class NamespaceMarker { } }
-namespace FlatRedBall.Graphics.Camera { internal static class NamespaceMarker { } }
 namespace FlatRedBall.Graphics.Model { internal static class NamespaceMarker { } }
 namespace FlatRedBall.Graphics.Particle { internal static class NamespaceMarker { } }
 namespace FlatRedBall.Instructions.Reflection { internal static class NamespaceMarker { } }
