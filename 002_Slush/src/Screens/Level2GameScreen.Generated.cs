@@ -9,7 +9,7 @@ using FlatRedBall.IO;
 using Microsoft.Xna.Framework.Graphics;
 #else
 using Microsoft.Xna.Framework.Graphics;
-using Texture2D = FlatRedBall.Texture2D;
+using Texture2D = Microsoft.Xna.Framework.Graphics.Texture2D;
 #endif
 using FlatRedBall.Localization;
 using FlatRedBall.Screens;
