@@ -23,8 +23,8 @@ namespace FlatRedBall.Graphics
         {
             LayerCameraSettings = new LayerCameraSettings
             {
-                OrthogonalWidth = Camera.Main.DestinationRectangle.Width,
-                OrthogonalHeight = Camera.Main.DestinationRectangle.Height
+                OrthogonalWidth = FlatRedBall.Camera.Main.DestinationRectangle.Width,
+                OrthogonalHeight = FlatRedBall.Camera.Main.DestinationRectangle.Height
             };
         }
 
