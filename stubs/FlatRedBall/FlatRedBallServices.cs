@@ -75,7 +75,7 @@ namespace FlatRedBall
         {
             if (!mContentManagers.TryGetValue(contentManagerName, out ContentManager contentManager))
             {
-                contentManager = new ContentManager();
+                contentManager = new ContentManager { Name = contentManagerName };
                 mContentManagers.Add(contentManagerName, contentManager);
             }
             return contentManager;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using FlatRedBall.Graphics;
 using FlatRedBall.Graphics.Animation;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
@@ -12,8 +13,8 @@ using Microsoft.Xna.Framework.Media;
 namespace FlatRedBall.Content
 {
     /// <summary>
-    /// Loads content files by name, once each, and unloads them together. A texture, sound, song
-    /// or animation whose file is not there comes back as a placeholder (FlatRedBallServices.Placeholders).
+    /// Loads content files by name, once each, and unloads them together. A texture, sound, song,
+    /// font or animation whose file is not there comes back as a placeholder (FlatRedBallServices.Placeholders).
     /// </summary>
     public class ContentManager
     {
@@ -22,6 +23,8 @@ namespace FlatRedBall.Content
 
         /// <summary>Whether loaded textures get mipmaps; textures read from files here have none.</summary>
         public static bool CreateMipMaps { get; set; }
+
+        internal string Name;
 
         public T Load<T>(string assetName)
         {
@@ -53,6 +56,11 @@ namespace FlatRedBall.Content
                         typeof(Song).GetField("_sourceMutex", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(song, new object());
                     }
                     asset = song;
+                }
+                else if (typeof(T) == typeof(BitmapFont))
+                {
+                    // BitmapFont reads the .fnt file, or stays empty where there is none.
+                    asset = new BitmapFont(path, Name);
                 }
                 else if (typeof(T) == typeof(AnimationChainList) && !exists)
                 {
