@@ -1,4 +1,5 @@
 using FlatRedBall;
+using StateInterpolation;
 
 namespace StateInterpolationPlugin
 {

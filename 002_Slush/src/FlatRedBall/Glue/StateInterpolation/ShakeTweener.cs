@@ -2,6 +2,7 @@ using System;
 
 using FlatRedBall.Math;
 using FlatRedBall;
+using StateInterpolation;
 
 namespace FlatRedBall.Glue.StateInterpolation
 {
