@@ -124,20 +124,20 @@ namespace Slush.Screens
         void InitializeTextObjects ()
         {
             var g1 = MobileMainMenu.GetXuiRuntimeObjectFromId("Text_start");            
-            var t1 = g1.GetXuiTextFromObjectId();
+            var t1 = g1.GetXuiTextFromObjectId(null);
             t1.Text = "TAP TO START";
             t1.HorizontalAlignment = FlatRedBall.Graphics.HorizontalAlignment.Center;
             t1.PointSize = 30;
             t1.Click += HandleStartTextClick;
 
             var g2 = MobileMainMenu.GetXuiRuntimeObjectFromId("Buttons").GetXuiRuntimeObjectFromId("Leaderboard").GetXuiRuntimeObjectFromId("Text_controls");            
-            var t2 = g2.GetXuiTextFromObjectId();
+            var t2 = g2.GetXuiTextFromObjectId(null);
             t2.HorizontalAlignment = FlatRedBall.Graphics.HorizontalAlignment.Center;
             t2.PointSize = 30;
             t2.Click += HandleLeaderboardClick;
 
             var g3 = MobileMainMenu.GetXuiRuntimeObjectFromId("Buttons").GetXuiRuntimeObjectFromId("Controls").GetXuiRuntimeObjectFromId("Text_controls");
-            var t3 = g3.GetXuiTextFromObjectId();
+            var t3 = g3.GetXuiTextFromObjectId(null);
             t3.HorizontalAlignment = FlatRedBall.Graphics.HorizontalAlignment.Center;
             t3.PointSize = 30;
             t3.Click += HandleControlsClick;

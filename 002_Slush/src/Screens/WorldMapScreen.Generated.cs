@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -25,8 +24,6 @@ using Slush.Entities.Gui;
 using CollisionRelationship = FlatRedBall.Math.Collision.CollisionRelationship;
 using FlatRedBall.Instructions.Reflection;
 using FlatRedBall.Localization;
-using Microsoft.Xna.Framework.Net;
-using Microsoft.Xna.Framework.Storage;
 using Rectangle = Microsoft.Xna.Framework.Rectangle;
 using Slush.XuiRuntime;
 using Slush.Entities.Cinematics;

@@ -16,7 +16,6 @@ using FlatRedBall.Math;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Math.Splines;
 using FlatRedBall.Instructions.Reflection;
-using EditorObjects.IoC;
 using FlatRedBall.Content.Instructions;
 using FlatRedBall.Gui;
 using FlatRedBall.Instructions;
@@ -69,11 +68,11 @@ namespace Slush.Entities.UI
 		{
 			get
 			{
-				return Slush.Entities.UI.XuiEntity.ContentManagerName;
+				return Slush.Entities.XuiEntity.ContentManagerName;
 			}
 			set
 			{
-				Slush.Entities.UI.XuiEntity.ContentManagerName = value;
+				Slush.Entities.XuiEntity.ContentManagerName = value;
 			}
 		}
 		public VariableState CurrentState
@@ -288,7 +287,7 @@ namespace Slush.Entities.UI
             }
             ContentManagerName = contentManagerName;
             
-			Slush.Entities.UI.XuiEntity.LoadStaticContent(contentManagerName);
+			Slush.Entities.XuiEntity.LoadStaticContent(contentManagerName);
 			bool registerUnload = false;
 			if (LoadedContentManagers.Contains(contentManagerName) == false)
 			{
