@@ -3,5 +3,9 @@ namespace FlatRedBall.Instructions
 {
     public abstract class Instruction
     {
+        /// <summary>The TimeManager.CurrentTime at which InstructionManager runs this.</summary>
+        public double TimeToExecute { get; set; }
+
+        public abstract void Execute();
     }
 }
