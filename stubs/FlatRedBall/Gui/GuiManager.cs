@@ -3,5 +3,6 @@ namespace FlatRedBall.Gui
 {
     public static class GuiManager
     {
+        public static Cursor Cursor { get; } = new Cursor();
     }
 }
