@@ -1,4 +1,5 @@
 // Stand-in for FlatRedBall's AudioManager, through MonoGame's MediaPlayer and SoundEffect.
+using System.IO;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Media;
 
@@ -74,12 +75,12 @@ namespace FlatRedBall.Audio
         }
 
         /// <summary>
-        /// Stops and disposes the current song when its name is not songName; returns whether it
-        /// did.
+        /// Stops and disposes the current song when its name is not songName (both without folder
+        /// and extension: a loaded song's name is its path); returns whether it did.
         /// </summary>
         public static bool StopAndDisposeCurrentSongIfNameDiffers(string songName)
         {
-            if (mCurrentSong == null || mCurrentSong.Name == songName)
+            if (mCurrentSong == null || Path.GetFileNameWithoutExtension(mCurrentSong.Name) == Path.GetFileNameWithoutExtension(songName))
             {
                 return false;
             }
