@@ -151,6 +151,15 @@ namespace FlatRedBall
         /// </summary>
         public virtual void Pause(InstructionList instructions)
         {
+            Vector3 velocity = Velocity;
+            Vector3 acceleration = Acceleration;
+            Velocity = Vector3.Zero;
+            Acceleration = Vector3.Zero;
+            instructions.Add(new DelegateInstruction(() =>
+            {
+                Velocity = velocity;
+                Acceleration = acceleration;
+            }));
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for FlatRedBall's Sprite: a textured quad with scale, colour and animation playback.
 using FlatRedBall.Graphics;
 using FlatRedBall.Graphics.Animation;
+using FlatRedBall.Instructions;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace FlatRedBall
@@ -15,6 +16,7 @@ namespace FlatRedBall
         AnimationChain mCurrentChain;
         int mCurrentFrameIndex;
         double mTimeInFrame;
+        bool mAnimationPaused;
 
         /// <summary>Half the drawn width.</summary>
         public float ScaleX { get; set; }
@@ -193,12 +195,26 @@ namespace FlatRedBall
 
         #endregion
 
-        /// <summary>Moves the sprite, fades it by AlphaRate and advances its animation.</summary>
+        /// <summary>Moves the sprite, fades it by AlphaRate and advances its animation unless paused.</summary>
         internal override void TimedActivity(float seconds)
         {
             base.TimedActivity(seconds);
             Alpha += AlphaRate * seconds;
-            Animate(seconds);
+            Animate(mAnimationPaused ? 0 : seconds);
+        }
+
+        /// <summary>Also stops the fading and the animation until the instructions run.</summary>
+        public override void Pause(InstructionList instructions)
+        {
+            base.Pause(instructions);
+            float alphaRate = AlphaRate;
+            AlphaRate = 0;
+            mAnimationPaused = true;
+            instructions.Add(new DelegateInstruction(() =>
+            {
+                AlphaRate = alphaRate;
+                mAnimationPaused = false;
+            }));
         }
 
         void UpdateScaleFromTexture()
