@@ -15,7 +15,7 @@ namespace FlatRedBall
         public static Camera Main { get; internal set; }
 
         /// <summary>Set by UsePixelCoordinates. The stand-in draws every view orthogonally.</summary>
-        public bool Orthogonal { get; set; }
+        public bool Orthogonal { get; private set; }
 
         /// <summary>World units shown across the destination rectangle, centred on X.</summary>
         public float OrthogonalWidth { get; set; }

@@ -43,11 +43,6 @@ namespace FlatRedBall
 
         public float XVelocity { get { return Velocity.X; } set { Velocity.X = value; } }
         public float YVelocity { get { return Velocity.Y; } set { Velocity.Y = value; } }
-        public float ZVelocity { get { return Velocity.Z; } set { Velocity.Z = value; } }
-
-        public float XAcceleration { get { return Acceleration.X; } set { Acceleration.X = value; } }
-        public float YAcceleration { get { return Acceleration.Y; } set { Acceleration.Y = value; } }
-        public float ZAcceleration { get { return Acceleration.Z; } set { Acceleration.Z = value; } }
 
         public float RelativeX { get { return RelativePosition.X; } set { RelativePosition.X = value; } }
         public float RelativeY { get { return RelativePosition.Y; } set { RelativePosition.Y = value; } }

@@ -139,11 +139,7 @@ namespace FlatRedBall
             }
         }
 
-        public int CurrentFrameIndex
-        {
-            get { return mCurrentFrameIndex; }
-            set { mCurrentFrameIndex = value; mTimeInFrame = 0; ApplyFrame(); }
-        }
+        public int CurrentFrameIndex { get { return mCurrentFrameIndex; } }
 
         /// <summary>True for the update in which the frame changed.</summary>
         public bool JustChangedFrame { get; private set; }
