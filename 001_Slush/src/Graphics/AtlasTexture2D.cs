@@ -79,7 +79,7 @@ namespace Slush.Graphics
         /// The size and removal arguments are used only on a cache miss; a cached instance keeps
         /// its own values.
         /// </summary>
-        public static AtlasTexture2D GetOrCreate(string texture, string contentManagerName, int originalWidth, int originalHeight, int leftRemoval, int rightRemoval, int topRemoval, int bottomRemoval)
+        public static AtlasTexture2D GetOrCreate(string texture, string contentManagerName, int textureWidth, int textureHeight, int currentFrameColumn, int currentFrameRow, int tileDimensionsWidth, int tileDimensionsHeight)
         {
             var contentManager = FlatRedBall.FlatRedBallServices.GetContentManagerByName(contentManagerName);
 
@@ -94,12 +94,12 @@ namespace Slush.Graphics
                 return new AtlasTexture2D
                 {
                     Texture = texture2D,
-                    OriginalWidth = originalWidth,
-                    OriginalHeight = originalHeight,
-                    TopRemoval = topRemoval,
-                    BottomRemoval = bottomRemoval,
-                    LeftRemoval = leftRemoval,
-                    RightRemoval = rightRemoval
+                    OriginalWidth = textureWidth,
+                    OriginalHeight = textureHeight,
+                    TopRemoval = tileDimensionsWidth,
+                    BottomRemoval = tileDimensionsHeight,
+                    LeftRemoval = currentFrameColumn,
+                    RightRemoval = currentFrameRow
                 };
             }
 

@@ -54,7 +54,7 @@ namespace Slush.XuiRuntime
         double lastTimePlayed = float.MinValue;
 
 
-        public Keyframe(AtlasTexture2D texture)
+        public Keyframe(AtlasTexture2D texture = null)
         {
             this.Texture = texture;
         }

@@ -211,7 +211,7 @@ namespace Slush.XuiRuntime
                     {
                         // The shared button sound plays before the handler runs, so it is heard
                         // even if the handler throws.
-                        GlobalContent.OnAnyButtonPressedSoundFx(this, null);
+                        CoreXui.GlobalContent.OnAnyButtonPressedSoundFx(this, null);
                         Click(this, null);
                     }
                 }

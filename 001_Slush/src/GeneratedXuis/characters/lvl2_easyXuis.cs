@@ -78,7 +78,7 @@ namespace Slush.GeneratedXuis.characters
 
                 // The text uses the shared default font and has the same size as its parent group
                 // (120x180).
-                XuiText xuiText1 = new XuiText(GlobalContent.DefaultFont);
+                XuiText xuiText1 = new XuiText(CoreXui.GlobalContent.DefaultFont);
 
                 xuiText1.Name = "XuiText1";
                 xuiText1.Width = 120f;

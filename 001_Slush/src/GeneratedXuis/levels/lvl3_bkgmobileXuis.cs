@@ -43,7 +43,7 @@ namespace Slush.GeneratedXuis.levels
             background_1.Width = 1280f;
             background_1.Height = 720f;
             Background1.AddChild(background_1);
-            CoreXui.XuiSprite img_background_1a = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_1a = new Slush.XuiSprite ();
             img_background_1a.Name = "img_background_1a";
             img_background_1a.Width = 1280f;
             img_background_1a.Height = 720f;
@@ -107,7 +107,7 @@ namespace Slush.GeneratedXuis.levels
             background_3.Width = 5120f;
             background_3.Height = 720f;
             ParallaxLayers.AddChild(background_3);
-            CoreXui.XuiSprite img_background_3a = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_3a = new Slush.XuiSprite ();
             img_background_3a.Name = "img_background_3a";
             img_background_3a.Width = 2560f;
             img_background_3a.Height = 720f;
@@ -127,7 +127,7 @@ namespace Slush.GeneratedXuis.levels
             img_background_3a.BrushFlags = 48;
             img_background_3a.CurrentChainIndex = 0;
             background_3.AddChild(img_background_3a);
-            CoreXui.XuiSprite img_background_3b = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_3b = new Slush.XuiSprite ();
             img_background_3b.Name = "img_background_3b";
             img_background_3b.Width = 2560f;
             img_background_3b.Height = 720f;
@@ -154,7 +154,7 @@ namespace Slush.GeneratedXuis.levels
             background_4.Width = 5120f;
             background_4.Height = 720f;
             ParallaxLayers.AddChild(background_4);
-            CoreXui.XuiSprite img_background_4a = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_4a = new Slush.XuiSprite ();
             img_background_4a.Name = "img_background_4a";
             img_background_4a.Width = 2560f;
             img_background_4a.Height = 720f;
@@ -172,7 +172,7 @@ namespace Slush.GeneratedXuis.levels
             img_background_4a.BrushFlags = 48;
             img_background_4a.CurrentChainIndex = 0;
             background_4.AddChild(img_background_4a);
-            CoreXui.XuiSprite img_background_4b = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_4b = new Slush.XuiSprite ();
             img_background_4b.Name = "img_background_4b";
             img_background_4b.Width = 2560f;
             img_background_4b.Height = 720f;
@@ -195,7 +195,7 @@ namespace Slush.GeneratedXuis.levels
             background_5.Width = 5120f;
             background_5.Height = 720f;
             ParallaxLayers.AddChild(background_5);
-            CoreXui.XuiSprite img_background_5a = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_5a = new Slush.XuiSprite ();
             img_background_5a.Name = "img_background_5a";
             img_background_5a.Width = 2560f;
             img_background_5a.Height = 720f;
@@ -212,7 +212,7 @@ namespace Slush.GeneratedXuis.levels
             img_background_5a.BrushFlags = 48;
             img_background_5a.CurrentChainIndex = 0;
             background_5.AddChild(img_background_5a);
-            CoreXui.XuiSprite img_background_5b = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_5b = new Slush.XuiSprite ();
             img_background_5b.Name = "img_background_5b";
             img_background_5b.Width = 2560f;
             img_background_5b.Height = 720f;
@@ -235,7 +235,7 @@ namespace Slush.GeneratedXuis.levels
             background_6.Width = 5120f;
             background_6.Height = 720f;
             ParallaxLayers.AddChild(background_6);
-            CoreXui.XuiSprite img_background_6a = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_6a = new Slush.XuiSprite ();
             img_background_6a.Name = "img_background_6a";
             img_background_6a.Width = 2560f;
             img_background_6a.Height = 720f;
@@ -253,7 +253,7 @@ namespace Slush.GeneratedXuis.levels
             img_background_6a.BrushFlags = 48;
             img_background_6a.CurrentChainIndex = 0;
             background_6.AddChild(img_background_6a);
-            CoreXui.XuiSprite img_background_6b = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_6b = new Slush.XuiSprite ();
             img_background_6b.Name = "img_background_6b";
             img_background_6b.Width = 2560f;
             img_background_6b.Height = 720f;
@@ -276,7 +276,7 @@ namespace Slush.GeneratedXuis.levels
             background_7.Width = 5120f;
             background_7.Height = 720f;
             ParallaxLayers.AddChild(background_7);
-            CoreXui.XuiSprite img_background_7a = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_7a = new Slush.XuiSprite ();
             img_background_7a.Name = "img_background_7a";
             img_background_7a.Width = 2560f;
             img_background_7a.Height = 720f;
@@ -293,7 +293,7 @@ namespace Slush.GeneratedXuis.levels
             img_background_7a.BrushFlags = 48;
             img_background_7a.CurrentChainIndex = 0;
             background_7.AddChild(img_background_7a);
-            CoreXui.XuiSprite img_background_7b = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_background_7b = new Slush.XuiSprite ();
             img_background_7b.Name = "img_background_7b";
             img_background_7b.Width = 2560f;
             img_background_7b.Height = 720f;
@@ -357,7 +357,7 @@ namespace Slush.GeneratedXuis.levels
             heat_wave2.AddChild(Group2);
             // This is the only sprite under the additive branches. It uses its own blend mode (5)
             // and size mode (8), unlike the strips, which use size mode 16.
-            CoreXui.XuiSprite img_additive_layer = new CoreXui.XuiSprite ();
+            Slush.XuiSprite img_additive_layer = new Slush.XuiSprite ();
             img_additive_layer.Name = "img_additive_layer";
             // 2556 wide. It has no PositionXui or Pivot set, unlike the strip sprites.
             img_additive_layer.Width = 2556f;

@@ -303,7 +303,7 @@ namespace Slush.GeneratedXuis.levels
 			lvl5_6Xuis_BossLair.PositionXuiOffset = lvl5_6Xuis_BossLair.PositionXui;
 			scene.AddChild(lvl5_6Xuis_BossLair);
 
-			Slush.XuiRuntime.XuiSprite lvl5_6Xuis_BossLair_img_lair_07 = new Slush.XuiRuntime.XuiSprite();
+			Slush.XuiSprite lvl5_6Xuis_BossLair_img_lair_07 = new Slush.XuiSprite();
 			lvl5_6Xuis_BossLair_img_lair_07.Name = "img_lair_07";
 			lvl5_6Xuis_BossLair_img_lair_07.Width = 1926.82f;
 			lvl5_6Xuis_BossLair_img_lair_07.Height = 720f;

@@ -60,7 +60,7 @@ namespace Slush.GeneratedXuis.objects
 			XuiScene1.AddChild(sfx_hit);
 			#endregion
 			#region Create burning_branch
-			XuiSprite burning_branch = new Slush.XuiRuntime.XuiSprite();
+			XuiSprite burning_branch = new Slush.XuiSprite();
 			burning_branch.Name = "burning_branch";
 			burning_branch.Width = 166f;
 			burning_branch.Height = 96f;

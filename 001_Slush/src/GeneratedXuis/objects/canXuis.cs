@@ -40,7 +40,7 @@ namespace Slush.GeneratedXuis.objects
 			root.AddChild(img_can_powerup);
 			#endregion
 			#region Create img_can
-			XuiSprite img_can = new Slush.XuiRuntime.XuiSprite();
+			XuiSprite img_can = new Slush.XuiSprite();
 			img_can.Name = "img_can";
 			img_can.Width = 294f;
 			img_can.Height = 116f;

@@ -117,7 +117,7 @@ namespace Slush.GeneratedXuis.objects
             xuiGroup0.Opacity = 0f;
             xuiGroup0.Pivot = new Vector3(37.5f, 20f, 0f);
             scene0.AddChild(xuiGroup0);
-            xuiText0 = new global::Slush.XuiRuntime.XuiText(GlobalContent.DefaultFont);
+            xuiText0 = new global::Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
             xuiText0.Name = "text_collect_value";
             xuiText0.Width = 150f;
             xuiText0.Height = 80f;

@@ -147,7 +147,7 @@ namespace Slush.GeneratedXuis.objects
             xuiGroup1.Opacity = 0f;
             xuiGroup1.Pivot = new Vector3(37.5f, 20f, 0f);
             scene0.AddChild(xuiGroup1);
-            xuiText0 = new global::Slush.XuiRuntime.XuiText(GlobalContent.DefaultFont);
+            xuiText0 = new global::Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
             xuiText0.Name = "text_collect_value";
             xuiText0.Width = 150f;
             xuiText0.Height = 80f;

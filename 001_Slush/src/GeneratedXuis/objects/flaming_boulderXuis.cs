@@ -66,7 +66,7 @@ namespace Slush.GeneratedXuis.objects
             // "depth" is added to collision, not to the scene, so it moves with the collision
             // group.
             collisionInstance.AddChild(depthInstance);
-            global::Slush.XuiRuntime.XuiSprite BurningCoalFireInstance = new global::Slush.XuiRuntime.XuiSprite();
+            global::Slush.XuiSprite BurningCoalFireInstance = new global::Slush.XuiSprite();
             ((FlatRedBall.PositionedObject)BurningCoalFireInstance).Name = "BurningCoalFire";
             BurningCoalFireInstance.Width = 52F;
             BurningCoalFireInstance.Height = 63F;
@@ -113,7 +113,7 @@ namespace Slush.GeneratedXuis.objects
             // The fire is added before the boulder and the explosion. Order of AddChild is the
             // order of the scene's children.
             flaming_boulderXuiInstance.AddChild(BurningCoalFireInstance);
-            global::Slush.XuiRuntime.XuiSprite boulderInstance = new global::Slush.XuiRuntime.XuiSprite();
+            global::Slush.XuiSprite boulderInstance = new global::Slush.XuiSprite();
             ((FlatRedBall.PositionedObject)boulderInstance).Name = "boulder";
             boulderInstance.Width = 184F;
             boulderInstance.Height = 115F;
@@ -160,7 +160,7 @@ namespace Slush.GeneratedXuis.objects
             boulderInstance.BrushFlags = 48;
             boulderInstance.CurrentChainIndex = 0;
             flaming_boulderXuiInstance.AddChild(boulderInstance);
-            global::Slush.XuiRuntime.XuiSprite explosionInstance = new global::Slush.XuiRuntime.XuiSprite();
+            global::Slush.XuiSprite explosionInstance = new global::Slush.XuiSprite();
             ((FlatRedBall.PositionedObject)explosionInstance).Name = "explosion";
             explosionInstance.Width = 130F;
             explosionInstance.Height = 143F;

@@ -5,7 +5,7 @@ using FlatRedBall.Graphics;
 using Keys = Microsoft.Xna.Framework.Input.Keys;
 #endif
 using Slush.XuiRuntime;
-using XuiSprite = Slush.XuiRuntime.XuiTexturedRectRuntime;
+using XuiSprite = Slush.XuiSprite;
 using Slush.Graphics;
 namespace Slush.GeneratedXuis.screens
 {

@@ -142,8 +142,8 @@ namespace Slush.GeneratedXuis.screens
             xui_325.PositionXuiOffset = xui_325.PositionXui;
             xui_325.Pivot = new Microsoft.Xna.Framework.Vector3(118.215f, 18.315f, 0.0f);
             xui_322.AddChild(xui_325);
-            Slush.XuiRuntime.XuiSprite xui_328;
-            xui_328 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_328;
+            xui_328 = new Slush.XuiSprite();
             xui_328.Name = "img_empty_fillbar";
             xui_328.Width = 235.379F;
             xui_328.Height = 36.63F;
@@ -174,8 +174,8 @@ namespace Slush.GeneratedXuis.screens
             xui_330.PositionXuiOffset = xui_330.PositionXui;
             xui_330.Pivot = new Microsoft.Xna.Framework.Vector3(108.05f, 12.815f, 0.0f);
             xui_325.AddChild(xui_330);
-            Slush.XuiRuntime.XuiSprite xui_333;
-            xui_333 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_333;
+            xui_333 = new Slush.XuiSprite();
             xui_333.Name = "img_special_divider";
             xui_333.Width = 216.1f;
             xui_333.Height = 28.63f;
@@ -194,8 +194,8 @@ namespace Slush.GeneratedXuis.screens
             xui_333.TopTexturePixel = 887.5f;
             xui_333.CurrentChainIndex = 0;
             xui_325.AddChild(xui_333);
-            Slush.XuiRuntime.XuiSprite xui_336;
-            xui_336 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_336;
+            xui_336 = new Slush.XuiSprite();
             xui_336.Name = "img_fillbar_outline";
             xui_336.Width = 236.43F;
             xui_336.Height = 36.63F;
@@ -342,8 +342,8 @@ namespace Slush.GeneratedXuis.screens
             xui_355.PositionXuiOffset = xui_355.PositionXui;
             xui_355.Pivot = new Microsoft.Xna.Framework.Vector3(118.215f, 18.315f, 0.0f);
             xui_322.AddChild(xui_355);
-            Slush.XuiRuntime.XuiSprite xui_358;
-            xui_358 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_358;
+            xui_358 = new Slush.XuiSprite();
             xui_358.Name = "img_empty_fillbar";
             xui_358.Width = 236.43F;
             xui_358.Height = 36.63F;
@@ -370,8 +370,8 @@ namespace Slush.GeneratedXuis.screens
             xui_360.PositionXuiOffset = xui_360.PositionXui;
             xui_360.Pivot = new Microsoft.Xna.Framework.Vector3(108.05f, 12.815f, 0.0f);
             xui_355.AddChild(xui_360);
-            Slush.XuiRuntime.XuiSprite xui_363;
-            xui_363 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_363;
+            xui_363 = new Slush.XuiSprite();
             xui_363.Name = "img_fillbar_outline";
             xui_363.Width = 236.43F;
             xui_363.Height = 36.63F;
@@ -526,8 +526,8 @@ namespace Slush.GeneratedXuis.screens
             xui_387.PositionXuiOffset = xui_387.PositionXui;
             xui_387.Pivot = new Microsoft.Xna.Framework.Vector3(15.165f, 15.165f, 0.0f);
             xui_381.AddChild(xui_387);
-            Slush.XuiRuntime.XuiSprite xui_390;
-            xui_390 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_390;
+            xui_390 = new Slush.XuiSprite();
             xui_390.Name = "img_8bit_A";
             xui_390.Width = 30.32683F;
             xui_390.Height = 30.32683F;
@@ -1054,8 +1054,8 @@ namespace Slush.GeneratedXuis.screens
             xui_474.PositionXui = new Microsoft.Xna.Framework.Vector3(-160.0f, 0.0f, 0.0f);
             xui_474.PositionXuiOffset = xui_474.PositionXui;
             xui_321.AddChild(xui_474);
-            Slush.XuiRuntime.XuiSprite xui_475;
-            xui_475 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_475;
+            xui_475 = new Slush.XuiSprite();
             xui_475.Name = "Arrow";
             xui_475.Width = 270.0f;
             xui_475.Height = 213.0f;
@@ -1222,8 +1222,8 @@ namespace Slush.GeneratedXuis.screens
             xui_498.PositionXuiOffset = xui_498.PositionXui;
             xui_498.Pivot = new Microsoft.Xna.Framework.Vector3(309.25f, 18.0f, 0.0f);
             xui_321.AddChild(xui_498);
-            Slush.XuiRuntime.XuiSprite xui_501;
-            xui_501 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_501;
+            xui_501 = new Slush.XuiSprite();
             xui_501.Name = "img_boss_health_empty";
             xui_501.Width = 618.0f;
             xui_501.Height = 36.0f;
@@ -1250,8 +1250,8 @@ namespace Slush.GeneratedXuis.screens
             xui_503.PositionXuiOffset = xui_503.PositionXui;
             xui_503.Pivot = new Microsoft.Xna.Framework.Vector3(306.79f, 18.0f, 0.0f);
             xui_498.AddChild(xui_503);
-            Slush.XuiRuntime.XuiSprite xui_506;
-            xui_506 = new Slush.XuiRuntime.XuiSprite();
+            Slush.XuiSprite xui_506;
+            xui_506 = new Slush.XuiSprite();
             xui_506.Name = "img_boss_health_frame";
             xui_506.Width = 618.0f;
             xui_506.Height = 36.0f;

@@ -70,7 +70,7 @@ namespace Slush.GeneratedXuis.screens
             groupXuiElementInstance_530_20.Pivot = new Vector3(408.5f, 25f, 0f);
             groupXuiElementInstance_510_16.AddChild(groupXuiElementInstance_530_20);
             {
-                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(GlobalContent.DefaultFont);
+                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
                 temp.Width = 817f;
                 temp.Height = 70f;
                 temp.Text = "LEADERBOARD\n                            ";
@@ -94,7 +94,7 @@ namespace Slush.GeneratedXuis.screens
             groupXuiElementInstance_601_20.Pivot = new Vector3(408.5f, 32f, 0f);
             groupXuiElementInstance_581_16.AddChild(groupXuiElementInstance_601_20);
             {
-                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(GlobalContent.DefaultFont);
+                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
                 temp.Width = 817f;
                 temp.Height = 70f;
                 temp.Text = "CONTROLS";
@@ -118,7 +118,7 @@ namespace Slush.GeneratedXuis.screens
             groupXuiElementInstance_672_20.Pivot = new Vector3(408.5f, 25f, 0f);
             groupXuiElementInstance_652_16.AddChild(groupXuiElementInstance_672_20);
             {
-                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(GlobalContent.DefaultFont);
+                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
                 temp.Width = 817f;
                 temp.Height = 70f;
                 temp.Text = "START";
@@ -134,7 +134,7 @@ namespace Slush.GeneratedXuis.screens
             groupXuiElementInstance_722_12.PositionXuiOffset = groupXuiElementInstance_722_12.PositionXui;
             mainMenuScene.AddChild(groupXuiElementInstance_722_12);
             {
-                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(GlobalContent.DefaultFont);
+                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
                 temp.Name = "21+";
                 temp.Width = 185.333f;
                 temp.Height = 40f;

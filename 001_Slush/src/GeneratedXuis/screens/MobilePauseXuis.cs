@@ -62,7 +62,7 @@ namespace Slush.GeneratedXuis.screens
             text_exit.Pivot = new Vector3(316.5f, 35f, 0f);
             exit.AddChild(text_exit);
             {
-                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(GlobalContent.DefaultFont);
+                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
                 temp.Name = "exit";
                 temp.Width = 633f;
                 temp.Height = 70f;
@@ -89,7 +89,7 @@ namespace Slush.GeneratedXuis.screens
             text_start.Pivot = new Vector3(316.5f, 35f, 0f);
             Resume.AddChild(text_start);
             {
-                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(GlobalContent.DefaultFont);
+                Slush.XuiRuntime.XuiText temp = new Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
                 temp.Name = "Resume";
                 temp.Width = 633f;
                 temp.Height = 70f;

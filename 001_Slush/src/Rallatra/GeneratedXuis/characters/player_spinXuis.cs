@@ -1,9 +1,8 @@
 using FlatRedBall.Graphics;
-using Rallatra.XuiRuntime;
-using Rallatra.Extensions;
 
 namespace Rallatra.GeneratedXuis.characters
 {
+	using Rallatra = Slush;
 	/// <summary>
 	/// Builds the spin effect scene and its single timeline. All values are fixed at load time, and
 	/// nothing here reads game state.
@@ -28,7 +27,7 @@ namespace Rallatra.GeneratedXuis.characters
 				xuiSpin.Pivot = new Microsoft.Xna.Framework.Vector3(111f, 109f, 0f);
 				root.AddChild(xuiSpin);
 				{
-					Rallatra.XuiRuntime.XuiSprite xuiSpinfx = new Rallatra.XuiRuntime.XuiSprite();
+					Slush.XuiSprite xuiSpinfx = new Slush.XuiSprite();
 					xuiSpinfx.Name = "spinfx";
 					xuiSpinfx.Width = 160f;
 					xuiSpinfx.Height = 113f;
