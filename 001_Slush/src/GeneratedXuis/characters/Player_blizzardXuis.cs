@@ -150,7 +150,7 @@ namespace Slush.GeneratedXuis.characters
             xuisprite1.Scale = new Microsoft.Xna.Framework.Vector3(3f, 3f, 1f);
             xuisprite1.Opacity = 0.75f;
             xuisprite1.Visible = false;
-            xuisprite1.SizeMode = SourceSizeModes.Absolute;
+            xuisprite1.SizeMode = SpriteSizeMode.Absolute;
             AtlasTexture2D fileInstanceSingle1 = null;
             fileInstanceSingle1 = AtlasTexture2D.GetOrCreate(@"content/globalatlasgenerated.png", ContentManagerName, 111, 51, 3, 17, 3, 25);
             xuisprite1.Texture = fileInstanceSingle1;
@@ -170,7 +170,7 @@ namespace Slush.GeneratedXuis.characters
             xuisprite2.Opacity = 0.1f;
             xuisprite2.Pivot = new Microsoft.Xna.Framework.Vector3(58f, 58f, 0f);
             xuisprite2.Visible = false;
-            xuisprite2.SizeMode = SourceSizeModes.Absolute;
+            xuisprite2.SizeMode = SpriteSizeMode.Absolute;
             AtlasTexture2D fileInstanceSingle2 = null;
             fileInstanceSingle2 = AtlasTexture2D.GetOrCreate(@"content/globalatlasgenerated.png", ContentManagerName, 116, 116, 0, 0, 0, 0);
             xuisprite2.Texture = fileInstanceSingle2;
@@ -322,7 +322,7 @@ namespace Slush.GeneratedXuis.characters
             xuisprite3.Height = 266f;
             xuisprite3.PositionXui = new Microsoft.Xna.Framework.Vector3(-53.544f, -21.2053f, 0f);
             xuisprite3.PositionXuiOffset = xuisprite3.PositionXui;
-            xuisprite3.SizeMode = SourceSizeModes.RelativeToImage;
+            xuisprite3.SizeMode = SpriteSizeMode.FitToContainer;
             AtlasTexture2D fileInstanceSingle3 = null;
             fileInstanceSingle3 = AtlasTexture2D.GetOrCreate(@"content/globalatlasgenerated.png", ContentManagerName, 121, 91, 36, 30, 21, 10);
             xuisprite3.Texture = fileInstanceSingle3;
@@ -359,7 +359,7 @@ namespace Slush.GeneratedXuis.characters
             xuisprite4.Scale = new Microsoft.Xna.Framework.Vector3(3f, 3f, 1f);
             xuisprite4.Opacity = 0.75f;
             xuisprite4.Visible = false;
-            xuisprite4.SizeMode = SourceSizeModes.Absolute;
+            xuisprite4.SizeMode = SpriteSizeMode.Absolute;
             AtlasTexture2D fileInstanceSingle4 = null;
             fileInstanceSingle4 = AtlasTexture2D.GetOrCreate(@"content/globalatlasgenerated.png", ContentManagerName, 111, 51, 22, 20, 12, 0);
             xuisprite4.Texture = fileInstanceSingle4;
@@ -379,7 +379,7 @@ namespace Slush.GeneratedXuis.characters
             xuisprite5.Opacity = 0.75f;
             xuisprite5.Pivot = new Microsoft.Xna.Framework.Vector3(58f, 58f, 0f);
             xuisprite5.Visible = false;
-            xuisprite5.SizeMode = SourceSizeModes.Absolute;
+            xuisprite5.SizeMode = SpriteSizeMode.Absolute;
             AtlasTexture2D fileInstanceSingle5 = null;
             fileInstanceSingle5 = AtlasTexture2D.GetOrCreate(@"content/globalatlasgenerated.png", ContentManagerName, 111, 51, 22, 20, 12, 0);
             xuisprite5.Texture = fileInstanceSingle5;
@@ -399,7 +399,7 @@ namespace Slush.GeneratedXuis.characters
             xuisprite6.Opacity = 0.25f;
             xuisprite6.Pivot = new Microsoft.Xna.Framework.Vector3(58f, 58f, 0f);
             xuisprite6.Visible = false;
-            xuisprite6.SizeMode = SourceSizeModes.Absolute;
+            xuisprite6.SizeMode = SpriteSizeMode.Absolute;
             AtlasTexture2D fileInstanceSingle6 = null;
             fileInstanceSingle6 = AtlasTexture2D.GetOrCreate(@"content/globalatlasgenerated.png", ContentManagerName, 116, 116, 0, 0, 0, 0);
             xuisprite6.Texture = fileInstanceSingle6;
@@ -637,7 +637,7 @@ namespace Slush.GeneratedXuis.characters
 			var soundKeyframe1 = new Keyframe(null);
             soundKeyframe1.Time = 0;
             soundKeyframe1.File = null;
-            soundKeyframe1.State = SoundStates.Stopped;
+            soundKeyframe1.State = XuiSoundState.Stopped;
             timelineWithNamedFrames7.Keyframes.Add(soundKeyframe1);
 			Microsoft.Xna.Framework.Audio.SoundEffect fileInstanceSoundEffect9 = null;
 			fileInstanceSoundEffect9 = FlatRedBall.FlatRedBallServices.Load<Microsoft.Xna.Framework.Audio.SoundEffect>(@"content/original/audio/silver_bullet_loop", ContentManagerName);
@@ -645,12 +645,12 @@ namespace Slush.GeneratedXuis.characters
 			var soundKeyframe2 = new Keyframe(null);
             soundKeyframe2.Time = 1;
             soundKeyframe2.File = fileInstanceSoundEffect9;
-            soundKeyframe2.State = SoundStates.Looped;
+            soundKeyframe2.State = XuiSoundState.Playing;
             timelineWithNamedFrames7.Keyframes.Add(soundKeyframe2);
 			var soundKeyframe3 = new Keyframe(null);
             soundKeyframe3.Time = 22;
             soundKeyframe3.File = null;
-            soundKeyframe3.State = SoundStates.Stopped;
+            soundKeyframe3.State = XuiSoundState.Stopped;
             timelineWithNamedFrames7.Keyframes.Add(soundKeyframe3);
             xuiGroupRuntime4.AddTimeline(timelineWithNamedFrames7);
             TimelineWithNamedFrames timelineWithNamedFrames8 = new TimelineWithNamedFrames();
@@ -659,7 +659,7 @@ namespace Slush.GeneratedXuis.characters
             timelineWithNamedFrames8.NamedFrames = timelineWithNamedFrames4.NamedFrames;
 			var soundKeyframe4 = new Keyframe(null);
             soundKeyframe4.Time = 0;
-            soundKeyframe4.State = SoundStates.Stopped;
+            soundKeyframe4.State = XuiSoundState.Stopped;
             soundKeyframe4.File = null;
             timelineWithNamedFrames8.Keyframes.Add(soundKeyframe4);
 			Microsoft.Xna.Framework.Audio.SoundEffect fileInstanceSoundEffect10 = null;
@@ -667,12 +667,12 @@ namespace Slush.GeneratedXuis.characters
 			fileInstanceSoundEffect10.Name = "shield_loopSound in Entities/Players/Blizzard";
 			var soundKeyframe5 = new Keyframe(null);
             soundKeyframe5.Time = 22;
-            soundKeyframe5.State = SoundStates.Looped;
+            soundKeyframe5.State = XuiSoundState.Playing;
             soundKeyframe5.File = fileInstanceSoundEffect10;
             timelineWithNamedFrames8.Keyframes.Add(soundKeyframe5);
 			var soundKeyframe6 = new Keyframe(null);
             soundKeyframe6.Time = 52;
-            soundKeyframe6.State = SoundStates.Looped;
+            soundKeyframe6.State = XuiSoundState.Playing;
             soundKeyframe6.File = fileInstanceSoundEffect10;
             timelineWithNamedFrames8.Keyframes.Add(soundKeyframe6);
             xuiGroupRuntime4.AddTimeline(timelineWithNamedFrames8);

@@ -118,7 +118,7 @@ public class lvl1_bossXuis
             XuiSprite36.Visible = false;
             // Clipping mode draws only the source rectangle set by the four texture-pixel edges
             // below. The 252.3 x 292.9 size is the on-screen box for that rectangle.
-            XuiSprite36.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite36.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng36 = null;
             // GetOrCreate is called again for every sprite and keyframe with the same path and
             // numbers. Its name suggests it returns a shared entry instead of reloading the atlas
@@ -133,7 +133,7 @@ public class lvl1_bossXuis
             XuiSprite36.TopTexturePixel = 382.5f;
             // Both flip flags are set, so the drawn spike is turned 180 degrees from its atlas
             // image.
-            XuiSprite36.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite36.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite36.CurrentChainIndex = 0;
             XuiGroup.AddChild(XuiSprite36);
         // One ice sound asset is loaded once, then shared by every sfx_ice_popup sound node and
@@ -156,7 +156,7 @@ public class lvl1_bossXuis
             XuiSprite37.PositionXui = new Microsoft.Xna.Framework.Vector3(140f, 209f, 0);
             XuiSprite37.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(140f, 209f, 0);
             XuiSprite37.Visible = false;
-            XuiSprite37.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite37.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng37 = null;
             level1atlasgeneratedPng37 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite37.Texture = level1atlasgeneratedPng37;
@@ -164,7 +164,7 @@ public class lvl1_bossXuis
             XuiSprite37.BottomTexturePixel = 414.5f;
             XuiSprite37.LeftTexturePixel = 1991.5f;
             XuiSprite37.TopTexturePixel = 382.5f;
-            XuiSprite37.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite37.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite37.CurrentChainIndex = 0;
             XuiGroup.AddChild(XuiSprite37);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound16 = new Slush.XuiRuntime.XuiSoundRuntime();
@@ -180,7 +180,7 @@ public class lvl1_bossXuis
             XuiSprite35.PositionXui = new Microsoft.Xna.Framework.Vector3(297f, 210f, 0);
             XuiSprite35.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(297f, 210f, 0);
             XuiSprite35.Visible = false;
-            XuiSprite35.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite35.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng35 = null;
             level1atlasgeneratedPng35 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite35.Texture = level1atlasgeneratedPng35;
@@ -188,7 +188,7 @@ public class lvl1_bossXuis
             XuiSprite35.BottomTexturePixel = 414.5f;
             XuiSprite35.LeftTexturePixel = 1991.5f;
             XuiSprite35.TopTexturePixel = 382.5f;
-            XuiSprite35.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite35.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite35.CurrentChainIndex = 0;
             XuiGroup.AddChild(XuiSprite35);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound15 = new Slush.XuiRuntime.XuiSoundRuntime();
@@ -204,7 +204,7 @@ public class lvl1_bossXuis
             XuiSprite34.PositionXui = new Microsoft.Xna.Framework.Vector3(473f, 240f, 0);
             XuiSprite34.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(473f, 240f, 0);
             XuiSprite34.Visible = false;
-            XuiSprite34.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite34.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng34 = null;
             level1atlasgeneratedPng34 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite34.Texture = level1atlasgeneratedPng34;
@@ -212,7 +212,7 @@ public class lvl1_bossXuis
             XuiSprite34.BottomTexturePixel = 414.5f;
             XuiSprite34.LeftTexturePixel = 1991.5f;
             XuiSprite34.TopTexturePixel = 382.5f;
-            XuiSprite34.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite34.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite34.CurrentChainIndex = 0;
             XuiGroup.AddChild(XuiSprite34);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound14 = new Slush.XuiRuntime.XuiSoundRuntime();
@@ -732,7 +732,7 @@ public class lvl1_bossXuis
         XuiSprite38.Height = 574.2f;
         // The pivot is half the sprite size: 904.8 / 2 = 452.4 and 574.2 / 2 = 287.1.
         XuiSprite38.Pivot = new Microsoft.Xna.Framework.Vector3(452.4f, 287.1f, 0);
-        XuiSprite38.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+        XuiSprite38.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
         Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng38 = null;
         // The first two numbers are the same for every body frame (312, 198), while the last four
         // change from frame to frame. Their meaning lives in AtlasTexture2D.
@@ -742,7 +742,7 @@ public class lvl1_bossXuis
         XuiSprite38.BottomTexturePixel = 1464.5f;
         XuiSprite38.LeftTexturePixel = 958.5f;
         XuiSprite38.TopTexturePixel = 1350.5f;
-        XuiSprite38.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+        XuiSprite38.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
         XuiSprite38.CurrentChainIndex = 0;
         XuiScene.AddChild(XuiSprite38);
     // grab_position is an empty group. Its box is moved and resized by the grab_position timeline,
@@ -773,7 +773,7 @@ public class lvl1_bossXuis
             XuiSprite39.Height = 48;
             XuiSprite39.PositionXui = new Microsoft.Xna.Framework.Vector3(290f, 453f, 0);
             XuiSprite39.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(290f, 453f, 0);
-            XuiSprite39.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.ClippedAndCentered;
+            XuiSprite39.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng39 = null;
             level1atlasgeneratedPng39 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 48, 48, 20, 6, 6, 19);
             XuiSprite39.Texture = level1atlasgeneratedPng39;
@@ -882,7 +882,7 @@ public class lvl1_bossXuis
             XuiSprite40.PositionXui = new Microsoft.Xna.Framework.Vector3(-98f, 335f, 0);
             XuiSprite40.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(-98f, 335f, 0);
             XuiSprite40.Visible = false;
-            XuiSprite40.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite40.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng42 = null;
             level1atlasgeneratedPng42 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite40.Texture = level1atlasgeneratedPng42;
@@ -890,7 +890,7 @@ public class lvl1_bossXuis
             XuiSprite40.BottomTexturePixel = 414.5f;
             XuiSprite40.LeftTexturePixel = 1991.5f;
             XuiSprite40.TopTexturePixel = 382.5f;
-            XuiSprite40.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite40.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite40.CurrentChainIndex = 0;
             XuiGroup5.AddChild(XuiSprite40);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound17 = new Slush.XuiRuntime.XuiSoundRuntime();
@@ -908,7 +908,7 @@ public class lvl1_bossXuis
             XuiSprite41.PositionXui = new Microsoft.Xna.Framework.Vector3(-3f, 406f, 0);
             XuiSprite41.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(-3f, 406f, 0);
             XuiSprite41.Visible = false;
-            XuiSprite41.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite41.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng43 = null;
             level1atlasgeneratedPng43 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite41.Texture = level1atlasgeneratedPng43;
@@ -916,7 +916,7 @@ public class lvl1_bossXuis
             XuiSprite41.BottomTexturePixel = 414.5f;
             XuiSprite41.LeftTexturePixel = 1991.5f;
             XuiSprite41.TopTexturePixel = 382.5f;
-            XuiSprite41.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite41.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite41.CurrentChainIndex = 0;
             XuiGroup5.AddChild(XuiSprite41);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound22 = new Slush.XuiRuntime.XuiSoundRuntime();
@@ -932,7 +932,7 @@ public class lvl1_bossXuis
             XuiSprite42.PositionXui = new Microsoft.Xna.Framework.Vector3(157f, 434f, 0);
             XuiSprite42.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(157f, 434f, 0);
             XuiSprite42.Visible = false;
-            XuiSprite42.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite42.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng44 = null;
             level1atlasgeneratedPng44 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite42.Texture = level1atlasgeneratedPng44;
@@ -940,7 +940,7 @@ public class lvl1_bossXuis
             XuiSprite42.BottomTexturePixel = 414.5f;
             XuiSprite42.LeftTexturePixel = 1991.5f;
             XuiSprite42.TopTexturePixel = 382.5f;
-            XuiSprite42.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite42.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite42.CurrentChainIndex = 0;
             XuiGroup5.AddChild(XuiSprite42);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound19 = new Slush.XuiRuntime.XuiSoundRuntime();
@@ -956,7 +956,7 @@ public class lvl1_bossXuis
             XuiSprite43.PositionXui = new Microsoft.Xna.Framework.Vector3(332f, 439f, 0);
             XuiSprite43.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(332f, 439f, 0);
             XuiSprite43.Visible = false;
-            XuiSprite43.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite43.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng45 = null;
             level1atlasgeneratedPng45 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite43.Texture = level1atlasgeneratedPng45;
@@ -964,7 +964,7 @@ public class lvl1_bossXuis
             XuiSprite43.BottomTexturePixel = 414.5f;
             XuiSprite43.LeftTexturePixel = 1991.5f;
             XuiSprite43.TopTexturePixel = 382.5f;
-            XuiSprite43.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite43.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite43.CurrentChainIndex = 0;
             XuiGroup5.AddChild(XuiSprite43);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound18 = new Slush.XuiRuntime.XuiSoundRuntime();
@@ -980,7 +980,7 @@ public class lvl1_bossXuis
             XuiSprite44.PositionXui = new Microsoft.Xna.Framework.Vector3(463f, 402f, 0);
             XuiSprite44.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(463f, 402f, 0);
             XuiSprite44.Visible = false;
-            XuiSprite44.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite44.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng46 = null;
             level1atlasgeneratedPng46 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite44.Texture = level1atlasgeneratedPng46;
@@ -988,7 +988,7 @@ public class lvl1_bossXuis
             XuiSprite44.BottomTexturePixel = 414.5f;
             XuiSprite44.LeftTexturePixel = 1991.5f;
             XuiSprite44.TopTexturePixel = 382.5f;
-            XuiSprite44.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite44.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite44.CurrentChainIndex = 0;
             XuiGroup5.AddChild(XuiSprite44);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound20 = new Slush.XuiRuntime.XuiSoundRuntime();
@@ -1004,7 +1004,7 @@ public class lvl1_bossXuis
             XuiSprite45.PositionXui = new Microsoft.Xna.Framework.Vector3(537f, 323f, 0);
             XuiSprite45.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(537f, 323f, 0);
             XuiSprite45.Visible = false;
-            XuiSprite45.SizeMode = Slush.XuiRuntime.XuiGraphicSizeMode.Clipping;
+            XuiSprite45.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D level1atlasgeneratedPng47 = null;
             level1atlasgeneratedPng47 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level1atlasgenerated.png", ContentManagerName, 87, 101, 19, 16, 45, 23);
             XuiSprite45.Texture = level1atlasgeneratedPng47;
@@ -1012,7 +1012,7 @@ public class lvl1_bossXuis
             XuiSprite45.BottomTexturePixel = 414.5f;
             XuiSprite45.LeftTexturePixel = 1991.5f;
             XuiSprite45.TopTexturePixel = 382.5f;
-            XuiSprite45.BrushFlags = Slush.XuiRuntime.BrushFlags.IsHorizontallyFlipped | Slush.XuiRuntime.BrushFlags.IsVerticallyFlipped;
+            XuiSprite45.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite45.CurrentChainIndex = 0;
             XuiGroup5.AddChild(XuiSprite45);
         Slush.XuiRuntime.XuiSoundRuntime XuiSound21 = new Slush.XuiRuntime.XuiSoundRuntime();

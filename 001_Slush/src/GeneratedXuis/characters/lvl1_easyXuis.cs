@@ -102,7 +102,7 @@ namespace Slush.GeneratedXuis.characters
             // after PositionXui.
             img_ninja_sprite7.PositionXuiOffset = img_ninja_sprite7.PositionXui;
             // Assignment (enum_type): Set SizeMode
-            img_ninja_sprite7.SizeMode = Slush.XuiRuntime.XuiGroupRuntime.SizeModes.SourceSize;
+            img_ninja_sprite7.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Absolute;
             // Generated texture assignment for: img_ninja_sprite7
             Slush.Graphics.AtlasTexture2D Texture11 = null;
             // The atlas region must match the keyframe at time 0, which uses the same arguments
@@ -116,7 +116,7 @@ namespace Slush.GeneratedXuis.characters
             img_ninja_sprite7.LeftTexturePixel = 703.5f;
             img_ninja_sprite7.TopTexturePixel = 1312.5f;
             // Assignment (flags): Set BrushFlags
-            img_ninja_sprite7.BrushFlags = Slush.XuiRuntime.XuiBrush.BrushFlags.Mirror | Slush.XuiRuntime.XuiBrush.BrushFlags.BackSideVisible;
+            img_ninja_sprite7.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             // Assignment: Set CurrentChainIndex
             img_ninja_sprite7.CurrentChainIndex = 0;
             XuiScene11.AddChild(img_ninja_sprite7);

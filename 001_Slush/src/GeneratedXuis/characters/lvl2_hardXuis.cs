@@ -150,7 +150,7 @@ namespace Slush.GeneratedXuis.characters
 			img_fire_ninja_sprite.BottomTexturePixel = 95.5f;
 			img_fire_ninja_sprite.LeftTexturePixel = 1691.5f;
 			img_fire_ninja_sprite.TopTexturePixel = 1.5f;
-			img_fire_ninja_sprite.BrushFlags = Slush.Graphics.BrushFlags.Xui;
+			img_fire_ninja_sprite.BrushFlags = XuiBrushFlags.AlphaBlend;
 			// The sprite starts on its first chain.
 			img_fire_ninja_sprite.CurrentChainIndex = 0;
 			XuiScene1.AddChild(img_fire_ninja_sprite);

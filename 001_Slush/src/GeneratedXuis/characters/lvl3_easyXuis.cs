@@ -69,7 +69,7 @@ namespace Slush.GeneratedXuis.characters
             // Scale 3 on every axis, together with Absolute size mode, makes the 205 by 137 sprite
             // draw three times larger.
             img_sand_ninja_sprite.Scale = new Microsoft.Xna.Framework.Vector3(3f, 3f, 3f);
-            img_sand_ninja_sprite.SizeMode = XuiSprite.XuiSpriteSizeMode.Absolute;
+            img_sand_ninja_sprite.SizeMode = SpriteSizeMode.Absolute;
             Slush.Graphics.AtlasTexture2D img_sand_ninja_spriteTexture = null;
             // GetOrCreate is called with the same path and values again at keyframe 1 and at
             // several later keyframes. The name suggests repeated calls share one entry rather
@@ -85,7 +85,7 @@ namespace Slush.GeneratedXuis.characters
             img_sand_ninja_sprite.TopTexturePixel = 1686.5f;
             // Both the Texture and Outline brush flags are set. The sprite draws its image and an
             // outline.
-            img_sand_ninja_sprite.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.Texture | Slush.XuiRuntime.XuiBrushFlags.Outline;
+            img_sand_ninja_sprite.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             // Playback begins at chain index 0.
             img_sand_ninja_sprite.CurrentChainIndex = 0;
             xuiSceneRuntime2.AddChild(img_sand_ninja_sprite);

@@ -81,7 +81,7 @@ namespace Slush.GeneratedXuis.characters
 			// With a scale of 3 on the 200x124 sprite and SizeMode set to Proportional, the frame
 			// size comes from the texture region rather than from fixed stretching.
 			img_dragon_rider_sprite.Scale = new Microsoft.Xna.Framework.Vector3(3f, 3f, 3f);
-			img_dragon_rider_sprite.SizeMode = FlatRedBall.Scale.Proportional;
+			img_dragon_rider_sprite.SizeMode = SpriteSizeMode.Absolute;
 			Slush.Graphics.AtlasTexture2D img_dragon_rider_spriteTexture = null;
 			// The first two numbers, 200 and 124, match the sprite's Width and Height. The
 			// remaining four numbers vary from frame to frame across the keyframes below. The same

@@ -81,7 +81,7 @@ namespace Slush.GeneratedXuis.characters
             xuiObject8.PositionXuiOffset = xuiObject8.PositionXui;
             // Each axis is scaled by 3, so the 117 × 90 box draws at 351 × 270 before stretching.
             xuiObject8.Scale = new Vector3(3, 3, 3);
-            xuiObject8.SizeMode = SizeModes.Stretch;
+            xuiObject8.SizeMode = SpriteSizeMode.Absolute;
             Slush.Graphics.AtlasTexture2D xuiObject9 = null;
             // The region here is 866.5 − 822.5 = 44 wide and 553.5 − 488.5 = 65 tall in atlas
             // pixels. Stretch mode fits it to the 117 × 90 box.

@@ -227,7 +227,7 @@ namespace Slush.GeneratedXuis.characters
 			// It starts hidden. Its timeline keyframe at time 0 also sets Show false, so the idle
 			// state matches this initial value.
 			silver_bullet.Visible = false;
-			silver_bullet.SizeMode = Slush.RenderingLibrary.SizeMode.PreserveAspectRatio;
+			silver_bullet.SizeMode = SpriteSizeMode.Absolute;
 			AtlasTexture2D texture2d = null;
 			// These GetOrCreate arguments (111, 51, 3, 17, 3, 25) are repeated exactly for
 			// timeline keyframes 0, 1 and 5. The keyframe at time 0 then shows the same region the
@@ -266,7 +266,7 @@ namespace Slush.GeneratedXuis.characters
 			// its centre.
 			chill_shield.Pivot = new Vector3(58f, 58f, 0f);
 			chill_shield.Visible = false;
-			chill_shield.SizeMode = Slush.RenderingLibrary.SizeMode.PreserveAspectRatio;
+			chill_shield.SizeMode = SpriteSizeMode.Absolute;
 			AtlasTexture2D texture2d0 = null;
 			texture2d0 = AtlasTexture2D.GetOrCreate(
 				@"content/globalatlasgenerated.png", 
@@ -526,7 +526,7 @@ namespace Slush.GeneratedXuis.characters
 			// RelativeToChildren sizing is applied to the 638 x 471 box placed at (-229, -133),
 			// which extends well past the 202 x 236 scene. The sprite therefore draws outside the
 			// scene bounds.
-			img_avalanche.SizeMode = Slush.RenderingLibrary.SizeMode.RelativeToChildren;
+			img_avalanche.SizeMode = SpriteSizeMode.FitToContainer;
 			AtlasTexture2D texture2d1 = null;
 			// The first four numbers (180, 140, 57, 58, …) recur in every body keyframe of
 			// img_avalanche1 with varying trailing values. This initial call matches keyframe 0 at
@@ -551,7 +551,7 @@ namespace Slush.GeneratedXuis.characters
 			img_avalanche.TopTexturePixel = 59.5f;
 			// TileAll is set only on the main body sprite. The effect sprites keep their default
 			// brush flags.
-			img_avalanche.BrushFlags = Slush.RenderingLibrary.BrushFlags.TileAll;
+			img_avalanche.BrushFlags = XuiBrushFlags.AlphaBlend;
 			img_avalanche.CurrentChainIndex = 0;
 			player_avalancheXuis.AddChild(img_avalanche);
 
@@ -573,7 +573,7 @@ namespace Slush.GeneratedXuis.characters
 			// Pivot (171.5, 70) is half of 343 x 140, centring the effect sprite.
 			img_special_fx.Pivot = new Vector3(171.5f, 70f, 0f);
 			img_special_fx.Visible = false;
-			img_special_fx.SizeMode = Slush.RenderingLibrary.SizeMode.RelativeToChildren;
+			img_special_fx.SizeMode = SpriteSizeMode.FitToContainer;
 			AtlasTexture2D texture2d2 = null;
 			texture2d2 = AtlasTexture2D.GetOrCreate(
 				@"content/globalatlasgenerated.png", 
@@ -746,7 +746,7 @@ namespace Slush.GeneratedXuis.characters
 			silver_bullet2.Scale = new Vector3(3f, 3f, 1f);
 			silver_bullet2.Opacity = 0.75f;
 			silver_bullet2.Visible = false;
-			silver_bullet2.SizeMode = Slush.RenderingLibrary.SizeMode.PreserveAspectRatio;
+			silver_bullet2.SizeMode = SpriteSizeMode.Absolute;
 			AtlasTexture2D texture2d3 = null;
 			// This start region (111, 51, 22, 20, 12, 0) is the one used by the idle and hidden
 			// keyframes of silver_bullet3. The sprite is hidden at rest, so that region does not
@@ -780,7 +780,7 @@ namespace Slush.GeneratedXuis.characters
 			chill_shield2.Opacity = 0.75f;
 			chill_shield2.Pivot = new Vector3(58f, 58f, 0f);
 			chill_shield2.Visible = false;
-			chill_shield2.SizeMode = Slush.RenderingLibrary.SizeMode.PreserveAspectRatio;
+			chill_shield2.SizeMode = SpriteSizeMode.Absolute;
 			AtlasTexture2D texture2d4 = null;
 			texture2d4 = AtlasTexture2D.GetOrCreate(
 				@"content/globalatlasgenerated.png", 
@@ -812,7 +812,7 @@ namespace Slush.GeneratedXuis.characters
 			chill_shield3.Opacity = 0.25f;
 			chill_shield3.Pivot = new Vector3(58f, 58f, 0f);
 			chill_shield3.Visible = false;
-			chill_shield3.SizeMode = Slush.RenderingLibrary.SizeMode.PreserveAspectRatio;
+			chill_shield3.SizeMode = SpriteSizeMode.Absolute;
 			AtlasTexture2D texture2d5 = null;
 			texture2d5 = AtlasTexture2D.GetOrCreate(
 				@"content/globalatlasgenerated.png", 
@@ -1246,7 +1246,7 @@ namespace Slush.GeneratedXuis.characters
 			sfx_bullet_active_keyframe1.File = silver_bullet_loopSound;
 			// PlayingLooped at 1 matches silver_bullet_start. The gotoandplay at 21 jumps back to
 			// 1, but the sound is only told to stop at 22.
-			sfx_bullet_active_keyframe1.State =  Slush.XuiRuntime.XuiSoundState.PlayingLooped;
+			sfx_bullet_active_keyframe1.State =  Slush.XuiRuntime.XuiSoundState.Playing;
 			sfx_bullet_active.Keyframes.Add(sfx_bullet_active_keyframe1);
 			Keyframe sfx_bullet_active_keyframe2 = new Keyframe(null);
 			sfx_bullet_active_keyframe2.Time = 22;
@@ -1274,7 +1274,7 @@ namespace Slush.GeneratedXuis.characters
 			// The shield loop starts at 22 and is set Stopped at 52 and again at 53. Unlike the
 			// bullet sound, these Stopped keyframes keep the File instead of null.
 			sfx_shield_active_keyframe1.Time = 22;
-			sfx_shield_active_keyframe1.State =  Slush.XuiRuntime.XuiSoundState.PlayingLooped;
+			sfx_shield_active_keyframe1.State =  Slush.XuiRuntime.XuiSoundState.Playing;
 			sfx_shield_active_keyframe1.File = shield_loopSound;
 			sfx_shield_active.Keyframes.Add(sfx_shield_active_keyframe1);
 			Keyframe sfx_shield_active_keyframe2 = new Keyframe(null);

@@ -39,7 +39,7 @@ namespace Slush.GeneratedXuis.cinematics
             // Starts hidden; the keyframes at times 1 and 36 are what turn it on, and the frames
             // at 0, 35 and 60 hide it again.
             img_evil_heartRuntime.Visible = false;
-            img_evil_heartRuntime.SizeMode = SizeModes.MaintainAspect;
+            img_evil_heartRuntime.SizeMode = SpriteSizeMode.FitToContainer;
             AtlasTexture2D img_evil_heart_atlas_texture = null;
             // The texture is fetched by atlas path and content manager name, so scenes sharing the
             // same atlas and manager go through GetOrCreate rather than a direct load.
@@ -53,7 +53,7 @@ namespace Slush.GeneratedXuis.cinematics
             img_evil_heartRuntime.BottomTexturePixel = 1826.5f;
             img_evil_heartRuntime.LeftTexturePixel = 1.5f;
             img_evil_heartRuntime.TopTexturePixel = 1640.5f;
-            img_evil_heartRuntime.BrushFlags = BrushFlags.ReactableToMouse | BrushFlags.ReportMouseEvents;
+            img_evil_heartRuntime.BrushFlags = XuiBrushFlags.AlphaBlend;
             img_evil_heartRuntime.CurrentChainIndex = 0;
 
             evil_heart_cinematicGroup.AddChild(img_evil_heartRuntime);

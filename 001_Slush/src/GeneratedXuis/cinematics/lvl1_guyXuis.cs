@@ -44,7 +44,7 @@ namespace Slush.GeneratedXuis.cinematics
 			// Starts hidden; the keyframes at time 0 and 1 also keep Show false, so nothing
 			// appears until the slide-in frame at 2.
 			bkg_distressed.Visible = false;
-			bkg_distressed.SizeMode = SizeModes.ScaleToFill;
+			bkg_distressed.SizeMode = SpriteSizeMode.Stretch;
 			Graphics.AtlasTexture2D bkg_distressedTexture = null;
 			// Texture lookup goes through GetOrCreate with the given content manager name, so
 			// sprites that use the same path and manager may share one texture.
@@ -63,7 +63,7 @@ namespace Slush.GeneratedXuis.cinematics
 			// The pivot is half of 388 by 432.38, the centre of the guy sprite.
 			lvl1_guy_distressed.Pivot = new Vector3(194.0f, 216.19f, 0f);
 			lvl1_guy_distressed.Visible = false;
-			lvl1_guy_distressed.SizeMode = SizeModes.ScaleToFill;
+			lvl1_guy_distressed.SizeMode = SpriteSizeMode.Stretch;
 			Graphics.AtlasTexture2D lvl1_guy_distressedTexture = null;
 			lvl1_guy_distressedTexture = Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/lvl1_guy_distressed.png", ContentManagerName);
 			lvl1_guy_distressed.Texture = lvl1_guy_distressedTexture;
@@ -373,7 +373,7 @@ namespace Slush.GeneratedXuis.cinematics
 			bkg_happy.PositionXuiOffset = bkg_happy.PositionXui;
 			bkg_happy.Pivot = new Vector3(355f, 360f, 0f);
 			bkg_happy.Visible = false;
-			bkg_happy.SizeMode = SizeModes.ScaleToFill;
+			bkg_happy.SizeMode = SpriteSizeMode.Stretch;
 			Graphics.AtlasTexture2D bkg_happyTexture = null;
 			bkg_happyTexture = Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/happy_bkg_cinematic3.png", ContentManagerName);
 			bkg_happy.Texture = bkg_happyTexture;
@@ -389,7 +389,7 @@ namespace Slush.GeneratedXuis.cinematics
 			lvl1_guy_happy.PositionXuiOffset = lvl1_guy_happy.PositionXui;
 			lvl1_guy_happy.Pivot = new Vector3(194.0f, 216.19f, 0f);
 			lvl1_guy_happy.Visible = false;
-			lvl1_guy_happy.SizeMode = SizeModes.ScaleToFill;
+			lvl1_guy_happy.SizeMode = SpriteSizeMode.Stretch;
 			Graphics.AtlasTexture2D lvl1_guy_happyTexture = null;
 			lvl1_guy_happyTexture = Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/lvl1_guy_happy.png", ContentManagerName);
 			lvl1_guy_happy.Texture = lvl1_guy_happyTexture;

@@ -47,7 +47,7 @@ namespace Slush.GeneratedXuis.cinematics
             // The background starts hidden. The timeline's Show keys make it visible from frame 2
             // onward, so before any playback nothing of this group is drawn.
             bkg_distressedInstance3.Visible = (bool)(false);
-            bkg_distressedInstance3.SizeMode = SpriteSizeModeStates.Stretched;
+            bkg_distressedInstance3.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
             Slush.Graphics.AtlasTexture2D texture_bkg_distressedInstance3 = null;
             // GetOrCreate is keyed by path and content manager name. Every sprite here loads under
             // the ContentManagerName passed in, so unloading that manager affects all four
@@ -72,7 +72,7 @@ namespace Slush.GeneratedXuis.cinematics
             lvl2_guy_distressedInstance4.Pivot = new Microsoft.Xna.Framework.Vector3 (194f, 216.19f, 0f);
             // The portrait starts hidden for the same reason. Only the keyframes reveal it.
             lvl2_guy_distressedInstance4.Visible = (bool)(false);
-            lvl2_guy_distressedInstance4.SizeMode = SpriteSizeModeStates.Stretched;
+            lvl2_guy_distressedInstance4.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
             Slush.Graphics.AtlasTexture2D texture_lvl2_guy_distressedInstance4 = null;
             texture_lvl2_guy_distressedInstance4 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/lvl2_guy_distressed.png", ContentManagerName);
             lvl2_guy_distressedInstance4.Texture = texture_lvl2_guy_distressedInstance4;
@@ -346,7 +346,7 @@ namespace Slush.GeneratedXuis.cinematics
             bkg_happyInstance39.PositionXuiOffset = bkg_happyInstance39.PositionXui;
             bkg_happyInstance39.Pivot = new Microsoft.Xna.Framework.Vector3 (350f, 360f, 0f);
             bkg_happyInstance39.Visible = (bool)(false);
-            bkg_happyInstance39.SizeMode = SpriteSizeModeStates.Stretched;
+            bkg_happyInstance39.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
             Slush.Graphics.AtlasTexture2D texture_bkg_happyInstance39 = null;
             texture_bkg_happyInstance39 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/happy_bkg_cinematic2.png", ContentManagerName);
             bkg_happyInstance39.Texture = texture_bkg_happyInstance39;
@@ -363,7 +363,7 @@ namespace Slush.GeneratedXuis.cinematics
             lvl2_guy_happyInstance40.PositionXuiOffset = lvl2_guy_happyInstance40.PositionXui;
             lvl2_guy_happyInstance40.Pivot = new Microsoft.Xna.Framework.Vector3 (194f, 216.19f, 0f);
             lvl2_guy_happyInstance40.Visible = (bool)(false);
-            lvl2_guy_happyInstance40.SizeMode = SpriteSizeModeStates.Stretched;
+            lvl2_guy_happyInstance40.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
             Slush.Graphics.AtlasTexture2D texture_lvl2_guy_happyInstance40 = null;
             texture_lvl2_guy_happyInstance40 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/lvl2_guy_happy.png", ContentManagerName);
             lvl2_guy_happyInstance40.Texture = texture_lvl2_guy_happyInstance40;

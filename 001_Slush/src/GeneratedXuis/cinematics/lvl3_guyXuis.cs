@@ -46,13 +46,13 @@ public class lvl3_guyXuis
                 // The sprite starts hidden. It first becomes visible at time 2 of its timeline,
                 // when a keyframe sets Show.
                 bkg_distressedInstance.Visible = false;
-                bkg_distressedInstance.SizeMode = Slush.Graphics.SizeMode.Stretch;
+                bkg_distressedInstance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
                 Slush.Graphics.AtlasTexture2D bkg_distressedInstanceTexture = null;
                 // The image path and ContentManagerName are passed straight through. Whether the
                 // texture is loaded fresh or reused is decided inside GetOrCreate.
                 bkg_distressedInstanceTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/distressed_bkg_cinematic4.png", ContentManagerName);
                 bkg_distressedInstance.Texture = bkg_distressedInstanceTexture;
-                bkg_distressedInstance.BrushFlags = Slush.XuiRuntime.BrushFlags.All;
+                bkg_distressedInstance.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
                 bkg_distressedInstance.CurrentChainIndex = 0;
                 distressedInstance.AddChild(bkg_distressedInstance);
             }
@@ -68,11 +68,11 @@ public class lvl3_guyXuis
                 // The pivot is half the sprite's size: 388 / 2 = 194 and 432.38 / 2 = 216.19.
                 lvl3_guy_distressedInstance.Pivot = new Microsoft.Xna.Framework.Vector3(194, 216.19f, -0);
                 lvl3_guy_distressedInstance.Visible = false;
-                lvl3_guy_distressedInstance.SizeMode = Slush.Graphics.SizeMode.Stretch;
+                lvl3_guy_distressedInstance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
                 Slush.Graphics.AtlasTexture2D lvl3_guy_distressedInstanceTexture = null;
                 lvl3_guy_distressedInstanceTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/lvl3_guy_distressed.png", ContentManagerName);
                 lvl3_guy_distressedInstance.Texture = lvl3_guy_distressedInstanceTexture;
-                lvl3_guy_distressedInstance.BrushFlags = Slush.XuiRuntime.BrushFlags.All;
+                lvl3_guy_distressedInstance.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
                 lvl3_guy_distressedInstance.CurrentChainIndex = 0;
                 distressedInstance.AddChild(lvl3_guy_distressedInstance);
             }
@@ -398,11 +398,11 @@ public class lvl3_guyXuis
                 bkg_happyInstance.PositionXuiOffset = bkg_happyInstance.PositionXui;
                 bkg_happyInstance.Pivot = new Microsoft.Xna.Framework.Vector3(355, 360, -0);
                 bkg_happyInstance.Visible = false;
-                bkg_happyInstance.SizeMode = Slush.Graphics.SizeMode.Stretch;
+                bkg_happyInstance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
                 Slush.Graphics.AtlasTexture2D bkg_happyInstanceTexture = null;
                 bkg_happyInstanceTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/happy_bkg_cinematic4.png", ContentManagerName);
                 bkg_happyInstance.Texture = bkg_happyInstanceTexture;
-                bkg_happyInstance.BrushFlags = Slush.XuiRuntime.BrushFlags.All;
+                bkg_happyInstance.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
                 bkg_happyInstance.CurrentChainIndex = 0;
                 happyInstance.AddChild(bkg_happyInstance);
             }
@@ -415,11 +415,11 @@ public class lvl3_guyXuis
                 lvl3_guy_happyInstance.PositionXuiOffset = lvl3_guy_happyInstance.PositionXui;
                 lvl3_guy_happyInstance.Pivot = new Microsoft.Xna.Framework.Vector3(194, 216.19f, -0);
                 lvl3_guy_happyInstance.Visible = false;
-                lvl3_guy_happyInstance.SizeMode = Slush.Graphics.SizeMode.Stretch;
+                lvl3_guy_happyInstance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
                 Slush.Graphics.AtlasTexture2D lvl3_guy_happyInstanceTexture = null;
                 lvl3_guy_happyInstanceTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/media/images/cinematics/lvl3_guy_happy.png", ContentManagerName);
                 lvl3_guy_happyInstance.Texture = lvl3_guy_happyInstanceTexture;
-                lvl3_guy_happyInstance.BrushFlags = Slush.XuiRuntime.BrushFlags.All;
+                lvl3_guy_happyInstance.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
                 lvl3_guy_happyInstance.CurrentChainIndex = 0;
                 happyInstance.AddChild(lvl3_guy_happyInstance);
             }

@@ -51,13 +51,13 @@ namespace Slush.GeneratedXuis.cinematics
             // The sprite starts hidden. The backdrop timeline's keyframes at 0 and 1 also have
             // Show false, so it only appears from frame 2.
             bkg_distressed.Visible = false;
-            bkg_distressed.SizeMode = RenderingLibrary.Graphics.SpriteRuntimeSizeMode.MaintainAspectRatioAndFillInX;
+            bkg_distressed.SizeMode = SpriteSizeMode.Stretch;
             // GetOrCreate is keyed by path and content manager name. The texture variable is only
             // a local handle for the assignment below.
             global::Slush.Graphics.AtlasTexture2D bkg_distressed_Texture = null;
 			bkg_distressed_Texture = global::Slush.Graphics.AtlasTexture2D.GetOrCreate("content/media/images/cinematics/distressed_bkg_cinematic.png", ContentManagerName);
 			bkg_distressed.Texture = bkg_distressed_Texture;
-            bkg_distressed.BrushFlags = RenderingLibrary.Graphics.BrushFlags.LinearClamp|RenderingLibrary.Graphics.BrushFlags.ColorMultiplyShaderEnum;
+            bkg_distressed.BrushFlags = XuiBrushFlags.AlphaBlend;
             bkg_distressed.CurrentChainIndex = 0;
             distressed.AddChild(bkg_distressed);
             // The character sprite rests at (-30, 145) inside its panel. This is the same spot as
@@ -72,11 +72,11 @@ namespace Slush.GeneratedXuis.cinematics
 			// The pivot is half the sprite's size: 388 / 2 = 194 and 432.38 / 2 = 216.19.
 			lvl4_guy_distressed.Pivot = new Microsoft.Xna.Framework.Vector3(194, 216.19f, 0);
             lvl4_guy_distressed.Visible = false;
-            lvl4_guy_distressed.SizeMode = RenderingLibrary.Graphics.SpriteRuntimeSizeMode.MaintainAspectRatioAndFillInX;
+            lvl4_guy_distressed.SizeMode = SpriteSizeMode.Stretch;
             global::Slush.Graphics.AtlasTexture2D lvl4_guy_distressed_Texture = null;
 			lvl4_guy_distressed_Texture = global::Slush.Graphics.AtlasTexture2D.GetOrCreate("content/media/images/cinematics/lvl4_guy_distressed.png", ContentManagerName);
 			lvl4_guy_distressed.Texture = lvl4_guy_distressed_Texture;
-            lvl4_guy_distressed.BrushFlags = RenderingLibrary.Graphics.BrushFlags.LinearClamp|RenderingLibrary.Graphics.BrushFlags.ColorMultiplyShaderEnum;
+            lvl4_guy_distressed.BrushFlags = XuiBrushFlags.AlphaBlend;
             lvl4_guy_distressed.CurrentChainIndex = 0;
             distressed.AddChild(lvl4_guy_distressed);
 			// This timeline slides the distressed character in from the right and later back out.
@@ -339,11 +339,11 @@ namespace Slush.GeneratedXuis.cinematics
 			// The pivot x is 350 here, while the distressed backdrop uses 355 at the same width.
 			bkg_happy.Pivot = new Microsoft.Xna.Framework.Vector3(350, 360, 0);
             bkg_happy.Visible = false;
-            bkg_happy.SizeMode = RenderingLibrary.Graphics.SpriteRuntimeSizeMode.MaintainAspectRatioAndFillInX;
+            bkg_happy.SizeMode = SpriteSizeMode.Stretch;
             global::Slush.Graphics.AtlasTexture2D bkg_happy_Texture = null;
 			bkg_happy_Texture = global::Slush.Graphics.AtlasTexture2D.GetOrCreate("content/media/images/cinematics/happy_bkg_cinematic.png", ContentManagerName);
 			bkg_happy.Texture = bkg_happy_Texture;
-            bkg_happy.BrushFlags = RenderingLibrary.Graphics.BrushFlags.LinearClamp|RenderingLibrary.Graphics.BrushFlags.ColorMultiplyShaderEnum;
+            bkg_happy.BrushFlags = XuiBrushFlags.AlphaBlend;
             bkg_happy.CurrentChainIndex = 0;
             happy.AddChild(bkg_happy);
             // The happy character has the same size, rest spot and pivot as the distressed one.
@@ -355,11 +355,11 @@ namespace Slush.GeneratedXuis.cinematics
 			lvl4_guy_happy.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(-30, 145, 0);
 			lvl4_guy_happy.Pivot = new Microsoft.Xna.Framework.Vector3(194, 216.19f, 0);
             lvl4_guy_happy.Visible = false;
-            lvl4_guy_happy.SizeMode = RenderingLibrary.Graphics.SpriteRuntimeSizeMode.MaintainAspectRatioAndFillInX;
+            lvl4_guy_happy.SizeMode = SpriteSizeMode.Stretch;
             global::Slush.Graphics.AtlasTexture2D lvl4_guy_happy_Texture = null;
 			lvl4_guy_happy_Texture = global::Slush.Graphics.AtlasTexture2D.GetOrCreate("content/media/images/cinematics/lvl4_guy_happy.png", ContentManagerName);
 			lvl4_guy_happy.Texture = lvl4_guy_happy_Texture;
-            lvl4_guy_happy.BrushFlags = RenderingLibrary.Graphics.BrushFlags.LinearClamp|RenderingLibrary.Graphics.BrushFlags.ColorMultiplyShaderEnum;
+            lvl4_guy_happy.BrushFlags = XuiBrushFlags.AlphaBlend;
             lvl4_guy_happy.CurrentChainIndex = 0;
             happy.AddChild(lvl4_guy_happy);
 			// This happy timeline has the same frames and keyframes as the distressed character

@@ -55,7 +55,7 @@ namespace Slush.GeneratedXuis.cinematics
 			// around its middle.
 			_rocky_cinematic_popup.Pivot = new Microsoft.Xna.Framework.Vector3(209f, 235f, 0f);
 			_rocky_cinematic_popup.Visible = false;
-			_rocky_cinematic_popup.SizeMode = Slush.XuiRuntime.SizeMode.Stretch;
+			_rocky_cinematic_popup.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
 			Slush.Graphics.AtlasTexture2D _rocky_cinematic_popupTexture;
 			_rocky_cinematic_popupTexture = null;
 			_rocky_cinematic_popupTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 800, 851, 52, 52, 17, 0);
@@ -69,7 +69,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_rocky_cinematic_popup.TopTexturePixel = 1f + 0.5f;
 			// The popup and both portraits draw a background colour together with the texture. The
 			// text-box sprites set no BrushFlags.
-			_rocky_cinematic_popup.BrushFlags = Slush.XuiRuntime.BrushFlag.BackgroundColor | Slush.XuiRuntime.BrushFlag.Texture;
+			_rocky_cinematic_popup.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
 			// Every sprite in this method starts on chain index 0.
 			_rocky_cinematic_popup.CurrentChainIndex = 0;
 			_rocky.AddChild(_rocky_cinematic_popup);
@@ -230,7 +230,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_intro_txt_box_txt_bg.Opacity = 0f;
 			_intro_txt_box_txt_bg.Pivot = new Microsoft.Xna.Framework.Vector3(640f, 0f, 0f);
 			_intro_txt_box_txt_bg.Visible = false;
-			_intro_txt_box_txt_bg.SizeMode = Slush.XuiRuntime.SizeMode.ScaleCenter;
+			_intro_txt_box_txt_bg.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D _intro_txt_box_txt_bgTexture;
 			_intro_txt_box_txt_bgTexture = null;
 			_intro_txt_box_txt_bgTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 500, 50, 0, 0, 0, 0);
@@ -340,7 +340,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_outro_txt_box_txt_bg.Opacity = 0f;
 			_outro_txt_box_txt_bg.Pivot = new Microsoft.Xna.Framework.Vector3(640f, 0f, 0f);
 			_outro_txt_box_txt_bg.Visible = false;
-			_outro_txt_box_txt_bg.SizeMode = Slush.XuiRuntime.SizeMode.ScaleCenter;
+			_outro_txt_box_txt_bg.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D _outro_txt_box_txt_bgTexture;
 			_outro_txt_box_txt_bgTexture = null;
 			_outro_txt_box_txt_bgTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 500, 50, 0, 0, 0, 0);
@@ -442,7 +442,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_txt_box_txt_bg.PositionXui = new Microsoft.Xna.Framework.Vector3(0f, 3f, 0f);
 			_txt_box_txt_bg.PositionXuiOffset = _txt_box_txt_bg.PositionXui;
 			_txt_box_txt_bg.Visible = false;
-			_txt_box_txt_bg.SizeMode = Slush.XuiRuntime.SizeMode.ScaleCenter;
+			_txt_box_txt_bg.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D _txt_box_txt_bgTexture;
 			_txt_box_txt_bgTexture = null;
 			_txt_box_txt_bgTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 500, 50, 0, 0, 0, 0);
@@ -591,7 +591,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_introText.Visible = false;
 			// The intro text uses larger, centred and justified type. The dialogue lines below use
 			// smaller, left-set type: white on the right, black on the left.
-			_introText.TextStyle = Slush.XuiRuntime.TextStyle.ANSI30 | Slush.XuiRuntime.TextStyle.ColorWhite | Slush.XuiRuntime.TextStyle.Justified | Slush.XuiRuntime.TextStyle.Centered | Slush.XuiRuntime.TextStyle.Bold;
+			_introText.TextStyle = Slush.XuiRuntime.XuiTextStyle.AlignTop | Slush.XuiRuntime.XuiTextStyle.AlignCenter;
 			_intro_text_group.AddChild(_introText);
 			Slush.XuiRuntime.XuiGroupRuntime _right_text_group;
 			_right_text_group = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -610,7 +610,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_right_text_group_right_text_1.Width = 936f;
 			_right_text_group_right_text_1.Height = 100f;
 			_right_text_group_right_text_1.Visible = false;
-			_right_text_group_right_text_1.TextStyle = Slush.XuiRuntime.TextStyle.ANSI18 | Slush.XuiRuntime.TextStyle.ColorWhite | Slush.XuiRuntime.TextStyle.Bold;
+			_right_text_group_right_text_1.TextStyle = Slush.XuiRuntime.XuiTextStyle.AlignTop | Slush.XuiRuntime.XuiTextStyle.AlignLeft;
 			_right_text_group.AddChild(_right_text_group_right_text_1);
 			Slush.XuiRuntime.XuiText _right_text_group_right_text_2;
 			_right_text_group_right_text_2 = new Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
@@ -618,7 +618,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_right_text_group_right_text_2.Width = 936f;
 			_right_text_group_right_text_2.Height = 100f;
 			_right_text_group_right_text_2.Visible = false;
-			_right_text_group_right_text_2.TextStyle = Slush.XuiRuntime.TextStyle.ANSI18 | Slush.XuiRuntime.TextStyle.ColorWhite | Slush.XuiRuntime.TextStyle.Bold;
+			_right_text_group_right_text_2.TextStyle = Slush.XuiRuntime.XuiTextStyle.AlignTop | Slush.XuiRuntime.XuiTextStyle.AlignLeft;
 			_right_text_group.AddChild(_right_text_group_right_text_2);
 			Slush.XuiRuntime.XuiGroupRuntime _left_text_group;
 			_left_text_group = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -638,7 +638,7 @@ namespace Slush.GeneratedXuis.cinematics
 			// This text is set at build time and the sprite starts hidden, so it appears only if
 			// something shows the text before replacing it.
 			_left_text_group_left_text_1.Text = "jklkjjjjj";
-			_left_text_group_left_text_1.TextStyle = Slush.XuiRuntime.TextStyle.ANSI18 | Slush.XuiRuntime.TextStyle.ColorBlack | Slush.XuiRuntime.TextStyle.Bold;
+			_left_text_group_left_text_1.TextStyle = Slush.XuiRuntime.XuiTextStyle.AlignTop | Slush.XuiRuntime.XuiTextStyle.AlignLeft;
 			_left_text_group.AddChild(_left_text_group_left_text_1);
 			Slush.XuiRuntime.XuiText _left_text_group_left_text_2;
 			_left_text_group_left_text_2 = new Slush.XuiRuntime.XuiText(CoreXui.GlobalContent.DefaultFont);
@@ -647,7 +647,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_left_text_group_left_text_2.Height = 100f;
 			_left_text_group_left_text_2.Visible = false;
 			_left_text_group_left_text_2.Text = "jklkjjjjj";
-			_left_text_group_left_text_2.TextStyle = Slush.XuiRuntime.TextStyle.ANSI18 | Slush.XuiRuntime.TextStyle.ColorBlack | Slush.XuiRuntime.TextStyle.Bold;
+			_left_text_group_left_text_2.TextStyle = Slush.XuiRuntime.XuiTextStyle.AlignTop | Slush.XuiRuntime.XuiTextStyle.AlignLeft;
 			_left_text_group.AddChild(_left_text_group_left_text_2);
 			Slush.XuiRuntime.XuiGroupRuntime _left_portrait;
 			_left_portrait = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -666,7 +666,7 @@ namespace Slush.GeneratedXuis.cinematics
 			// own box.
 			_left_portrait_rocky_dialog_portrait.Pivot = new Microsoft.Xna.Framework.Vector3(49f, 50f, 0f);
 			_left_portrait_rocky_dialog_portrait.Visible = false;
-			_left_portrait_rocky_dialog_portrait.SizeMode = Slush.XuiRuntime.SizeMode.Stretch;
+			_left_portrait_rocky_dialog_portrait.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
 			Slush.Graphics.AtlasTexture2D _left_portrait_rocky_dialog_portraitTexture;
 			_left_portrait_rocky_dialog_portraitTexture = null;
 			_left_portrait_rocky_dialog_portraitTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 68, 71, 0, 0, 0, 0);
@@ -675,7 +675,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_left_portrait_rocky_dialog_portrait.BottomTexturePixel = 71f + 0.5f;
 			_left_portrait_rocky_dialog_portrait.LeftTexturePixel = 1834f + 0.5f;
 			_left_portrait_rocky_dialog_portrait.TopTexturePixel = 1f + 0.5f;
-			_left_portrait_rocky_dialog_portrait.BrushFlags = Slush.XuiRuntime.BrushFlag.BackgroundColor | Slush.XuiRuntime.BrushFlag.Texture;
+			_left_portrait_rocky_dialog_portrait.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
 			_left_portrait_rocky_dialog_portrait.CurrentChainIndex = 0;
 			_left_portrait.AddChild(_left_portrait_rocky_dialog_portrait);
 			Slush.XuiRuntime.TimelineWithNamedFrames _left_portrait_rocky_dialog_portraitTimeline;
@@ -785,7 +785,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_other_portrait_other_dialog_portrait.Height = 100f;
 			_other_portrait_other_dialog_portrait.Pivot = new Microsoft.Xna.Framework.Vector3(49f, 50f, 0f);
 			_other_portrait_other_dialog_portrait.Visible = false;
-			_other_portrait_other_dialog_portrait.SizeMode = Slush.XuiRuntime.SizeMode.Stretch;
+			_other_portrait_other_dialog_portrait.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
 			Slush.Graphics.AtlasTexture2D _other_portrait_other_dialog_portraitTexture;
 			_other_portrait_other_dialog_portraitTexture = null;
 			_other_portrait_other_dialog_portraitTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 68, 71, 0, 0, 0, 0);
@@ -794,7 +794,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_other_portrait_other_dialog_portrait.BottomTexturePixel = 71f + 0.5f;
 			_other_portrait_other_dialog_portrait.LeftTexturePixel = 1834f + 0.5f;
 			_other_portrait_other_dialog_portrait.TopTexturePixel = 1f + 0.5f;
-			_other_portrait_other_dialog_portrait.BrushFlags = Slush.XuiRuntime.BrushFlag.BackgroundColor | Slush.XuiRuntime.BrushFlag.Texture;
+			_other_portrait_other_dialog_portrait.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
 			_other_portrait_other_dialog_portrait.CurrentChainIndex = 0;
 			_other_portrait.AddChild(_other_portrait_other_dialog_portrait);
 			Slush.XuiRuntime.TimelineWithNamedFrames _other_portrait_other_dialog_portraitTimeline;

@@ -41,14 +41,14 @@ namespace Slush.GeneratedXuis.cinematics
             xuiSprite_img_scorcher.Pivot = new Microsoft.Xna.Framework.Vector3(262.5F, 292F, 0F);
             // The sprite starts hidden; the portrait timeline's Show keys decide when it appears.
             xuiSprite_img_scorcher.Visible = false;
-            xuiSprite_img_scorcher.SizeMode = Slush.XuiRuntime.SizeMode.Stretch;
+            xuiSprite_img_scorcher.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
             AtlasTexture2D tempTexture2D = null;
             // The ContentManagerName passed in decides which content manager owns this texture and
             // when it is unloaded.
             tempTexture2D = AtlasTexture2D.GetOrCreate("content/media/images/cinematics/scorcher_cinematic.png", ContentManagerName);
             xuiSprite_img_scorcher.Texture = tempTexture2D;
             // Both flags are set so the sprite draws its texture with a colour tint.
-            xuiSprite_img_scorcher.BrushFlags = Slush.XuiRuntime.BrushFlags.Color | Slush.XuiRuntime.BrushFlags.Texture;
+            xuiSprite_img_scorcher.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             xuiSprite_img_scorcher.CurrentChainIndex = 0;
             
             xuiGroup_scorcher_cinematic.AddChild(xuiSprite_img_scorcher);

@@ -39,12 +39,12 @@ namespace Slush.GeneratedXuis.cinematics
             xuiSprite_img_scorcher_dragon.Pivot = new Microsoft.Xna.Framework.Vector3(262.5F, 292F, 0F);
             // Starts hidden; the timeline's Show keys decide when the portrait appears.
             xuiSprite_img_scorcher_dragon.Visible = false;
-            xuiSprite_img_scorcher_dragon.SizeMode = Slush.XuiRuntime.SizeMode.Stretch;
+            xuiSprite_img_scorcher_dragon.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Stretch;
             AtlasTexture2D tempTexture2D = null;
             // The content manager passed in owns this texture.
             tempTexture2D = AtlasTexture2D.GetOrCreate("content/media/images/cinematics/dragon_cinematic.png", ContentManagerName);
             xuiSprite_img_scorcher_dragon.Texture = tempTexture2D;
-            xuiSprite_img_scorcher_dragon.BrushFlags = Slush.XuiRuntime.BrushFlags.Color | Slush.XuiRuntime.BrushFlags.Texture;
+            xuiSprite_img_scorcher_dragon.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             xuiSprite_img_scorcher_dragon.CurrentChainIndex = 0;
             
             xuiGroup_scorcher_dragon_cinematic.AddChild(xuiSprite_img_scorcher_dragon);

@@ -35,7 +35,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite.Height = 720F;
             xuiSprite.PositionXui = new Microsoft.Xna.Framework.Vector3(-319.566F, 0F, 0F);
             xuiSprite.PositionXuiOffset = xuiSprite.PositionXui;
-            xuiSprite.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D Texture0;
             Texture0 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 496, 216, 0, 0, 0, 0);
             xuiSprite.Texture = Texture0;
@@ -43,7 +43,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite.BottomTexturePixel = 639.5F;
             xuiSprite.LeftTexturePixel = 770.5F;
             xuiSprite.TopTexturePixel = 424.5F;
-            xuiSprite.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite.CurrentChainIndex = 0;
             xuiGroupRuntime.AddChild(xuiSprite);
             XuiSprite xuiSprite1;
@@ -53,7 +53,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite1.Height = 720F;
             xuiSprite1.PositionXui = new Microsoft.Xna.Framework.Vector3(-321.64F, 0F, 0F);
             xuiSprite1.PositionXuiOffset = xuiSprite1.PositionXui;
-            xuiSprite1.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite1.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D Texture1;
             Texture1 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 496, 216, 0, 0, 0, 82);
             xuiSprite1.Texture = Texture1;
@@ -61,7 +61,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite1.BottomTexturePixel = 422.5F;
             xuiSprite1.LeftTexturePixel = 770.5F;
             xuiSprite1.TopTexturePixel = 289.5F;
-            xuiSprite1.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite1.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite1.CurrentChainIndex = 0;
             xuiGroupRuntime.AddChild(xuiSprite1);
             XuiSprite xuiSprite2;
@@ -71,7 +71,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite2.Height = 720F;
             xuiSprite2.PositionXui = new Microsoft.Xna.Framework.Vector3(-557.952F, 0F, 0F);
             xuiSprite2.PositionXuiOffset = xuiSprite2.PositionXui;
-            xuiSprite2.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite2.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D Texture2;
             Texture2 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 496, 216, 43, 0, 0, 68);
             xuiSprite2.Texture = Texture2;
@@ -79,7 +79,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite2.BottomTexturePixel = 1005.5F;
             xuiSprite2.LeftTexturePixel = 1.5F;
             xuiSprite2.TopTexturePixel = 858.5F;
-            xuiSprite2.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite2.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite2.CurrentChainIndex = 0;
             xuiGroupRuntime.AddChild(xuiSprite2);
             XuiSprite xuiSprite3;
@@ -89,7 +89,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite3.Height = 720F;
             xuiSprite3.PositionXui = new Microsoft.Xna.Framework.Vector3(-679F, 0F, 0F);
             xuiSprite3.PositionXuiOffset = xuiSprite3.PositionXui;
-            xuiSprite3.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite3.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D Texture3;
             Texture3 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 496, 216, 306, 24, 23, 80);
             xuiSprite3.Texture = Texture3;
@@ -97,7 +97,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite3.BottomTexturePixel = 1222.5F;
             xuiSprite3.LeftTexturePixel = 179.5F;
             xuiSprite3.TopTexturePixel = 1110.5F;
-            xuiSprite3.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite3.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite3.CurrentChainIndex = 0;
             xuiGroupRuntime.AddChild(xuiSprite3);
             XuiSprite xuiSprite4;
@@ -107,7 +107,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite4.Height = 720F;
             xuiSprite4.PositionXui = new Microsoft.Xna.Framework.Vector3(-679F, 0F, 0F);
             xuiSprite4.PositionXuiOffset = xuiSprite4.PositionXui;
-            xuiSprite4.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite4.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D Texture4;
             Texture4 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 496, 216, 98, 0, 73, 52);
             xuiSprite4.Texture = Texture4;
@@ -115,7 +115,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite4.BottomTexturePixel = 91.5F;
             xuiSprite4.LeftTexturePixel = 1539.5F;
             xuiSprite4.TopTexturePixel = 1.5F;
-            xuiSprite4.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite4.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite4.CurrentChainIndex = 0;
             xuiGroupRuntime.AddChild(xuiSprite4);
             XuiSprite xuiSprite5;
@@ -125,7 +125,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite5.Height = 720F;
             xuiSprite5.PositionXui = new Microsoft.Xna.Framework.Vector3(-679F, 0F, 0F);
             xuiSprite5.PositionXuiOffset = xuiSprite5.PositionXui;
-            xuiSprite5.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite5.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
             Slush.Graphics.AtlasTexture2D Texture5;
             Texture5 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 496, 216, 4, 0, 0, 0);
             xuiSprite5.Texture = Texture5;
@@ -133,7 +133,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite5.BottomTexturePixel = 856.5F;
             xuiSprite5.LeftTexturePixel = 770.5F;
             xuiSprite5.TopTexturePixel = 641.5F;
-            xuiSprite5.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite5.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite5.CurrentChainIndex = 0;
             xuiGroupRuntime.AddChild(xuiSprite5);
             XuiGroupRuntime xuiGroupRuntime1;

@@ -40,7 +40,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite.Width = 2560F;
             xuiSprite.Height = 720F;
             xuiSprite.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture0;
             Texture0 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
             xuiSprite.Texture = Texture0;
@@ -48,7 +48,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite.BottomTexturePixel = 639.5F;
             xuiSprite.LeftTexturePixel = 1.5F;
             xuiSprite.TopTexturePixel = 424.5F;
-            xuiSprite.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite.CurrentChainIndex = 0;
             xuiGroupRuntime1.AddChild(xuiSprite);
             XuiSprite xuiSprite1;
@@ -59,7 +59,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite1.PositionXui = new Microsoft.Xna.Framework.Vector3(2560F, 0F, 0F);
             xuiSprite1.PositionXuiOffset = xuiSprite1.PositionXui;
             xuiSprite1.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite1.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite1.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture1;
             Texture1 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
             xuiSprite1.Texture = Texture1;
@@ -67,7 +67,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite1.BottomTexturePixel = 639.5F;
             xuiSprite1.LeftTexturePixel = 1.5F;
             xuiSprite1.TopTexturePixel = 424.5F;
-            xuiSprite1.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite1.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite1.CurrentChainIndex = 0;
             xuiGroupRuntime1.AddChild(xuiSprite1);
             XuiGroupRuntime xuiGroupRuntime2;
@@ -82,7 +82,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite2.Width = 2560F;
             xuiSprite2.Height = 720F;
             xuiSprite2.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite2.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite2.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture2;
             Texture2 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 82);
             xuiSprite2.Texture = Texture2;
@@ -90,7 +90,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite2.BottomTexturePixel = 422.5F;
             xuiSprite2.LeftTexturePixel = 1.5F;
             xuiSprite2.TopTexturePixel = 289.5F;
-            xuiSprite2.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite2.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite2.CurrentChainIndex = 0;
             xuiGroupRuntime2.AddChild(xuiSprite2);
             XuiSprite xuiSprite3;
@@ -101,7 +101,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite3.PositionXui = new Microsoft.Xna.Framework.Vector3(2560F, 0F, 0F);
             xuiSprite3.PositionXuiOffset = xuiSprite3.PositionXui;
             xuiSprite3.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite3.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite3.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture3;
             Texture3 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 82);
             xuiSprite3.Texture = Texture3;
@@ -109,7 +109,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite3.BottomTexturePixel = 422.5F;
             xuiSprite3.LeftTexturePixel = 1.5F;
             xuiSprite3.TopTexturePixel = 289.5F;
-            xuiSprite3.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite3.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite3.CurrentChainIndex = 0;
             xuiGroupRuntime2.AddChild(xuiSprite3);
             XuiGroupRuntime xuiGroupRuntime3;
@@ -124,7 +124,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite4.Width = 2560F;
             xuiSprite4.Height = 720F;
             xuiSprite4.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite4.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite4.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture4;
             Texture4 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
             xuiSprite4.Texture = Texture4;
@@ -132,7 +132,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite4.BottomTexturePixel = 856.5F;
             xuiSprite4.LeftTexturePixel = 1.5F;
             xuiSprite4.TopTexturePixel = 641.5F;
-            xuiSprite4.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite4.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite4.CurrentChainIndex = 0;
             xuiGroupRuntime3.AddChild(xuiSprite4);
             XuiSprite xuiSprite5;
@@ -143,7 +143,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite5.PositionXui = new Microsoft.Xna.Framework.Vector3(2560F, 0F, 0F);
             xuiSprite5.PositionXuiOffset = xuiSprite5.PositionXui;
             xuiSprite5.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite5.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite5.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture5;
             Texture5 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
             xuiSprite5.Texture = Texture5;
@@ -151,7 +151,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite5.BottomTexturePixel = 856.5F;
             xuiSprite5.LeftTexturePixel = 1.5F;
             xuiSprite5.TopTexturePixel = 641.5F;
-            xuiSprite5.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite5.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite5.CurrentChainIndex = 0;
             xuiGroupRuntime3.AddChild(xuiSprite5);
             XuiGroupRuntime xuiGroupRuntime4;
@@ -166,7 +166,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite6.Width = 2560F;
             xuiSprite6.Height = 720F;
             xuiSprite6.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite6.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite6.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture6;
             Texture6 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 37, 20, 14, 80);
             xuiSprite6.Texture = Texture6;
@@ -174,7 +174,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite6.BottomTexturePixel = 255.5F;
             xuiSprite6.LeftTexturePixel = 770.5F;
             xuiSprite6.TopTexturePixel = 134.5F;
-            xuiSprite6.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite6.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite6.CurrentChainIndex = 0;
             xuiGroupRuntime4.AddChild(xuiSprite6);
             XuiSprite xuiSprite7;
@@ -185,7 +185,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite7.PositionXui = new Microsoft.Xna.Framework.Vector3(2560F, 0F, 0F);
             xuiSprite7.PositionXuiOffset = xuiSprite7.PositionXui;
             xuiSprite7.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite7.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite7.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture7;
             Texture7 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 37, 20, 14, 80);
             xuiSprite7.Texture = Texture7;
@@ -193,7 +193,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite7.BottomTexturePixel = 255.5F;
             xuiSprite7.LeftTexturePixel = 770.5F;
             xuiSprite7.TopTexturePixel = 134.5F;
-            xuiSprite7.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite7.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite7.CurrentChainIndex = 0;
             xuiGroupRuntime4.AddChild(xuiSprite7);
             XuiGroupRuntime xuiGroupRuntime5;
@@ -208,7 +208,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite8.Width = 2560F;
             xuiSprite8.Height = 720F;
             xuiSprite8.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite8.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite8.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture8;
             Texture8 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 64, 52);
             xuiSprite8.Texture = Texture8;
@@ -216,7 +216,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite8.BottomTexturePixel = 100.5F;
             xuiSprite8.LeftTexturePixel = 770.5F;
             xuiSprite8.TopTexturePixel = 1.5F;
-            xuiSprite8.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite8.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite8.CurrentChainIndex = 0;
             xuiGroupRuntime5.AddChild(xuiSprite8);
             XuiSprite xuiSprite9;
@@ -227,7 +227,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite9.PositionXui = new Microsoft.Xna.Framework.Vector3(2560F, 0F, 0F);
             xuiSprite9.PositionXuiOffset = xuiSprite9.PositionXui;
             xuiSprite9.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite9.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite9.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture9;
             Texture9 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 64, 52);
             xuiSprite9.Texture = Texture9;
@@ -235,7 +235,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite9.BottomTexturePixel = 100.5F;
             xuiSprite9.LeftTexturePixel = 770.5F;
             xuiSprite9.TopTexturePixel = 1.5F;
-            xuiSprite9.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite9.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite9.CurrentChainIndex = 0;
             xuiGroupRuntime5.AddChild(xuiSprite9);
             XuiGroupRuntime xuiGroupRuntime6;
@@ -250,7 +250,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite10.Width = 2560F;
             xuiSprite10.Height = 720F;
             xuiSprite10.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite10.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite10.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture10;
             Texture10 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 84, 0);
             xuiSprite10.Texture = Texture10;
@@ -258,7 +258,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite10.BottomTexturePixel = 132.5F;
             xuiSprite10.LeftTexturePixel = 1.5F;
             xuiSprite10.TopTexturePixel = 1.5F;
-            xuiSprite10.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite10.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite10.CurrentChainIndex = 0;
             xuiGroupRuntime6.AddChild(xuiSprite10);
             XuiSprite xuiSprite11;
@@ -269,7 +269,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite11.PositionXui = new Microsoft.Xna.Framework.Vector3(2560F, 0F, 0F);
             xuiSprite11.PositionXuiOffset = xuiSprite11.PositionXui;
             xuiSprite11.Pivot = new Microsoft.Xna.Framework.Vector3(384F, 108F, 0F);
-            xuiSprite11.SizeMode = Slush.XuiRuntime.XuiRuntimeEnums.SpriteSizeMode.FitScaleNoExpansion;
+            xuiSprite11.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D Texture11;
             Texture11 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level1atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 84, 0);
             xuiSprite11.Texture = Texture11;
@@ -277,7 +277,7 @@ namespace Slush.GeneratedXuis.levels
             xuiSprite11.BottomTexturePixel = 132.5F;
             xuiSprite11.LeftTexturePixel = 1.5F;
             xuiSprite11.TopTexturePixel = 1.5F;
-            xuiSprite11.BrushFlags = FlatRedBall.Graphics.BrushFlags.RightExpands | FlatRedBall.Graphics.BrushFlags.BottomExpands;
+            xuiSprite11.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite11.CurrentChainIndex = 0;
             xuiGroupRuntime6.AddChild(xuiSprite11);
             XuiGroupRuntime xuiGroupRuntime7;
@@ -287,7 +287,7 @@ namespace Slush.GeneratedXuis.levels
             xuiGroupRuntime7.Height = 720F;
             xuiGroupRuntime7.PositionXui = new Microsoft.Xna.Framework.Vector3(-1F, 0F, 0F);
             xuiGroupRuntime7.PositionXuiOffset = xuiGroupRuntime7.PositionXui;
-            xuiGroupRuntime7.BlendMode = FlatRedBall.Graphics.BlendMode.Add;
+            xuiGroupRuntime7.BlendMode = XuiBlendMode.AlphaBlend;
             xuiGroupRuntime.AddChild(xuiGroupRuntime7);
             XuiGroupRuntime xuiGroupRuntime8;
             xuiGroupRuntime8 = new XuiGroupRuntime();

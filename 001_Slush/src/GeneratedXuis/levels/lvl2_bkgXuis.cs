@@ -42,7 +42,7 @@ namespace Slush.GeneratedXuis.levels
 			// Every full-size strip sprite below repeats this, so it must change together with
 			// Width and Height.
 			__ContainedObject_5.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_5.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_5.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture5 = null;
 			// Every sprite in this file reads from the same atlas image, and the texture pixel
 			// bounds set below pick its sub-rectangle.
@@ -69,7 +69,7 @@ namespace Slush.GeneratedXuis.levels
 			// Setting the offset first would capture the default position instead.
 			__ContainedObject_8.PositionXuiOffset = __ContainedObject_8.PositionXui;
 			__ContainedObject_8.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_8.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_8.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture8 = null;
 			__texture8 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_8.Texture = __texture8;
@@ -90,7 +90,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_13.Width = 2560f;
 			__ContainedObject_13.Height = 720f;
 			__ContainedObject_13.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_13.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_13.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture13 = null;
 			// Same atlas and strip size as layer 1, but the rows differ. Here top 218.5 to bottom
 			// 427.5 gives a 209-pixel-tall band, which is scaled to 720.
@@ -110,7 +110,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_16.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 			__ContainedObject_16.PositionXuiOffset = __ContainedObject_16.PositionXui;
 			__ContainedObject_16.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_16.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_16.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture16 = null;
 			__texture16 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 6);
 			__ContainedObject_16.Texture = __texture16;
@@ -131,7 +131,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_21.Width = 2560f;
 			__ContainedObject_21.Height = 720f;
 			__ContainedObject_21.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_21.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_21.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture21 = null;
 			// Top 680.5 to bottom 890.5 gives a 210-pixel-tall band for this layer.
 			__texture21 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 5);
@@ -150,7 +150,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_24.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 			__ContainedObject_24.PositionXuiOffset = __ContainedObject_24.PositionXui;
 			__ContainedObject_24.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_24.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_24.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture24 = null;
 			__texture24 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 5);
 			__ContainedObject_24.Texture = __texture24;
@@ -193,7 +193,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_33.Height = 216f;
 			// The pivot is the centre of a 768x216 tile (384 = 768 / 2, 108 = 216 / 2).
 			__ContainedObject_33.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_33.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_33.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture33 = null;
 			__texture33 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_33.Texture = __texture33;
@@ -214,7 +214,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_36.PositionXui = new Microsoft.Xna.Framework.Vector3(768.689f, 0f, 0f);
 			__ContainedObject_36.PositionXuiOffset = __ContainedObject_36.PositionXui;
 			__ContainedObject_36.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_36.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_36.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture36 = null;
 			__texture36 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_36.Texture = __texture36;
@@ -235,7 +235,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_41.Width = 768f;
 			__ContainedObject_41.Height = 216f;
 			__ContainedObject_41.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_41.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_41.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture41 = null;
 			__texture41 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_41.Texture = __texture41;
@@ -252,7 +252,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_44.PositionXui = new Microsoft.Xna.Framework.Vector3(768.689f, 0f, 0f);
 			__ContainedObject_44.PositionXuiOffset = __ContainedObject_44.PositionXui;
 			__ContainedObject_44.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_44.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_44.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture44 = null;
 			__texture44 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_44.Texture = __texture44;
@@ -273,7 +273,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_49.Width = 768f;
 			__ContainedObject_49.Height = 216f;
 			__ContainedObject_49.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_49.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_49.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture49 = null;
 			__texture49 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_49.Texture = __texture49;
@@ -290,7 +290,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_52.PositionXui = new Microsoft.Xna.Framework.Vector3(768.689f, 0f, 0f);
 			__ContainedObject_52.PositionXuiOffset = __ContainedObject_52.PositionXui;
 			__ContainedObject_52.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_52.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_52.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture52 = null;
 			__texture52 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_52.Texture = __texture52;
@@ -311,7 +311,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_57.Width = 768f;
 			__ContainedObject_57.Height = 216f;
 			__ContainedObject_57.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_57.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_57.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture57 = null;
 			__texture57 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_57.Texture = __texture57;
@@ -328,7 +328,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_60.PositionXui = new Microsoft.Xna.Framework.Vector3(768.689f, 0f, 0f);
 			__ContainedObject_60.PositionXuiOffset = __ContainedObject_60.PositionXui;
 			__ContainedObject_60.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_60.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_60.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture60 = null;
 			__texture60 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
 			__ContainedObject_60.Texture = __texture60;
@@ -495,7 +495,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_99.Width = 2560f;
 			__ContainedObject_99.Height = 720f;
 			__ContainedObject_99.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_99.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_99.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture99 = null;
 			// Rows 547.5 to 678.5 give a 131-pixel-tall band for layer 4. The last two atlas
 			// arguments differ from the other layers'.
@@ -515,7 +515,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_102.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 			__ContainedObject_102.PositionXuiOffset = __ContainedObject_102.PositionXui;
 			__ContainedObject_102.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_102.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_102.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture102 = null;
 			__texture102 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 80, 4);
 			__ContainedObject_102.Texture = __texture102;
@@ -536,7 +536,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_105.PositionXuiOffset = __ContainedObject_105.PositionXui;
 			// With additive blending, colours add to what is already drawn. This layer can only
 			// brighten the layers beneath it.
-			__ContainedObject_105.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+			__ContainedObject_105.BlendMode = XuiBlendMode.AlphaBlend;
 			__ContainedObject_1.AddChild(__ContainedObject_105);
 			Slush.XuiRuntime.XuiGroupRuntime __ContainedObject_107 = new Slush.XuiRuntime.XuiGroupRuntime();
 			__ContainedObject_107.Name = @"snow";
@@ -620,7 +620,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_128.Height = 720f;
 			__ContainedObject_128.PositionXui = new Microsoft.Xna.Framework.Vector3(-1f, 0f, 0f);
 			__ContainedObject_128.PositionXuiOffset = __ContainedObject_128.PositionXui;
-			__ContainedObject_128.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+			__ContainedObject_128.BlendMode = XuiBlendMode.AlphaBlend;
 			__ContainedObject_1.AddChild(__ContainedObject_128);
 			Slush.XuiRuntime.XuiGroupRuntime __ContainedObject_130 = new Slush.XuiRuntime.XuiGroupRuntime();
 			__ContainedObject_130.Name = @"snow";
@@ -645,10 +645,10 @@ namespace Slush.GeneratedXuis.levels
 			// An opacity of 0.8 combined with additive blending limits how much this sprite
 			// brightens what lies beneath.
 			__ContainedObject_134.Opacity = 0.8f;
-			__ContainedObject_134.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+			__ContainedObject_134.BlendMode = XuiBlendMode.Additive;
 			// FillBothCrop is used here instead of the FillBothFitAndCrop used by the full-size
 			// strips.
-			__ContainedObject_134.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothCrop;
+			__ContainedObject_134.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture134 = null;
 			__texture134 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 23, 41);
 			__ContainedObject_134.Texture = __texture134;
@@ -721,7 +721,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_155.Width = 2560f;
 			__ContainedObject_155.Height = 720f;
 			__ContainedObject_155.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_155.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_155.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture155 = null;
 			// Rows 429.5 to 545.5 give a 116-pixel-tall band for layer 5.
 			__texture155 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 95, 4);
@@ -740,7 +740,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_158.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 			__ContainedObject_158.PositionXuiOffset = __ContainedObject_158.PositionXui;
 			__ContainedObject_158.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_158.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_158.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture158 = null;
 			__texture158 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 95, 4);
 			__ContainedObject_158.Texture = __texture158;
@@ -761,7 +761,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_163.Width = 2560f;
 			__ContainedObject_163.Height = 720f;
 			__ContainedObject_163.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_163.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_163.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture163 = null;
 			// Layer 6 samples the right-hand half of the atlas, columns 770.5 to 1537.5, and the
 			// thin band of rows 1.5 to 96.5, which is 95 pixels tall.
@@ -781,7 +781,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_166.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 			__ContainedObject_166.PositionXuiOffset = __ContainedObject_166.PositionXui;
 			__ContainedObject_166.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_166.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_166.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture166 = null;
 			__texture166 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 120, 0);
 			__ContainedObject_166.Texture = __texture166;
@@ -802,7 +802,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_171.Width = 2560f;
 			__ContainedObject_171.Height = 720f;
 			__ContainedObject_171.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_171.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_171.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture171 = null;
 			__texture171 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 2, 0, 0, 92);
 			__ContainedObject_171.Texture = __texture171;
@@ -821,7 +821,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_174.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 			__ContainedObject_174.PositionXuiOffset = __ContainedObject_174.PositionXui;
 			__ContainedObject_174.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_174.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_174.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture174 = null;
 			__texture174 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 2, 0, 0, 92);
 			__ContainedObject_174.Texture = __texture174;
@@ -842,7 +842,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_179.Width = 2560f;
 			__ContainedObject_179.Height = 720f;
 			__ContainedObject_179.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_179.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_179.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture179 = null;
 			__texture179 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 14, 5, 106, 83);
 			__ContainedObject_179.Texture = __texture179;
@@ -862,7 +862,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_182.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 			__ContainedObject_182.PositionXuiOffset = __ContainedObject_182.PositionXui;
 			__ContainedObject_182.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-			__ContainedObject_182.SizeMode = FlatRedBall.Gui.SpriteSizeMode.FillBothFitAndCrop;
+			__ContainedObject_182.SizeMode = SpriteSizeMode.FillScaled;
 			Slush.Graphics.AtlasTexture2D __texture182 = null;
 			__texture182 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 14, 5, 106, 83);
 			__ContainedObject_182.Texture = __texture182;
@@ -911,7 +911,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_194.Width = 768f;
 			__ContainedObject_194.Height = 216f;
 			__ContainedObject_194.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_194.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_194.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture194 = null;
 			// Every foreground tile uses columns 1.5 to 761.5 (760 wide) and rows 892.5 to 1107.5
 			// (215 tall), regardless of the layer name on the sprite.
@@ -932,7 +932,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_197.PositionXui = new Microsoft.Xna.Framework.Vector3(769.07f, 0f, 0f);
 			__ContainedObject_197.PositionXuiOffset = __ContainedObject_197.PositionXui;
 			__ContainedObject_197.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_197.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_197.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture197 = null;
 			__texture197 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_197.Texture = __texture197;
@@ -954,7 +954,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_202.Width = 768f;
 			__ContainedObject_202.Height = 216f;
 			__ContainedObject_202.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_202.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_202.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture202 = null;
 			__texture202 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_202.Texture = __texture202;
@@ -972,7 +972,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_205.PositionXui = new Microsoft.Xna.Framework.Vector3(769.07f, 0f, 0f);
 			__ContainedObject_205.PositionXuiOffset = __ContainedObject_205.PositionXui;
 			__ContainedObject_205.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_205.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_205.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture205 = null;
 			__texture205 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_205.Texture = __texture205;
@@ -994,7 +994,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_210.Width = 768f;
 			__ContainedObject_210.Height = 216f;
 			__ContainedObject_210.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_210.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_210.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture210 = null;
 			__texture210 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_210.Texture = __texture210;
@@ -1012,7 +1012,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_213.PositionXui = new Microsoft.Xna.Framework.Vector3(769.07f, 0f, 0f);
 			__ContainedObject_213.PositionXuiOffset = __ContainedObject_213.PositionXui;
 			__ContainedObject_213.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_213.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_213.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture213 = null;
 			__texture213 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_213.Texture = __texture213;
@@ -1035,7 +1035,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_218.PositionXui = new Microsoft.Xna.Framework.Vector3(0.0744629f, -1f, 0f);
 			__ContainedObject_218.PositionXuiOffset = __ContainedObject_218.PositionXui;
 			__ContainedObject_218.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_218.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_218.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture218 = null;
 			__texture218 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_218.Texture = __texture218;
@@ -1053,7 +1053,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_221.PositionXui = new Microsoft.Xna.Framework.Vector3(769.07f, -1f, 0f);
 			__ContainedObject_221.PositionXuiOffset = __ContainedObject_221.PositionXui;
 			__ContainedObject_221.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_221.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_221.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture221 = null;
 			__texture221 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_221.Texture = __texture221;
@@ -1382,7 +1382,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_289.Width = 768f;
 			__ContainedObject_289.Height = 216f;
 			__ContainedObject_289.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_289.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_289.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture289 = null;
 			__texture289 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_289.Texture = __texture289;
@@ -1400,7 +1400,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_292.PositionXui = new Microsoft.Xna.Framework.Vector3(769.07f, 0f, 0f);
 			__ContainedObject_292.PositionXuiOffset = __ContainedObject_292.PositionXui;
 			__ContainedObject_292.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_292.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_292.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture292 = null;
 			__texture292 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_292.Texture = __texture292;
@@ -1422,7 +1422,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_297.Width = 768f;
 			__ContainedObject_297.Height = 216f;
 			__ContainedObject_297.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_297.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_297.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture297 = null;
 			__texture297 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_297.Texture = __texture297;
@@ -1440,7 +1440,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_300.PositionXui = new Microsoft.Xna.Framework.Vector3(769.07f, 0f, 0f);
 			__ContainedObject_300.PositionXuiOffset = __ContainedObject_300.PositionXui;
 			__ContainedObject_300.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_300.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_300.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture300 = null;
 			__texture300 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_300.Texture = __texture300;
@@ -1462,7 +1462,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_305.Width = 768f;
 			__ContainedObject_305.Height = 216f;
 			__ContainedObject_305.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_305.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_305.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture305 = null;
 			__texture305 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_305.Texture = __texture305;
@@ -1480,7 +1480,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_308.PositionXui = new Microsoft.Xna.Framework.Vector3(769.07f, 0f, 0f);
 			__ContainedObject_308.PositionXuiOffset = __ContainedObject_308.PositionXui;
 			__ContainedObject_308.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_308.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_308.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture308 = null;
 			__texture308 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_308.Texture = __texture308;
@@ -1502,7 +1502,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_313.PositionXui = new Microsoft.Xna.Framework.Vector3(0.0744629f, -1f, 0f);
 			__ContainedObject_313.PositionXuiOffset = __ContainedObject_313.PositionXui;
 			__ContainedObject_313.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_313.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_313.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture313 = null;
 			__texture313 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_313.Texture = __texture313;
@@ -1520,7 +1520,7 @@ namespace Slush.GeneratedXuis.levels
 			__ContainedObject_316.PositionXui = new Microsoft.Xna.Framework.Vector3(769.07f, -1f, 0f);
 			__ContainedObject_316.PositionXuiOffset = __ContainedObject_316.PositionXui;
 			__ContainedObject_316.Pivot = new Microsoft.Xna.Framework.Vector3(384f, 108f, 0f);
-			__ContainedObject_316.SizeMode = FlatRedBall.Gui.SpriteSizeMode.Fit;
+			__ContainedObject_316.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __texture316 = null;
 			__texture316 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level2atlasgenerated.png", ContentManagerName, 768, 216, 3, 4, 0, 0);
 			__ContainedObject_316.Texture = __texture316;

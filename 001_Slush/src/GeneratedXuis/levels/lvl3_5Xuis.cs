@@ -33,7 +33,7 @@ namespace Slush.GeneratedXuis.levels
 			mimg_lair_01.PositionXuiOffset = mimg_lair_01.PositionXui;
 			// Stretch sizes each sprite to its Width and Height, not to the size of its texture
 			// rectangle.
-			mimg_lair_01.SizeMode = Slush.SizeModeRuntime.Stretch;
+			mimg_lair_01.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D mimg_lair_01_atlas_texture;
 			// Every lair sprite asks for the same atlas file through GetOrCreate with
 			// ContentManagerName; only the trailing numbers differ between calls.
@@ -56,7 +56,7 @@ namespace Slush.GeneratedXuis.levels
 			mimg_lair_03.Height = 720f;
 			mimg_lair_03.PositionXui = new Microsoft.Xna.Framework.Vector3(651.48f, 0f, 0f);
 			mimg_lair_03.PositionXuiOffset = mimg_lair_03.PositionXui;
-			mimg_lair_03.SizeMode = Slush.SizeModeRuntime.Stretch;
+			mimg_lair_03.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D mimg_lair_03_atlas_texture;
 			mimg_lair_03_atlas_texture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level3atlasgenerated.png", ContentManagerName, 549, 216, 0, 0, 29, 51);
 			mimg_lair_03.Texture = mimg_lair_03_atlas_texture;
@@ -75,7 +75,7 @@ namespace Slush.GeneratedXuis.levels
 			mimg_lair_04.Height = 720f;
 			mimg_lair_04.PositionXui = new Microsoft.Xna.Framework.Vector3(15.08008f, 0f, 0f);
 			mimg_lair_04.PositionXuiOffset = mimg_lair_04.PositionXui;
-			mimg_lair_04.SizeMode = Slush.SizeModeRuntime.Stretch;
+			mimg_lair_04.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D mimg_lair_04_atlas_texture;
 			mimg_lair_04_atlas_texture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level3atlasgenerated.png", ContentManagerName, 549, 216, 0, 0, 70, 80);
 			mimg_lair_04.Texture = mimg_lair_04_atlas_texture;
@@ -92,7 +92,7 @@ namespace Slush.GeneratedXuis.levels
 			mimg_lair_06.Height = 720f;
 			mimg_lair_06.PositionXui = new Microsoft.Xna.Framework.Vector3(-124.6f, 0f, 0f);
 			mimg_lair_06.PositionXuiOffset = mimg_lair_06.PositionXui;
-			mimg_lair_06.SizeMode = Slush.SizeModeRuntime.Stretch;
+			mimg_lair_06.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D mimg_lair_06_atlas_texture;
 			mimg_lair_06_atlas_texture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level3atlasgenerated.png", ContentManagerName, 549, 216, 0, 0, 111, 99);
 			mimg_lair_06.Texture = mimg_lair_06_atlas_texture;
@@ -112,7 +112,7 @@ namespace Slush.GeneratedXuis.levels
 			mxboxonly_background_8_additive.PositionXuiOffset = mxboxonly_background_8_additive.PositionXui;
 			// Additive blending at 0.73 opacity brightens what is under it and does not cover it.
 			mxboxonly_background_8_additive.Opacity = 0.73f;
-			mxboxonly_background_8_additive.BlendMode = Slush.Data.Graphics.BlendModeEnum.Additive;
+			mxboxonly_background_8_additive.BlendMode = XuiBlendMode.AlphaBlend;
 			mBossLair.AddChild(mxboxonly_background_8_additive);
 			Slush.XuiRuntime.XuiGroupRuntime mheat_wave = new Slush.XuiRuntime.XuiGroupRuntime();
 			mheat_wave.Name = "heat_wave";
@@ -133,7 +133,7 @@ namespace Slush.GeneratedXuis.levels
 			mimg_lair_07.Height = 720f;
 			mimg_lair_07.PositionXui = new Microsoft.Xna.Framework.Vector3(-679f, 0f, 0f);
 			mimg_lair_07.PositionXuiOffset = mimg_lair_07.PositionXui;
-			mimg_lair_07.SizeMode = Slush.SizeModeRuntime.Stretch;
+			mimg_lair_07.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D mimg_lair_07_atlas_texture;
 			mimg_lair_07_atlas_texture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level3atlasgenerated.png", ContentManagerName, 549, 216, 11, 0, 0, 0);
 			mimg_lair_07.Texture = mimg_lair_07_atlas_texture;
@@ -151,7 +151,7 @@ namespace Slush.GeneratedXuis.levels
 			mimg_lair_08.Height = 720f;
 			mimg_lair_08.PositionXui = new Microsoft.Xna.Framework.Vector3(-679f, 0f, 0f);
 			mimg_lair_08.PositionXuiOffset = mimg_lair_08.PositionXui;
-			mimg_lair_08.SizeMode = Slush.SizeModeRuntime.Stretch;
+			mimg_lair_08.SizeMode = SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D mimg_lair_08_atlas_texture;
 			mimg_lair_08_atlas_texture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/level3atlasgenerated.png", ContentManagerName, 549, 216, 134, 28, 0, 127);
 			mimg_lair_08.Texture = mimg_lair_08_atlas_texture;

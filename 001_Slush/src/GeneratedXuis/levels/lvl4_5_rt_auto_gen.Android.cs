@@ -50,7 +50,7 @@ namespace Slush.GeneratedXuis.levels
             img_lair_04.Height = 720f;
             img_lair_04.PositionXui = new Vector3(-297f, 0f, 0f);
             img_lair_04.PositionXuiOffset = img_lair_04.PositionXui;
-            img_lair_04.SizeMode = SpriteStretch.Stretch;
+            img_lair_04.SizeMode = SpriteSizeMode.FitToContainer;
 
             AtlasTexture2D img_lair_04_Unique = null;
             // All sprites here use the same atlas path and content manager, so they draw from one
@@ -66,7 +66,7 @@ namespace Slush.GeneratedXuis.levels
             img_lair_04.LeftTexturePixel = 1.5f;
             img_lair_04.TopTexturePixel = 754.5f;
 
-            img_lair_04.BrushFlags = BrushFlags.DepthTest | BrushFlags.NoTexturesForNonGenericBrushFlags | BrushFlags.UsePivot; 
+            img_lair_04.BrushFlags = XuiBrushFlags.AlphaBlend; 
             img_lair_04.CurrentChainIndex = 0;
             BossLair.AddChild(img_lair_04);
 
@@ -76,7 +76,7 @@ namespace Slush.GeneratedXuis.levels
             img_lair_05.Height = 720f;
             img_lair_05.PositionXui = new Vector3(-297f, 0f, 0f);
             img_lair_05.PositionXuiOffset = img_lair_05.PositionXui;
-            img_lair_05.SizeMode = SpriteStretch.Stretch;
+            img_lair_05.SizeMode = SpriteSizeMode.FitToContainer;
 
             AtlasTexture2D img_lair_05_Unique = null;
             img_lair_05_Unique = AtlasTexture2D.GetOrCreate("content/level4atlasgenerated.png", ContentManagerName,533,216,0,0,112,0)as AtlasTexture2D;
@@ -88,7 +88,7 @@ namespace Slush.GeneratedXuis.levels
             img_lair_05.LeftTexturePixel = 770.5f;
             img_lair_05.TopTexturePixel = 274.5f;
 
-            img_lair_05.BrushFlags = BrushFlags.DepthTest | BrushFlags.NoTexturesForNonGenericBrushFlags | BrushFlags.UsePivot; 
+            img_lair_05.BrushFlags = XuiBrushFlags.AlphaBlend; 
             img_lair_05.CurrentChainIndex = 0;
             BossLair.AddChild(img_lair_05);
 
@@ -98,7 +98,7 @@ namespace Slush.GeneratedXuis.levels
             img_lair_08.Height = 720f;
             img_lair_08.PositionXui = new Vector3(-297f, 0f, 0f);
             img_lair_08.PositionXuiOffset = img_lair_08.PositionXui;
-            img_lair_08.SizeMode = SpriteStretch.Stretch;
+            img_lair_08.SizeMode = SpriteSizeMode.FitToContainer;
 
             AtlasTexture2D img_lair_08_Unique = null;
             img_lair_08_Unique = AtlasTexture2D.GetOrCreate("content/level4atlasgenerated.png", ContentManagerName,533,216,1,0,0,141)as AtlasTexture2D;
@@ -108,7 +108,7 @@ namespace Slush.GeneratedXuis.levels
             img_lair_08.LeftTexturePixel = 770.5f;
             img_lair_08.TopTexturePixel = 657.5f;
 
-            img_lair_08.BrushFlags = BrushFlags.DepthTest | BrushFlags.NoTexturesForNonGenericBrushFlags | BrushFlags.UsePivot; 
+            img_lair_08.BrushFlags = XuiBrushFlags.AlphaBlend; 
             img_lair_08.CurrentChainIndex = 0;
             BossLair.AddChild(img_lair_08);
 
@@ -118,7 +118,7 @@ namespace Slush.GeneratedXuis.levels
             img_lair_09.Height = 720f;
             img_lair_09.PositionXui = new Vector3(-680f, 0f, 0f);
             img_lair_09.PositionXuiOffset = img_lair_09.PositionXui;
-            img_lair_09.SizeMode = SpriteStretch.Stretch;
+            img_lair_09.SizeMode = SpriteSizeMode.FitToContainer;
 
             AtlasTexture2D img_lair_09_Unique = null;
             img_lair_09_Unique = AtlasTexture2D.GetOrCreate("content/level4atlasgenerated.png", ContentManagerName,533,216,3,9,0,0)as AtlasTexture2D;
@@ -130,7 +130,7 @@ namespace Slush.GeneratedXuis.levels
             img_lair_09.LeftTexturePixel = 535.5f;
             img_lair_09.TopTexturePixel = 754.5f;
 
-            img_lair_09.BrushFlags = BrushFlags.DepthTest | BrushFlags.NoTexturesForNonGenericBrushFlags | BrushFlags.UsePivot; 
+            img_lair_09.BrushFlags = XuiBrushFlags.AlphaBlend; 
             img_lair_09.CurrentChainIndex = 0;
             BossLair.AddChild(img_lair_09);
 

@@ -58,7 +58,7 @@ namespace Slush.GeneratedXuis.levels
 							// Example: the region is 768.5 − 1.5 = 767 by 472.5 − 257.5 = 215
 							// texels, drawn at 2560 × 720, which is about 3.34 × in each
 							// direction.
-							img_background_1a.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_1a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							// Each sprite block declares its own atlasTexture. The declarations do
 							// not clash because each sits in a separate brace scope.
@@ -96,7 +96,7 @@ namespace Slush.GeneratedXuis.levels
 							// the offset by value.
 							img_background_1b.PositionXuiOffset = img_background_1b.PositionXui;
 							img_background_1b.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_1b.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_1b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
@@ -128,7 +128,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_2a.Width = 2560f;
 							img_background_2a.Height = 720f;
 							img_background_2a.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_2a.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_2a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							// This call differs from layer 1's only in its last two arguments. The
@@ -156,7 +156,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_2b.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 							img_background_2b.PositionXuiOffset = img_background_2b.PositionXui;
 							img_background_2b.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_2b.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_2b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 49, 136);
@@ -188,7 +188,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_3a.Width = 2560f;
 							img_background_3a.Height = 720f;
 							img_background_3a.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_3a.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_3a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 113);
@@ -215,7 +215,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_3b.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 							img_background_3b.PositionXuiOffset = img_background_3b.PositionXui;
 							img_background_3b.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_3b.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_3b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 113);
@@ -247,7 +247,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_4a.Width = 2560f;
 							img_background_4a.Height = 720f;
 							img_background_4a.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_4a.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_4a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 59, 141);
@@ -274,7 +274,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_4b.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 							img_background_4b.PositionXuiOffset = img_background_4b.PositionXui;
 							img_background_4b.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_4b.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_4b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 59, 141);
@@ -306,7 +306,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_5a.Width = 2560f;
 							img_background_5a.Height = 720f;
 							img_background_5a.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_5a.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_5a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 71, 97);
@@ -331,7 +331,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_5b.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 							img_background_5b.PositionXuiOffset = img_background_5b.PositionXui;
 							img_background_5b.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_5b.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_5b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 71, 97);
@@ -363,7 +363,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_6a.Width = 2560f;
 							img_background_6a.Height = 720f;
 							img_background_6a.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_6a.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_6a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 398, 216, 19, 27, 17, 8);
@@ -391,7 +391,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_6b.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 							img_background_6b.PositionXuiOffset = img_background_6b.PositionXui;
 							img_background_6b.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_6b.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_6b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 398, 216, 19, 27, 17, 8);
@@ -418,7 +418,7 @@ namespace Slush.GeneratedXuis.levels
 						// drawn beneath. Layers added earlier to ParallaxLayers lie under this
 						// glow.
 						xboxonly_background_6_additive.Opacity = 0.75f;
-						xboxonly_background_6_additive.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+						xboxonly_background_6_additive.BlendMode = XuiBlendMode.AlphaBlend;
 						ParallaxLayers.AddChild(xboxonly_background_6_additive);
 						
 						Slush.XuiRuntime.XuiGroupRuntime lava1;
@@ -568,7 +568,7 @@ namespace Slush.GeneratedXuis.levels
 						ratonly_background_6_additive.Width = 1280f;
 						ratonly_background_6_additive.Height = 720f;
 						ratonly_background_6_additive.Opacity = 0.75f;
-						ratonly_background_6_additive.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+						ratonly_background_6_additive.BlendMode = XuiBlendMode.AlphaBlend;
 						ParallaxLayers.AddChild(ratonly_background_6_additive);
 						
 						Slush.XuiRuntime.XuiGroupRuntime lava1_2;
@@ -604,11 +604,11 @@ namespace Slush.GeneratedXuis.levels
 									
 									img_additive_layer_a.Width = 768f;
 									img_additive_layer_a.Height = 216f;
-									img_additive_layer_a.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+									img_additive_layer_a.BlendMode = XuiBlendMode.Additive;
 									// StretchRepeat differs from the FillScaled mode used on the
 									// background tiles. The 768 × 216 size here matches the atlas
 									// cell size passed to GetOrCreate.
-									img_additive_layer_a.SizeMode = Slush.XuiRuntime.VisualSizeMode.StretchRepeat;
+									img_additive_layer_a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 									
 									Slush.Graphics.AtlasTexture2D atlasTexture = null;
 									atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 8, 112);
@@ -635,8 +635,8 @@ namespace Slush.GeneratedXuis.levels
 									// glow sprites abut with no gap or overlap.
 									img_additive_layer_b.PositionXui = new Microsoft.Xna.Framework.Vector3(768f, 0f, 0f);
 									img_additive_layer_b.PositionXuiOffset = img_additive_layer_b.PositionXui;
-									img_additive_layer_b.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
-									img_additive_layer_b.SizeMode = Slush.XuiRuntime.VisualSizeMode.StretchRepeat;
+									img_additive_layer_b.BlendMode = XuiBlendMode.Additive;
+									img_additive_layer_b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 									
 									Slush.Graphics.AtlasTexture2D atlasTexture = null;
 									atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 8, 112);
@@ -739,7 +739,7 @@ namespace Slush.GeneratedXuis.levels
 						xboxonly_background_7_additive.Width = 5115f;
 						xboxonly_background_7_additive.Height = 720f;
 						xboxonly_background_7_additive.Opacity = 0.75f;
-						xboxonly_background_7_additive.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+						xboxonly_background_7_additive.BlendMode = XuiBlendMode.AlphaBlend;
 						ParallaxLayers.AddChild(xboxonly_background_7_additive);
 						
 						Slush.XuiRuntime.XuiGroupRuntime lava2;
@@ -854,7 +854,7 @@ namespace Slush.GeneratedXuis.levels
 						ratonly_background_7_additive.Width = 5115f;
 						ratonly_background_7_additive.Height = 720f;
 						ratonly_background_7_additive.Opacity = 0.75f;
-						ratonly_background_7_additive.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+						ratonly_background_7_additive.BlendMode = XuiBlendMode.AlphaBlend;
 						ParallaxLayers.AddChild(ratonly_background_7_additive);
 						
 						Slush.XuiRuntime.XuiGroupRuntime lava2_2;
@@ -885,7 +885,7 @@ namespace Slush.GeneratedXuis.levels
 									
 									img_additive_layer_a_2.Width = 768f;
 									img_additive_layer_a_2.Height = 216f;
-									img_additive_layer_a_2.SizeMode = Slush.XuiRuntime.VisualSizeMode.StretchRepeat;
+									img_additive_layer_a_2.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 									
 									Slush.Graphics.AtlasTexture2D atlasTexture = null;
 									atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 40, 138);
@@ -909,7 +909,7 @@ namespace Slush.GeneratedXuis.levels
 									img_additive_layer_b_2.Height = 216f;
 									img_additive_layer_b_2.PositionXui = new Microsoft.Xna.Framework.Vector3(768f, 0f, 0f);
 									img_additive_layer_b_2.PositionXuiOffset = img_additive_layer_b_2.PositionXui;
-									img_additive_layer_b_2.SizeMode = Slush.XuiRuntime.VisualSizeMode.StretchRepeat;
+									img_additive_layer_b_2.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 									
 									Slush.Graphics.AtlasTexture2D atlasTexture = null;
 									atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 40, 138);
@@ -1025,7 +1025,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_8a.Width = 2560f;
 							img_background_8a.Height = 720f;
 							img_background_8a.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_8a.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_8a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
@@ -1052,7 +1052,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_8b.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 							img_background_8b.PositionXuiOffset = img_background_8b.PositionXui;
 							img_background_8b.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_8b.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_8b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 0);
@@ -1084,7 +1084,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_9a.Width = 2560f;
 							img_background_9a.Height = 720f;
 							img_background_9a.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_9a.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_9a.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 86, 0);
@@ -1110,7 +1110,7 @@ namespace Slush.GeneratedXuis.levels
 							img_background_9b.PositionXui = new Microsoft.Xna.Framework.Vector3(2560f, 0f, 0f);
 							img_background_9b.PositionXuiOffset = img_background_9b.PositionXui;
 							img_background_9b.Pivot = new Microsoft.Xna.Framework.Vector3(1280f, 360f, 0f);
-							img_background_9b.SizeMode = Slush.XuiRuntime.VisualSizeMode.FillScaled;
+							img_background_9b.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FillScaled;
 							
 							Slush.Graphics.AtlasTexture2D atlasTexture = null;
 							atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 86, 0);
@@ -1133,7 +1133,7 @@ namespace Slush.GeneratedXuis.levels
 						xboxonly_background_10_additive.Width = 5115f;
 						xboxonly_background_10_additive.Height = 720f;
 						xboxonly_background_10_additive.Opacity = 0.75f;
-						xboxonly_background_10_additive.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+						xboxonly_background_10_additive.BlendMode = XuiBlendMode.AlphaBlend;
 						ParallaxLayers.AddChild(xboxonly_background_10_additive);
 						
 						Slush.XuiRuntime.XuiGroupRuntime lava2_3;
@@ -1248,7 +1248,7 @@ namespace Slush.GeneratedXuis.levels
 						ratonly_background_10_additive.Width = 5115f;
 						ratonly_background_10_additive.Height = 720f;
 						ratonly_background_10_additive.Opacity = 0.75f;
-						ratonly_background_10_additive.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
+						ratonly_background_10_additive.BlendMode = XuiBlendMode.AlphaBlend;
 						ParallaxLayers.AddChild(ratonly_background_10_additive);
 						
 						Slush.XuiRuntime.XuiGroupRuntime lava2_4;
@@ -1281,8 +1281,8 @@ namespace Slush.GeneratedXuis.levels
 									
 									img_additive_layer_a_3.Width = 768f;
 									img_additive_layer_a_3.Height = 216f;
-									img_additive_layer_a_3.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
-									img_additive_layer_a_3.SizeMode = Slush.XuiRuntime.VisualSizeMode.StretchRepeat;
+									img_additive_layer_a_3.BlendMode = XuiBlendMode.Additive;
+									img_additive_layer_a_3.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 									
 									Slush.Graphics.AtlasTexture2D atlasTexture = null;
 									atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 34);
@@ -1307,8 +1307,8 @@ namespace Slush.GeneratedXuis.levels
 									img_additive_layer_b_3.Height = 216f;
 									img_additive_layer_b_3.PositionXui = new Microsoft.Xna.Framework.Vector3(768f, 0f, 0f);
 									img_additive_layer_b_3.PositionXuiOffset = img_additive_layer_b_3.PositionXui;
-									img_additive_layer_b_3.BlendMode = FlatRedBall.Graphics.BlendState.Additive;
-									img_additive_layer_b_3.SizeMode = Slush.XuiRuntime.VisualSizeMode.StretchRepeat;
+									img_additive_layer_b_3.BlendMode = XuiBlendMode.Additive;
+									img_additive_layer_b_3.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 									
 									Slush.Graphics.AtlasTexture2D atlasTexture = null;
 									atlasTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level4atlasgenerated.png", ContentManagerName, 768, 216, 0, 0, 0, 34);

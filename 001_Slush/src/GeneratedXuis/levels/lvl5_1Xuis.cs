@@ -313,7 +313,7 @@ namespace Slush.GeneratedXuis.levels
 			lvl5_6Xuis_BossLair_img_lair_07.PositionXuiOffset = lvl5_6Xuis_BossLair_img_lair_07.PositionXui;
 			// FitToContainer stretches that 529 x 215 atlas region over the sprite's 1926.82 x 720
 			// box.
-			lvl5_6Xuis_BossLair_img_lair_07.SizeMode = Slush.XuiRuntime.SizeMode.FitToContainer;
+			lvl5_6Xuis_BossLair_img_lair_07.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D lvl5_6Xuis_BossLair_img_lair_07_texture = null;
 			// The texture is pulled from the level 5 atlas, and the four TexturePixel values below
 			// pick out the sub-rectangle 770.5-1299.5 by 574.5-789.5. The half-pixel edges put the

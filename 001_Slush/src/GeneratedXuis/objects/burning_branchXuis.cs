@@ -69,7 +69,7 @@ namespace Slush.GeneratedXuis.objects
 			burning_branch.Pivot = new Vector3(83f, 48f, 0f);
 			// The sprite is sized relative to its parent scene, so Width and Height here are
 			// authored values, not final pixel sizes.
-			burning_branch.SizeMode = FlatRedBall.Sprite.SizeModes.RelativeToParent;
+			burning_branch.SizeMode = SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D burning_branchTexture = null;
 			// Every keyframe below asks for the same atlas path and arguments through GetOrCreate.
 			// Changing the arguments here without changing them there would give the idle frame
@@ -309,7 +309,7 @@ namespace Slush.GeneratedXuis.objects
 				// The sound keyframes start Disabled at 0, fire once (Do) at frame 1 when
 				// death_start plays, and are disabled again at 22, so the hit plays once per death
 				// run and not while idle.
-				sfx_hit_keyframe.State = FlatRedBall.Instructions.InstructionState.Disabled;
+				sfx_hit_keyframe.State = XuiSoundState.Stopped;
 				sfx_hitInstance.Keyframes.Add(sfx_hit_keyframe);
 			}
 			#endregion
@@ -317,7 +317,7 @@ namespace Slush.GeneratedXuis.objects
 			{
 				Keyframe sfx_hit_keyframe = new Keyframe(null);
 				sfx_hit_keyframe.Time = 1;
-				sfx_hit_keyframe.State = FlatRedBall.Instructions.InstructionState.Do;
+				sfx_hit_keyframe.State = XuiSoundState.Playing;
 				sfx_hitInstance.Keyframes.Add(sfx_hit_keyframe);
 			}
 			#endregion
@@ -325,7 +325,7 @@ namespace Slush.GeneratedXuis.objects
 			{
 				Keyframe sfx_hit_keyframe = new Keyframe(null);
 				sfx_hit_keyframe.Time = 22;
-				sfx_hit_keyframe.State = FlatRedBall.Instructions.InstructionState.Disabled;
+				sfx_hit_keyframe.State = XuiSoundState.Stopped;
 				sfx_hitInstance.Keyframes.Add(sfx_hit_keyframe);
 			}
 			#endregion

@@ -45,7 +45,7 @@ namespace Slush.GeneratedXuis.objects
 			img_can.Width = 294f;
 			img_can.Height = 116f;
 			img_can.Pivot = new Vector3(147f, 58f, 0f);
-			img_can.SizeMode = FlatRedBall.Sprite.SizeModes.RelativeToParent;
+			img_can.SizeMode = SpriteSizeMode.FillScaled;
             Slush.Graphics.AtlasTexture2D img_canTexture = null;
 			// The atlas path is built from CurrentLevel, for example level 3 gives
 			// "content/level3atlasgenerated.png". The switch below must have a matching rectangle
@@ -117,7 +117,7 @@ namespace Slush.GeneratedXuis.objects
 			text_collect_value1.Pivot = new Vector3(75f, 40f, 0f);
 			text_collect_value1.Text = "+25";
 			text_collect_value1.PointSize = 16;
-			text_collect_value1.TextStyle = (FlatRedBall.Graphics.BitmapFont.TextStyles.Subtle | FlatRedBall.Graphics.BitmapFont.TextStyles.Drop);
+			text_collect_value1.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
 			text_collect_value.AddChild(text_collect_value1);
 			#endregion
 			#region sfx_collectable_dropped
@@ -192,7 +192,7 @@ namespace Slush.GeneratedXuis.objects
 				Keyframe sfx_collectable_picked_up_keyframe = new Keyframe(null);
 				sfx_collectable_picked_up_keyframe.Time = 0;
 				sfx_collectable_picked_up_keyframe.File = null;
-				sfx_collectable_picked_up_keyframe.State = FlatRedBall.Instructions.InstructionState.Disabled;
+				sfx_collectable_picked_up_keyframe.State = XuiSoundState.Stopped;
 				sfx_collectable_picked_upInstance.Keyframes.Add(sfx_collectable_picked_up_keyframe);
 			}
 			#endregion
@@ -208,7 +208,7 @@ namespace Slush.GeneratedXuis.objects
 				sfx_collectable_picked_up_keyframe.File = powerup_pickedup_01SoundForsfx_collectable_picked_up_keyframe;
 				// The pickup sound plays once, at frame 1 (collect_start), and is disabled from
 				// frame 30, so the disappear loop stays silent.
-				sfx_collectable_picked_up_keyframe.State = FlatRedBall.Instructions.InstructionState.Do;
+				sfx_collectable_picked_up_keyframe.State = XuiSoundState.Playing;
 				sfx_collectable_picked_upInstance.Keyframes.Add(sfx_collectable_picked_up_keyframe);
 			}
 			#endregion
@@ -217,7 +217,7 @@ namespace Slush.GeneratedXuis.objects
 				Keyframe sfx_collectable_picked_up_keyframe = new Keyframe(null);
 				sfx_collectable_picked_up_keyframe.Time = 30;
 				sfx_collectable_picked_up_keyframe.File = powerup_pickedup_01SoundForsfx_collectable_picked_up_keyframe;
-				sfx_collectable_picked_up_keyframe.State = FlatRedBall.Instructions.InstructionState.Disabled;
+				sfx_collectable_picked_up_keyframe.State = XuiSoundState.Stopped;
 				sfx_collectable_picked_upInstance.Keyframes.Add(sfx_collectable_picked_up_keyframe);
 			}
 			#endregion

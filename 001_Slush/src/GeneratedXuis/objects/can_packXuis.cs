@@ -67,7 +67,7 @@ namespace Slush.GeneratedXuis.objects
             xuiSprite0.Width = 471f;
             xuiSprite0.Height = 261f;
             xuiSprite0.Pivot = new Vector3(235.5f, 130.5f, 0f);
-            xuiSprite0.SizeMode = XuiSprite.SpriteSizeMode.Proportional;
+            xuiSprite0.SizeMode = SpriteSizeMode.FillScaled;
             atlasTexture2d0 = AtlasTexture2D.GetOrCreate("content/level" + GlobalData.CurrentLevel + "atlasgenerated.png", ContentManagerName, 90, 90, 24, 28, 38, 26);
             atlasTexture2d1 = atlasTexture2d0;
             xuiSprite0.Texture = atlasTexture2d1;
@@ -104,7 +104,7 @@ namespace Slush.GeneratedXuis.objects
                     xuiSprite0.TopTexturePixel = 1163.5f;
                     break;
             }
-            xuiSprite0.BrushFlags = XuiBrushFlags.Right | XuiBrushFlags.Bottom;
+            xuiSprite0.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite0.CurrentChainIndex = 0;
             scene0.AddChild(xuiSprite0);
             xuiGroup0 = new XuiGroupRuntime();
@@ -124,7 +124,7 @@ namespace Slush.GeneratedXuis.objects
             xuiText0.Pivot = new Vector3(75f, 40f, 0f);
             xuiText0.Text = "+250";
             xuiText0.PointSize = 16;
-            xuiText0.TextStyle = Slush.XuiRuntime.XuiText.Style.Bold | Slush.XuiRuntime.XuiText.Style.Outline;
+            xuiText0.TextStyle = Slush.XuiRuntime.XuiTextStyle.AlignTop | Slush.XuiRuntime.XuiTextStyle.AlignLeft;
             xuiGroup0.AddChild(xuiText0);
             soundEffect0 = FlatRedBallServices.Load<SoundEffect>(@"content/original/audio/powerup_dropped_01", ContentManagerName);
             soundEffect0.Name = "powerup_dropped_01Sound in Entities/EnvironmentObjects/CanPackEntity";

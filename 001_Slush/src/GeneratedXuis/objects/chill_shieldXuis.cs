@@ -81,7 +81,7 @@ namespace Slush.GeneratedXuis.objects
             xuiSprite0.PositionXuiOffset = xuiSprite0.PositionXui;
             xuiSprite0.Scale = new Vector3(0.5f, 0.5f, 1f);
             xuiSprite0.Pivot = new Vector3(218.5f, 130.5f, 0f);
-            xuiSprite0.SizeMode = XuiSprite.SpriteSizeMode.Proportional;
+            xuiSprite0.SizeMode = SpriteSizeMode.FillScaled;
             atlasTexture2d0 = AtlasTexture2D.GetOrCreate("content/level" + GlobalData.CurrentLevel + "atlasgenerated.png", ContentManagerName, 90, 90, 18, 19, 20, 14);
             atlasTexture2d1 = atlasTexture2d0;
             xuiSprite0.Texture = atlasTexture2d1;
@@ -118,7 +118,7 @@ namespace Slush.GeneratedXuis.objects
                     xuiSprite0.TopTexturePixel = 1216.5f;
                     break;
             }
-            xuiSprite0.BrushFlags = XuiBrushFlags.Right | XuiBrushFlags.Bottom;
+            xuiSprite0.BrushFlags = XuiBrushFlags.AlphaBlend;
             xuiSprite0.CurrentChainIndex = 0;
             xuiGroup0.AddChild(xuiSprite0);
             timelineWithNamedFrames0 = new TimelineWithNamedFrames();
@@ -154,7 +154,7 @@ namespace Slush.GeneratedXuis.objects
             xuiText0.Pivot = new Vector3(75f, 40f, 0f);
             xuiText0.Text = "+500";
             xuiText0.PointSize = 16;
-            xuiText0.TextStyle = Slush.XuiRuntime.XuiText.Style.Bold | Slush.XuiRuntime.XuiText.Style.Outline;
+            xuiText0.TextStyle = Slush.XuiRuntime.XuiTextStyle.AlignTop | Slush.XuiRuntime.XuiTextStyle.AlignLeft;
             xuiGroup1.AddChild(xuiText0);
             soundEffect0 = FlatRedBallServices.Load<SoundEffect>(@"content/original/audio/shield_drop", ContentManagerName);
             soundEffect0.Name = "shield_dropSound in Entities/EnvironmentObjects/ChillShield";

@@ -48,7 +48,7 @@ namespace Slush.GeneratedXuis.objects
 			xuiSprite0.PositionXuiOffset = xuiSprite0.PositionXui;
 			// The sprite pivot is likewise its centre: 63 / 2 = 31.5 and 65 / 2 = 32.5.
 			xuiSprite0.Pivot = new Vector3(31.5f, 32.5f, 0f);
-			xuiSprite0.SizeMode = Slush.XuiRuntime.SizeMode.StretchToXui;
+			xuiSprite0.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			AtlasTexture2D atlasTexture2D0 = null;
 			// The idle sprite always uses the level 4 atlas, whatever CurrentLevel is; only the
 			// explosion art follows the current level.
@@ -76,7 +76,7 @@ namespace Slush.GeneratedXuis.objects
 			xuiSprite1.PositionXuiOffset = xuiSprite1.PositionXui;
 			// The explosion sprite starts hidden; its timeline keyframes decide when it is shown.
 			xuiSprite1.Visible = false;
-			xuiSprite1.SizeMode = Slush.XuiRuntime.SizeMode.StretchOnlyWhenNecessary;
+			xuiSprite1.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			AtlasTexture2D atlasTexture2D1 = null;
 			// CurrentLevel is read once per switch and only levels 1 to 5 have a case; any other
 			// value leaves atlasTexture2D1 null and the explosion sprite gets no texture.
@@ -1083,17 +1083,17 @@ namespace Slush.GeneratedXuis.objects
 			soundKeyframe0.Time = 0;
 			// The sound is paused at 0 and again at 37 so that it plays only across the death
 			// span, 16 to 37, and never while the idle loop repeats.
-			soundKeyframe0.State = Slush.XuiRuntime.StreamState.Paused;
+			soundKeyframe0.State = Slush.XuiRuntime.XuiSoundState.Stopped;
 			timelineWithNamedFrames2.Keyframes.Add(soundKeyframe0);
 			
 			Slush.XuiRuntime.Keyframe soundKeyframe1 = new Slush.XuiRuntime.Keyframe(null);
 			soundKeyframe1.Time = 16;
-			soundKeyframe1.State = Slush.XuiRuntime.StreamState.Playing;
+			soundKeyframe1.State = Slush.XuiRuntime.XuiSoundState.Playing;
 			timelineWithNamedFrames2.Keyframes.Add(soundKeyframe1);
 			
 			Slush.XuiRuntime.Keyframe soundKeyframe2 = new Slush.XuiRuntime.Keyframe(null);
 			soundKeyframe2.Time = 37;
-			soundKeyframe2.State = Slush.XuiRuntime.StreamState.Paused;
+			soundKeyframe2.State = Slush.XuiRuntime.XuiSoundState.Stopped;
 			timelineWithNamedFrames2.Keyframes.Add(soundKeyframe2);
 			
 			xuiSceneRuntime0.AddTimeline(timelineWithNamedFrames2);

@@ -41,7 +41,7 @@ namespace Slush.GeneratedXuis.objects
                     // Show false at time 0. The flame only appears once the timeline reaches
                     // attack_start.
                     flame1.Visible = false;
-                    flame1.SizeMode = SizeModes.ExpandKeepingAspectRatio;
+                    flame1.SizeMode = SpriteSizeMode.FillScaled;
 					
 AtlasTexture2D texturereferenceflame1;
 // Uses the same atlas file and the same arguments as the first two keyframes of the flame1
@@ -55,7 +55,7 @@ texturereferenceflame1 = AtlasTexture2D.GetOrCreate(@"content/level5atlasgenerat
 					flame1.BottomTexturePixel = 904.5f;
 					flame1.LeftTexturePixel = 762.5f;
 					flame1.TopTexturePixel = 896.5f;
-                    flame1.BrushFlags = XuiBrushFlags.Fill | XuiBrushFlags.Outline;
+                    flame1.BrushFlags = XuiBrushFlags.AlphaBlend;
 					flame1.CurrentChainIndex = 0;
 						flameSphincterScene.AddChild(flame1);
 

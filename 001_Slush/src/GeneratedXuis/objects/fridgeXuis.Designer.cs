@@ -20,7 +20,7 @@ namespace Slush.GeneratedXuis.objects
             mXuiScene1.Width = 1280F;
             mXuiScene1.Height = 370F;
             mXuiScene1.Pivot = new Microsoft.Xna.Framework.Vector3(640F, 185F, 0F);
-            mXuiScene1.BlendMode = global::RenderingLibrary.Graphics.BlendState.AlphaBlend;
+            mXuiScene1.BlendMode = Slush.XuiRuntime.XuiBlendMode.AlphaBlend;
             root.AddChild(mXuiScene1);
             XuiSprite mfridge_base;
             mfridge_base = new XuiSprite();
@@ -31,7 +31,7 @@ namespace Slush.GeneratedXuis.objects
             mfridge_base.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(874F, 353F, 0F);
             mfridge_base.Scale = new Microsoft.Xna.Framework.Vector3(3.33F, 3.33F, 3.33F);
             mfridge_base.Opacity = 0F;
-            mfridge_base.SizeMode = RenderingLibrary.Graphics.SpriteRuntimeSizeMode.Absolute;
+            mfridge_base.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Absolute;
             Slush.Graphics.AtlasTexture2D mfridge_base_Texture = null;
             mfridge_base_Texture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/globalatlasgenerated.png", ContentManagerName, 89, 36, 14, 9, 17, 3);
             mfridge_base.Texture = mfridge_base_Texture;
@@ -39,7 +39,7 @@ namespace Slush.GeneratedXuis.objects
             mfridge_base.BottomTexturePixel = 538.5F;
             mfridge_base.LeftTexturePixel = 67.5F;
             mfridge_base.TopTexturePixel = 523.5F;
-            mfridge_base.BrushFlags = global::Slush.XuiRuntime.BrushFlags.XuiCanvas | global::Slush.XuiRuntime.BrushFlags.Sprite;
+            mfridge_base.BrushFlags = global::Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             mfridge_base.CurrentChainIndex = 0;
             mXuiScene1.AddChild(mfridge_base);
             XuiSprite mFridge;
@@ -50,7 +50,7 @@ namespace Slush.GeneratedXuis.objects
             mFridge.PositionXui = new Microsoft.Xna.Framework.Vector3(1000F, -460F, 0F);
             mFridge.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(1000F, -460F, 0F);
             mFridge.Scale = new Microsoft.Xna.Framework.Vector3(3.33F, 3.33F, 3.33F);
-            mFridge.SizeMode = RenderingLibrary.Graphics.SpriteRuntimeSizeMode.Absolute;
+            mFridge.SizeMode = Slush.XuiRuntime.SpriteSizeMode.Absolute;
             Slush.Graphics.AtlasTexture2D mFridge_Texture = null;
             mFridge_Texture = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/globalatlasgenerated.png", ContentManagerName, 100, 150, 22, 13, 0, 27);
             mFridge.Texture = mFridge_Texture;
@@ -58,7 +58,7 @@ namespace Slush.GeneratedXuis.objects
             mFridge.BottomTexturePixel = 424.5F;
             mFridge.LeftTexturePixel = 275.5F;
             mFridge.TopTexturePixel = 302.5F;
-            mFridge.BrushFlags = global::Slush.XuiRuntime.BrushFlags.XuiCanvas | global::Slush.XuiRuntime.BrushFlags.Sprite;
+            mFridge.BrushFlags = global::Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             mFridge.CurrentChainIndex = 0;
             mXuiScene1.AddChild(mFridge);
             Slush.XuiRuntime.XuiGroupRuntime mLocations;

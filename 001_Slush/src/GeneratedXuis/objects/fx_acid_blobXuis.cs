@@ -55,7 +55,7 @@ namespace Slush.GeneratedXuis.objects{
 			// The star stays hidden until its timeline shows it at frame 31, the start of the hit
 			// phase.
 			__star_spriteInstance.Visible = false;
-			__star_spriteInstance.SizeMode = RenderingLibrary.Graphics.SpriteSizeMode.RelativeToChildren;
+			__star_spriteInstance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __star_spriteTexture;
 			// The star and the main blob pass identical atlas arguments and the same texel
 			// rectangle, so both draw the same atlas region. Only their timelines tell them apart.
@@ -83,7 +83,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_trail2Instance.Scale = new Microsoft.Xna.Framework.Vector3(3,3, 3);
 			__img_acid_trail2Instance.Pivot = new Microsoft.Xna.Framework.Vector3(20,20, 0);
 			__img_acid_trail2Instance.Visible = false;
-			__img_acid_trail2Instance.SizeMode = RenderingLibrary.Graphics.SpriteSizeMode.RelativeToChildren;
+			__img_acid_trail2Instance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __img_acid_trail2Texture;
 			__img_acid_trail2Texture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level5atlasgenerated.png", ContentManagerName, 40, 40, 15, 16, 16, 15);
 			__img_acid_trail2Instance.Texture = __img_acid_trail2Texture;
@@ -104,7 +104,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_trail1Instance.Scale = new Microsoft.Xna.Framework.Vector3(3,3, 3);
 			__img_acid_trail1Instance.Pivot = new Microsoft.Xna.Framework.Vector3(20,20, 0);
 			__img_acid_trail1Instance.Visible = false;
-			__img_acid_trail1Instance.SizeMode = RenderingLibrary.Graphics.SpriteSizeMode.RelativeToChildren;
+			__img_acid_trail1Instance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __img_acid_trail1Texture;
 			__img_acid_trail1Texture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level5atlasgenerated.png", ContentManagerName, 40, 40, 14, 14, 14, 13);
 			__img_acid_trail1Instance.Texture = __img_acid_trail1Texture;
@@ -125,7 +125,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_trailInstance.Scale = new Microsoft.Xna.Framework.Vector3(3,3, 3);
 			__img_acid_trailInstance.Pivot = new Microsoft.Xna.Framework.Vector3(20,20, 0);
 			__img_acid_trailInstance.Visible = false;
-			__img_acid_trailInstance.SizeMode = RenderingLibrary.Graphics.SpriteSizeMode.RelativeToChildren;
+			__img_acid_trailInstance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __img_acid_trailTexture;
 			__img_acid_trailTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level5atlasgenerated.png", ContentManagerName, 40, 40, 12, 12, 13, 11);
 			__img_acid_trailInstance.Texture = __img_acid_trailTexture;
@@ -145,7 +145,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_mainInstance.PositionXuiOffset = __img_acid_mainInstance.PositionXui;
 			__img_acid_mainInstance.Scale = new Microsoft.Xna.Framework.Vector3(3,3, 3);
 			__img_acid_mainInstance.Pivot = new Microsoft.Xna.Framework.Vector3(20,20, 0);
-			__img_acid_mainInstance.SizeMode = RenderingLibrary.Graphics.SpriteSizeMode.RelativeToChildren;
+			__img_acid_mainInstance.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D __img_acid_mainTexture;
 			__img_acid_mainTexture = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level5atlasgenerated.png", ContentManagerName, 40, 40, 6, 5, 6, 8);
 			__img_acid_mainInstance.Texture = __img_acid_mainTexture;

@@ -32,7 +32,7 @@ namespace Slush.GeneratedXuis.objects
             // The pivot is half of Width and Height (216.45 / 2 = 108.225), so the scene turns and
             // scales about its centre.
             SparkEffectInstance.Pivot = new Vector3(108.225f, 108.225f, 0);
-            SparkEffectInstance.BlendMode = (XuiBlendMode)(1);
+            SparkEffectInstance.BlendMode = 1;
             root.AddChild(SparkEffectInstance);
             
             XuiSprite effect_hit_sparkInstance = new XuiSprite();
@@ -90,7 +90,7 @@ namespace Slush.GeneratedXuis.objects
             // Keyframe effect_hit_sparkKeyframe0
             Keyframe effect_hit_sparkKeyframe0 = new Keyframe(null);
             effect_hit_sparkKeyframe0.Time = 0;
-            effect_hit_sparkKeyframe0.SizeMode = (SpriteSizeMode?)(0);
+            effect_hit_sparkKeyframe0.SizeMode = 0;
             effect_hit_sparkKeyframe0.Show = (Boolean?)(true);
             effect_hit_sparkTimeline.Keyframes.Add(effect_hit_sparkKeyframe0);
             // End of Keyframe effect_hit_sparkKeyframe0
@@ -158,7 +158,7 @@ namespace Slush.GeneratedXuis.objects
 			}
 			
             effect_hit_sparkKeyframe1.Time = 3;
-            effect_hit_sparkKeyframe1.SizeMode = (SpriteSizeMode?)(1);
+            effect_hit_sparkKeyframe1.SizeMode = 1;
             effect_hit_sparkKeyframe1.Show = (Boolean?)(true);
             effect_hit_sparkTimeline.Keyframes.Add(effect_hit_sparkKeyframe1);
             // End of Keyframe effect_hit_sparkKeyframe1
@@ -222,7 +222,7 @@ namespace Slush.GeneratedXuis.objects
 			}
 			
             effect_hit_sparkKeyframe2.Time = 6;
-            effect_hit_sparkKeyframe2.SizeMode = (SpriteSizeMode?)(1);
+            effect_hit_sparkKeyframe2.SizeMode = 1;
             effect_hit_sparkKeyframe2.Show = (Boolean?)(true);
             effect_hit_sparkTimeline.Keyframes.Add(effect_hit_sparkKeyframe2);
             // End of Keyframe effect_hit_sparkKeyframe2
@@ -284,7 +284,7 @@ namespace Slush.GeneratedXuis.objects
 			}
 			
             effect_hit_sparkKeyframe3.Time = 9;
-            effect_hit_sparkKeyframe3.SizeMode = (SpriteSizeMode?)(1);
+            effect_hit_sparkKeyframe3.SizeMode = 1;
             effect_hit_sparkKeyframe3.Show = (Boolean?)(true);
             effect_hit_sparkTimeline.Keyframes.Add(effect_hit_sparkKeyframe3);
             // End of Keyframe effect_hit_sparkKeyframe3
@@ -346,7 +346,7 @@ namespace Slush.GeneratedXuis.objects
 			}
 			
             effect_hit_sparkKeyframe4.Time = 12;
-            effect_hit_sparkKeyframe4.SizeMode = (SpriteSizeMode?)(1);
+            effect_hit_sparkKeyframe4.SizeMode = 1;
             // Frame 12 keeps the last region but hides the sprite, so nothing shows once the goto
             // back to idle takes effect.
             effect_hit_sparkKeyframe4.Show = (Boolean?)(false);

@@ -58,7 +58,7 @@ namespace Slush.GeneratedXuis.objects
             img_healthInstance.Name = "img_health";
             img_healthInstance.Width = 116f;
             img_healthInstance.Height = 116f;
-            img_healthInstance.SizeMode = (SpriteSizeMode)(8);
+            img_healthInstance.SizeMode = 8;
             // Texture's initialization method
 			Slush.Graphics.AtlasTexture2D atlas_40_11_10_17_6 = null;
 			// Unlike the spark, the atlas path is built from the level number, so any level loads
@@ -101,7 +101,7 @@ namespace Slush.GeneratedXuis.objects
 			img_healthInstance.TopTexturePixel = 488.5f;
 					break;
 			}
-			img_healthInstance.BrushFlags = (BrushFlag)(48);
+			img_healthInstance.BrushFlags = 48;
             // End of Texture's initialization
             img_healthInstance.CurrentChainIndex = 0;
             healthInstance.AddChild(img_healthInstance);

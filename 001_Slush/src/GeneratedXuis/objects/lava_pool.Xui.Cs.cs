@@ -40,7 +40,7 @@ namespace Slush.GeneratedXuis.objects
             img_lava_poolInstance.Height = 160f;
             img_lava_poolInstance.PositionXui = new Vector3(-70f, 66f, 0f);
             img_lava_poolInstance.PositionXuiOffset = img_lava_poolInstance.PositionXui;
-            img_lava_poolInstance.SizeMode = (SpriteSizeMode)(8);
+            img_lava_poolInstance.SizeMode = 8;
             // Texture's initialization method
 			Slush.Graphics.AtlasTexture2D level4atlas_140_50_3_3_0_0 = null;
 			// This object always uses the level 4 atlas, whatever the current level is.
@@ -50,7 +50,7 @@ namespace Slush.GeneratedXuis.objects
 			img_lava_poolInstance.BottomTexturePixel = 627.5f;
 			img_lava_poolInstance.LeftTexturePixel = 770.5f;
 			img_lava_poolInstance.TopTexturePixel = 578.5f;
-			img_lava_poolInstance.BrushFlags = (BrushFlag)(48);
+			img_lava_poolInstance.BrushFlags = 48;
             // End of Texture's initialization
             img_lava_poolInstance.CurrentChainIndex = 0;
             XuiScene1Instance.AddChild(img_lava_poolInstance);

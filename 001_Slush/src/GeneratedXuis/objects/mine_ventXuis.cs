@@ -49,7 +49,7 @@ namespace Slush.GeneratedXuis.objects
 			// StretchImage fills the 55 x 113 box with the texture rectangle. The default
 			// rectangle is 43 x 22 texels (516.5 - 473.5 and 1627.5 - 1605.5), so the image is
 			// stretched unevenly.
-			xuiSprite0.SizeMode = FlatRedBall.Graphics.ScaleMode.StretchImage;
+			xuiSprite0.SizeMode = SpriteSizeMode.Absolute;
 
 			{
                 Slush.Graphics.AtlasTexture2D texture;
@@ -65,7 +65,7 @@ namespace Slush.GeneratedXuis.objects
 			xuiSprite0.BottomTexturePixel = 1627.5F;
 			xuiSprite0.LeftTexturePixel = 473.5F;
 			xuiSprite0.TopTexturePixel = 1605.5F;
-			xuiSprite0.BrushFlags = FlatRedBall.Graphics.BrushFlags.None | FlatRedBall.Graphics.BrushFlags.FlipVertical | FlatRedBall.Graphics.BrushFlags.FlipHorizontal;
+			xuiSprite0.BrushFlags = XuiBrushFlags.AlphaBlend;
 			// Every vent sprite starts on chain index 0.
 			xuiSprite0.CurrentChainIndex = 0;
 			mineVentScene.AddChild(xuiSprite0);
@@ -82,7 +82,7 @@ namespace Slush.GeneratedXuis.objects
 			xuiSprite1.PositionXuiOffset = xuiSprite1.PositionXui;
 			xuiSprite1.Scale = new Vector3(2.5F, 2.5F, 1F);
 			xuiSprite1.Visible = false;
-			xuiSprite1.SizeMode = FlatRedBall.Graphics.ScaleMode.StretchImage;
+			xuiSprite1.SizeMode = SpriteSizeMode.Absolute;
 
 			{
                 Slush.Graphics.AtlasTexture2D texture;
@@ -93,7 +93,7 @@ namespace Slush.GeneratedXuis.objects
 			xuiSprite1.BottomTexturePixel = 1627.5F;
 			xuiSprite1.LeftTexturePixel = 473.5F;
 			xuiSprite1.TopTexturePixel = 1605.5F;
-			xuiSprite1.BrushFlags = FlatRedBall.Graphics.BrushFlags.None | FlatRedBall.Graphics.BrushFlags.FlipVertical | FlatRedBall.Graphics.BrushFlags.FlipHorizontal;
+			xuiSprite1.BrushFlags = XuiBrushFlags.AlphaBlend;
 			xuiSprite1.CurrentChainIndex = 0;
 			mineVentScene.AddChild(xuiSprite1);
 
@@ -110,7 +110,7 @@ namespace Slush.GeneratedXuis.objects
 			// from vent1 and vent3 while using the same texture rectangle.
 			xuiSprite2.Scale = new Vector3(-2.5F, 2.5F, 1F);
 			xuiSprite2.Visible = false;
-			xuiSprite2.SizeMode = FlatRedBall.Graphics.ScaleMode.StretchImage;
+			xuiSprite2.SizeMode = SpriteSizeMode.Absolute;
 
 			{
                 Slush.Graphics.AtlasTexture2D texture;
@@ -121,7 +121,7 @@ namespace Slush.GeneratedXuis.objects
 			xuiSprite2.BottomTexturePixel = 1627.5F;
 			xuiSprite2.LeftTexturePixel = 473.5F;
 			xuiSprite2.TopTexturePixel = 1605.5F;
-			xuiSprite2.BrushFlags = FlatRedBall.Graphics.BrushFlags.None | FlatRedBall.Graphics.BrushFlags.FlipVertical | FlatRedBall.Graphics.BrushFlags.FlipHorizontal;
+			xuiSprite2.BrushFlags = XuiBrushFlags.AlphaBlend;
 			xuiSprite2.CurrentChainIndex = 0;
 			mineVentScene.AddChild(xuiSprite2);
 

@@ -31,7 +31,7 @@ namespace Slush.GeneratedXuis.objects
             mine_ventInstance.PositionXuiOffset = mine_ventInstance.PositionXui;
             // At a 3x scale, the 67 by 21 sprite covers 201 by 63 units.
             mine_ventInstance.Scale = new Vector3(3f, 3f, 1f);
-            mine_ventInstance.SizeMode = SizeModes.Specified;
+            mine_ventInstance.SizeMode = SpriteSizeMode.Absolute;
             Slush.Graphics.AtlasTexture2D oSlushGraphicsAtlasTexture2D4dd68cb2;
             oSlushGraphicsAtlasTexture2D4dd68cb2 = Slush.Graphics.AtlasTexture2D.GetOrCreate ("content/level1atlasgenerated.png", ContentManagerName, 67, 21, 0, 0, 0, 0);
             mine_ventInstance.Texture = oSlushGraphicsAtlasTexture2D4dd68cb2;
@@ -41,7 +41,7 @@ namespace Slush.GeneratedXuis.objects
             mine_ventInstance.BottomTexturePixel = 412.5f;
             mine_ventInstance.LeftTexturePixel = 1267.5f;
             mine_ventInstance.TopTexturePixel = 392.5f;
-            mine_ventInstance.BrushFlags = BrushFlags.MinColor|BrushFlags.MinFactor|BrushFlags.MaxColor|BrushFlags.MaxFactor|BrushFlags.Operator;
+            mine_ventInstance.BrushFlags = XuiBrushFlags.AlphaBlend;
             mine_ventInstance.CurrentChainIndex = 0;
             mineVentSceneInstance.AddChild(mine_ventInstance);
         }

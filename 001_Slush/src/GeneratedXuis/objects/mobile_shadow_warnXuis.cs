@@ -64,7 +64,7 @@ namespace Slush.GeneratedXuis.objects
             img_shadow.Pivot = new Microsoft.Xna.Framework.Vector3((float)79.92f, (float)24.975f, (float)0f);
             // FixedSize keeps the sprite at the Width and Height set above, independent of the 29
             // by 10 source rectangle.
-            img_shadow.SizeMode = Slush.Graphics.AnchorableSizeMode.FixedSize;
+            img_shadow.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D __Texture0 = null;
             switch(GlobalData.CurrentLevel) 
             {

@@ -27,7 +27,7 @@ namespace Slush.GeneratedXuis.objects
   xuiSceneRuntime1.Width = 159.84f;
   xuiSceneRuntime1.Height = 49.95f;
   xuiSceneRuntime1.Pivot = new Microsoft.Xna.Framework.Vector3 (79.92f, 24.975f, 0.0f);
-  xuiSceneRuntime1.BlendMode = ((global::Slush.XuiRuntime.CoreBlendStates)(1));
+  xuiSceneRuntime1.BlendMode = 1;
   root.AddChild (xuiSceneRuntime1);
   XuiSprite xuiSprite1;
   xuiSprite1 = new XuiSprite();
@@ -35,7 +35,7 @@ namespace Slush.GeneratedXuis.objects
   xuiSprite1.Width = 159.84f;
   xuiSprite1.Height = 49.95f;
   xuiSprite1.Pivot = new Microsoft.Xna.Framework.Vector3(79.92f, 24.975f, 0);
-  xuiSprite1.SizeMode = XuiSprite.SizeModes.Stretch;
+  xuiSprite1.SizeMode = SpriteSizeMode.FillScaled;
   Slush.Graphics.AtlasTexture2D xuiSprite1_texture = null;
   // Only levels 1 to 5 have a case here. For any other level the texture stays null, and the
   // sprite is still added without a texture.
@@ -87,7 +87,7 @@ namespace Slush.GeneratedXuis.objects
       break;
   }
   // CurrentChainIndex 0 selects the first animation chain.
-  xuiSprite1.BrushFlags = ((global::Slush.XuiRuntime.BrushFlags)(48)); xuiSprite1.CurrentChainIndex = ((int)(0));
+  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = ((int)(0));
   xuiSceneRuntime1.AddChild (xuiSprite1);
  }
  }

@@ -27,7 +27,7 @@ namespace Slush.GeneratedXuis.objects
   xuiSceneRuntime1.Width = 55.1f;
   xuiSceneRuntime1.Height = 23.2f;
   xuiSceneRuntime1.Pivot = new Microsoft.Xna.Framework.Vector3 (27.55f, 11.6f, 0.0f);
-  xuiSceneRuntime1.BlendMode = ((global::Slush.XuiRuntime.CoreBlendStates)(1));
+  xuiSceneRuntime1.BlendMode = 1;
   root.AddChild (xuiSceneRuntime1);
   XuiSprite xuiSprite1;
   xuiSprite1 = new XuiSprite();
@@ -35,7 +35,7 @@ namespace Slush.GeneratedXuis.objects
   xuiSprite1.Width = 55.1f;
   xuiSprite1.Height = 23.2f;
   xuiSprite1.Pivot = new Microsoft.Xna.Framework.Vector3(27.55f, 11.6f, 0);
-  xuiSprite1.SizeMode = XuiSprite.SizeModes.Stretch;
+  xuiSprite1.SizeMode = SpriteSizeMode.FillScaled;
   Slush.Graphics.AtlasTexture2D xuiSprite1_texture = null;
   // Levels outside 1 to 5 leave the texture null.
   switch (CoreXui.GlobalData.CurrentLevel)
@@ -85,7 +85,7 @@ namespace Slush.GeneratedXuis.objects
       xuiSprite1.LeftTexturePixel = 1577.5f; xuiSprite1.TopTexturePixel = 1084.5f;
       break;
   }
-  xuiSprite1.BrushFlags = ((global::Slush.XuiRuntime.BrushFlags)(48)); xuiSprite1.CurrentChainIndex = ((int)(0));
+  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = ((int)(0));
   xuiSceneRuntime1.AddChild (xuiSprite1);
  }
  }

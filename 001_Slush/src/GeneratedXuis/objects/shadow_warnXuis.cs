@@ -26,7 +26,7 @@ namespace Slush.GeneratedXuis.objects
   xuiSceneRuntime1.Width = 159.84f;
   xuiSceneRuntime1.Height = 49.95f;
   xuiSceneRuntime1.Pivot = new Microsoft.Xna.Framework.Vector3 (79.92f, 24.975f, 0.0f);
-  xuiSceneRuntime1.BlendMode = ((global::Slush.XuiRuntime.CoreBlendStates)(1));
+  xuiSceneRuntime1.BlendMode = 1;
   root.AddChild (xuiSceneRuntime1);
   // The group exists so the timeline below has a parent to animate. The sprite is added to the
   // group, not to the scene.
@@ -42,7 +42,7 @@ namespace Slush.GeneratedXuis.objects
   xuiSprite1.Width = 159.84f;
   xuiSprite1.Height = 49.95f;
   xuiSprite1.Pivot = new Microsoft.Xna.Framework.Vector3(79.92f, 24.975f, 0);
-  xuiSprite1.SizeMode = XuiSprite.SizeModes.Stretch;
+  xuiSprite1.SizeMode = SpriteSizeMode.FillScaled;
   Slush.Graphics.AtlasTexture2D xuiSprite1_texture = null;
   // Levels outside 1 to 5 leave the texture null.
   switch (CoreXui.GlobalData.CurrentLevel)
@@ -89,7 +89,7 @@ namespace Slush.GeneratedXuis.objects
       xuiSprite1.LeftTexturePixel = 1995.5f; xuiSprite1.TopTexturePixel = 642.5f;
       break;
   }
-  xuiSprite1.BrushFlags = ((global::Slush.XuiRuntime.BrushFlags)(48)); xuiSprite1.CurrentChainIndex = ((int)(0));
+  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = ((int)(0));
   xuiGroupRuntime1.AddChild (xuiSprite1);
   // The timeline takes the sprite's name, is attached to the group, and reports to root as its
   // main group.

@@ -50,7 +50,7 @@ namespace Slush.GeneratedXuis.objects
   xuiSprite1.PositionXuiOffset = xuiSprite1.PositionXui;
   xuiSprite1.Scale = new Microsoft.Xna.Framework.Vector3 (0.5f, 0.5f, 1f);
   xuiSprite1.Pivot = new Microsoft.Xna.Framework.Vector3 (218.5f, 130.5f, 0.0f);
-  xuiSprite1.SizeMode = XuiSprite.SizeModes.FillWithBleed;
+  xuiSprite1.SizeMode = SpriteSizeMode.FillScaled;
   Slush.Graphics.AtlasTexture2D xuiSprite1_texture = null;
   // The file name is built straight from the level number, so it does not depend on the switch
   // below. A level outside 1 to 5 still loads a file, but its texture region is never set.
@@ -80,7 +80,7 @@ namespace Slush.GeneratedXuis.objects
       xuiSprite1.LeftTexturePixel = 1803.5f; xuiSprite1.TopTexturePixel = 791.5f;
       break;
   }
-  xuiSprite1.BrushFlags = ((global::Slush.XuiRuntime.BrushFlags)(48)); xuiSprite1.CurrentChainIndex = ((int)(0));
+  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = ((int)(0));
   xuiGroupRuntime1.AddChild (xuiSprite1);
   TimelineWithNamedFrames TimelineWithNamedFrames1 = new TimelineWithNamedFrames();
   TimelineWithNamedFrames1.Name = "img";
@@ -121,7 +121,7 @@ namespace Slush.GeneratedXuis.objects
   xuiText1.Width = 150f;
   xuiText1.Height = 80f;
   xuiText1.Pivot = new Microsoft.Xna.Framework.Vector3 (75f, 40f, 0.0f);
-  xuiText1.Text = "+500"; xuiText1.PointSize = ((int)(16)); xuiText1.TextStyle = ((global::Slush.XuiRuntime.XuiTextStyles)(272));
+  xuiText1.Text = "+500"; xuiText1.PointSize = ((int)(16)); xuiText1.TextStyle = 272;
   xuiGroupRuntime2.AddChild (xuiText1);
   Microsoft.Xna.Framework.Audio.SoundEffect xuiSoundRuntime1_coreSoundEffect = null;
   // The drop sound is loaded here, and only the sound object below holds it. No keyframe plays it.

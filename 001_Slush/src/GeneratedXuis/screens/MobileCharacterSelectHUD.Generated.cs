@@ -28,7 +28,7 @@ namespace Slush.GeneratedXuis.screens
 			var_img_popup_box.PositionXui = new Microsoft.Xna.Framework.Vector3(306F, 65F, 0F);
 			var_img_popup_box.PositionXuiOffset = var_img_popup_box.PositionXui;
 			var_img_popup_box.Pivot = new Microsoft.Xna.Framework.Vector3(335.096F, 299.4F, 0F);
-			var_img_popup_box.SizeMode = Slush.XuiRuntime.SizeMode.FlippedSourceSize;
+			var_img_popup_box.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D var_img_popup_box_Texture = null;
 			var_img_popup_box_Texture = AtlasTexture2D.GetOrCreate( @"content/uiatlasgenerated.png", ContentManagerName, 171, 151, 0, 0, 0, 0);
 			var_img_popup_box.Texture = var_img_popup_box_Texture;
@@ -55,7 +55,7 @@ namespace Slush.GeneratedXuis.screens
 			((FlatRedBall.PositionedObject)var_img_rocky_portrait).Name = "img_rocky_portrait";
 			var_img_rocky_portrait.Width = 190F;
 			var_img_rocky_portrait.Height = 190F;
-			var_img_rocky_portrait.SizeMode = Slush.XuiRuntime.SizeMode.FlippedSourceSize;
+			var_img_rocky_portrait.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D var_img_rocky_portrait_Texture = null;
 			var_img_rocky_portrait_Texture = AtlasTexture2D.GetOrCreate( @"content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
 			var_img_rocky_portrait.Texture = var_img_rocky_portrait_Texture;
@@ -76,7 +76,7 @@ namespace Slush.GeneratedXuis.screens
 			var_txt_rocky.PositionXuiOffset = var_txt_rocky.PositionXui;
 			var_txt_rocky.Text = @"ROCKY";
 			var_txt_rocky.PointSize = 18;
-			var_txt_rocky.TextStyle = (FlatRedBall.Graphics.Text.DrawableBatch.TextStyles)((int)FlatRedBall.Graphics.Text.DrawableBatch.TextStyles.Centered | (int)FlatRedBall.Graphics.Text.DrawableBatch.TextStyles.Shadow);
+			var_txt_rocky.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignCenter;
 			#endregion
 			var_RockyGroup.AddChild(var_txt_rocky); 
 			var var_FlurryGroup = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -94,7 +94,7 @@ namespace Slush.GeneratedXuis.screens
 			((FlatRedBall.PositionedObject)var_img_flurry_portrait).Name = "img_flurry_portrait";
 			var_img_flurry_portrait.Width = 190F;
 			var_img_flurry_portrait.Height = 190F;
-			var_img_flurry_portrait.SizeMode = Slush.XuiRuntime.SizeMode.FlippedSourceSize;
+			var_img_flurry_portrait.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D var_img_flurry_portrait_Texture = null;
 			var_img_flurry_portrait_Texture = AtlasTexture2D.GetOrCreate( @"content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
 			var_img_flurry_portrait.Texture = var_img_flurry_portrait_Texture;
@@ -115,7 +115,7 @@ namespace Slush.GeneratedXuis.screens
 			var_txt_flurry.PositionXuiOffset = var_txt_flurry.PositionXui;
 			var_txt_flurry.Text = @"FLURRY";
 			var_txt_flurry.PointSize = 18;
-			var_txt_flurry.TextStyle = (FlatRedBall.Graphics.Text.DrawableBatch.TextStyles)((int)FlatRedBall.Graphics.Text.DrawableBatch.TextStyles.Centered | (int)FlatRedBall.Graphics.Text.DrawableBatch.TextStyles.Shadow);
+			var_txt_flurry.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignCenter;
 			#endregion
 			var_FlurryGroup.AddChild(var_txt_flurry); 
 			var var_AvalancheGroup = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -133,7 +133,7 @@ namespace Slush.GeneratedXuis.screens
 			((FlatRedBall.PositionedObject)var_img_avalanche_portrait).Name = "img_avalanche_portrait";
 			var_img_avalanche_portrait.Width = 190F;
 			var_img_avalanche_portrait.Height = 190F;
-			var_img_avalanche_portrait.SizeMode = Slush.XuiRuntime.SizeMode.FlippedSourceSize;
+			var_img_avalanche_portrait.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D var_img_avalanche_portrait_Texture = null;
 			var_img_avalanche_portrait_Texture = AtlasTexture2D.GetOrCreate( @"content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
 			var_img_avalanche_portrait.Texture = var_img_avalanche_portrait_Texture;
@@ -154,7 +154,7 @@ namespace Slush.GeneratedXuis.screens
 			var_txt_avalanche.PositionXuiOffset = var_txt_avalanche.PositionXui;
 			var_txt_avalanche.Text = @"AVALANCHE";
 			var_txt_avalanche.PointSize = 18;
-			var_txt_avalanche.TextStyle = (FlatRedBall.Graphics.Text.DrawableBatch.TextStyles)((int)FlatRedBall.Graphics.Text.DrawableBatch.TextStyles.Centered | (int)FlatRedBall.Graphics.Text.DrawableBatch.TextStyles.Shadow);
+			var_txt_avalanche.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignCenter;
 			#endregion
 			var_AvalancheGroup.AddChild(var_txt_avalanche); 
 			var var_BlizzardGroup = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -172,7 +172,7 @@ namespace Slush.GeneratedXuis.screens
 			((FlatRedBall.PositionedObject)var_img_blizzard_portrait).Name = "img_blizzard_portrait";
 			var_img_blizzard_portrait.Width = 190F;
 			var_img_blizzard_portrait.Height = 190F;
-			var_img_blizzard_portrait.SizeMode = Slush.XuiRuntime.SizeMode.FlippedSourceSize;
+			var_img_blizzard_portrait.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D var_img_blizzard_portrait_Texture = null;
 			var_img_blizzard_portrait_Texture = AtlasTexture2D.GetOrCreate( @"content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
 			var_img_blizzard_portrait.Texture = var_img_blizzard_portrait_Texture;
@@ -193,7 +193,7 @@ namespace Slush.GeneratedXuis.screens
 			var_txt_blizzard.PositionXuiOffset = var_txt_blizzard.PositionXui;
 			var_txt_blizzard.Text = @"BLIZZARD";
 			var_txt_blizzard.PointSize = 18;
-			var_txt_blizzard.TextStyle = (FlatRedBall.Graphics.Text.DrawableBatch.TextStyles)((int)FlatRedBall.Graphics.Text.DrawableBatch.TextStyles.Centered | (int)FlatRedBall.Graphics.Text.DrawableBatch.TextStyles.Shadow);
+			var_txt_blizzard.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignCenter;
 			#endregion
 			var_BlizzardGroup.AddChild(var_txt_blizzard); 
 			var var_HighlightGroup = new Slush.XuiRuntime.XuiGroupRuntime();

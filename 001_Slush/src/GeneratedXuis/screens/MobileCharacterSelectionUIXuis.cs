@@ -63,7 +63,7 @@ namespace Slush.GeneratedXuis.screens
             Name.PositionXuiOffset = Name.PositionXui;
             Name.Text = "ROCKY";
             Name.PointSize = 20;
-            Name.TextStyle = FontStyle.Bold | FontStyle.Italic;
+            Name.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             NameGroup.AddChild(Name);
 
             XuiGroupRuntime Tap_to_select = new XuiGroupRuntime();
@@ -126,7 +126,7 @@ namespace Slush.GeneratedXuis.screens
             // segment.
             img_rocky_portrait.Visible = false;
             // Stretch fits the whole atlas rectangle into 80 × 80, whatever its pixel size.
-            img_rocky_portrait.SizeMode = XuiSprite.SpriteSizeMode.Stretch;
+            img_rocky_portrait.SizeMode = SpriteSizeMode.Stretch;
             AtlasTexture2D img_rocky_portrait_Texture = null;
             // Every sprite in this tree asks for the same atlas file under the same
             // ContentManagerName. Sprites differ only in the pixel rectangle set just after.
@@ -150,7 +150,7 @@ namespace Slush.GeneratedXuis.screens
             // Arrows start hidden, as their keyframes are at 0–28. They show only in the focus
             // segment.
             rightArrow.Visible = false;
-            rightArrow.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            rightArrow.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D rightArrow_Texture = null;
             rightArrow_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             rightArrow.Texture = rightArrow_Texture;
@@ -166,7 +166,7 @@ namespace Slush.GeneratedXuis.screens
             leftArrow.PositionXui = new Microsoft.Xna.Framework.Vector3(102f, 34f, 0f);
             leftArrow.PositionXuiOffset = leftArrow.PositionXui;
             leftArrow.Visible = false;
-            leftArrow.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            leftArrow.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D leftArrow_Texture = null;
             leftArrow_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             leftArrow.Texture = leftArrow_Texture;
@@ -487,7 +487,7 @@ namespace Slush.GeneratedXuis.screens
             Name1.PositionXuiOffset = Name1.PositionXui;
             Name1.Text = "FLURRY";
             Name1.PointSize = 20;
-            Name1.TextStyle = FontStyle.Bold | FontStyle.Italic;
+            Name1.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             NameGroup2.AddChild(Name1);
 
             XuiSprite img_flurry_portrait = new XuiSprite();
@@ -496,7 +496,7 @@ namespace Slush.GeneratedXuis.screens
             img_flurry_portrait.PositionXui = new Microsoft.Xna.Framework.Vector3(12f, 23f, 0f);
             img_flurry_portrait.PositionXuiOffset = img_flurry_portrait.PositionXui;
             img_flurry_portrait.Visible = false;
-            img_flurry_portrait.SizeMode = XuiSprite.SpriteSizeMode.Stretch;
+            img_flurry_portrait.SizeMode = SpriteSizeMode.Stretch;
             AtlasTexture2D img_flurry_portrait_Texture = null;
             img_flurry_portrait_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
             img_flurry_portrait.Texture = img_flurry_portrait_Texture;
@@ -553,7 +553,7 @@ namespace Slush.GeneratedXuis.screens
             rightArrow1.PositionXui = new Microsoft.Xna.Framework.Vector3(290f, 34f, 0f);
             rightArrow1.PositionXuiOffset = rightArrow1.PositionXui;
             rightArrow1.Visible = false;
-            rightArrow1.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            rightArrow1.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D rightArrow1_Texture = null;
             rightArrow1_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             rightArrow1.Texture = rightArrow1_Texture;
@@ -567,7 +567,7 @@ namespace Slush.GeneratedXuis.screens
             leftArrow1.PositionXui = new Microsoft.Xna.Framework.Vector3(102f, 34f, 0f);
             leftArrow1.PositionXuiOffset = leftArrow1.PositionXui;
             leftArrow1.Visible = false;
-            leftArrow1.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            leftArrow1.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D leftArrow1_Texture = null;
             leftArrow1_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             leftArrow1.Texture = leftArrow1_Texture;
@@ -864,7 +864,7 @@ namespace Slush.GeneratedXuis.screens
             Name2.PositionXuiOffset = Name2.PositionXui;
             Name2.Text = "AVALANCHE";
             Name2.PointSize = 20;
-            Name2.TextStyle = FontStyle.Bold | FontStyle.Italic;
+            Name2.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             NameGroup3.AddChild(Name2);
 
             XuiSprite img_avalanche_portrait = new XuiSprite();
@@ -873,7 +873,7 @@ namespace Slush.GeneratedXuis.screens
             img_avalanche_portrait.PositionXui = new Microsoft.Xna.Framework.Vector3(12f, 23f, 0f);
             img_avalanche_portrait.PositionXuiOffset = img_avalanche_portrait.PositionXui;
             img_avalanche_portrait.Visible = false;
-            img_avalanche_portrait.SizeMode = XuiSprite.SpriteSizeMode.Stretch;
+            img_avalanche_portrait.SizeMode = SpriteSizeMode.Stretch;
             AtlasTexture2D img_avalanche_portrait_Texture = null;
             img_avalanche_portrait_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
             img_avalanche_portrait.Texture = img_avalanche_portrait_Texture;
@@ -928,7 +928,7 @@ namespace Slush.GeneratedXuis.screens
             rightArrow3.PositionXui = new Microsoft.Xna.Framework.Vector3(358f, 34f, 0f);
             rightArrow3.PositionXuiOffset = rightArrow3.PositionXui;
             rightArrow3.Visible = false;
-            rightArrow3.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            rightArrow3.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D rightArrow3_Texture = null;
             rightArrow3_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             rightArrow3.Texture = rightArrow3_Texture;
@@ -942,7 +942,7 @@ namespace Slush.GeneratedXuis.screens
             leftArrow3.PositionXui = new Microsoft.Xna.Framework.Vector3(102f, 34f, 0f);
             leftArrow3.PositionXuiOffset = leftArrow3.PositionXui;
             leftArrow3.Visible = false;
-            leftArrow3.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            leftArrow3.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D leftArrow3_Texture = null;
             leftArrow3_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             leftArrow3.Texture = leftArrow3_Texture;
@@ -1236,7 +1236,7 @@ namespace Slush.GeneratedXuis.screens
             Name3.PositionXuiOffset = Name3.PositionXui;
             Name3.Text = "BLIZZARD";
             Name3.PointSize = 20;
-            Name3.TextStyle = FontStyle.Bold | FontStyle.Italic;
+            Name3.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             NameGroup4.AddChild(Name3);
 
             XuiSprite img_blizzard_portrait = new XuiSprite();
@@ -1245,7 +1245,7 @@ namespace Slush.GeneratedXuis.screens
             img_blizzard_portrait.PositionXui = new Microsoft.Xna.Framework.Vector3(12f, 23f, 0f);
             img_blizzard_portrait.PositionXuiOffset = img_blizzard_portrait.PositionXui;
             img_blizzard_portrait.Visible = false;
-            img_blizzard_portrait.SizeMode = XuiSprite.SpriteSizeMode.Stretch;
+            img_blizzard_portrait.SizeMode = SpriteSizeMode.Stretch;
             AtlasTexture2D img_blizzard_portrait_Texture = null;
             img_blizzard_portrait_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
             img_blizzard_portrait.Texture = img_blizzard_portrait_Texture;
@@ -1302,7 +1302,7 @@ namespace Slush.GeneratedXuis.screens
             rightArrow4.PositionXui = new Microsoft.Xna.Framework.Vector3(322f, 34f, 0f);
             rightArrow4.PositionXuiOffset = rightArrow4.PositionXui;
             rightArrow4.Visible = false;
-            rightArrow4.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            rightArrow4.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D rightArrow4_Texture = null;
             rightArrow4_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             rightArrow4.Texture = rightArrow4_Texture;
@@ -1316,7 +1316,7 @@ namespace Slush.GeneratedXuis.screens
             leftArrow4.PositionXui = new Microsoft.Xna.Framework.Vector3(102f, 34f, 0f);
             leftArrow4.PositionXuiOffset = leftArrow4.PositionXui;
             leftArrow4.Visible = false;
-            leftArrow4.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            leftArrow4.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D leftArrow4_Texture = null;
             leftArrow4_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             leftArrow4.Texture = leftArrow4_Texture;
@@ -1624,7 +1624,7 @@ namespace Slush.GeneratedXuis.screens
             Name4.PositionXuiOffset = Name4.PositionXui;
             Name4.Text = "ROCKY";
             Name4.PointSize = 20;
-            Name4.TextStyle = FontStyle.Bold | FontStyle.Italic;
+            Name4.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             NameGroup5.AddChild(Name4);
 
             // Player2's prompt group is named "Press A to select", and its timelines use that
@@ -1652,7 +1652,7 @@ namespace Slush.GeneratedXuis.screens
             text_select1__text_select.Width = 243f; text_select1__text_select.Height = 93f;
             text_select1__text_select.Text = "Press A";
             text_select1__text_select.PointSize = 10;
-            text_select1__text_select.TextStyle = FontStyle.Bold;
+            text_select1__text_select.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             group_join_text.AddChild(text_select1__text_select);
 
             TimelineWithNamedFrames group_join_text1_Timeline = new TimelineWithNamedFrames();
@@ -1680,7 +1680,7 @@ namespace Slush.GeneratedXuis.screens
             img_rocky_portrait1.PositionXui = new Microsoft.Xna.Framework.Vector3(12f, 23f, 0f);
             img_rocky_portrait1.PositionXuiOffset = img_rocky_portrait1.PositionXui;
             img_rocky_portrait1.Visible = false;
-            img_rocky_portrait1.SizeMode = XuiSprite.SpriteSizeMode.Stretch;
+            img_rocky_portrait1.SizeMode = SpriteSizeMode.Stretch;
             AtlasTexture2D img_rocky_portrait1_Texture = null;
             img_rocky_portrait1_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
             img_rocky_portrait1.Texture = img_rocky_portrait1_Texture;
@@ -1696,7 +1696,7 @@ namespace Slush.GeneratedXuis.screens
             rightArrow11__rightArrow.PositionXui = new Microsoft.Xna.Framework.Vector3(-38f, 34f, 0f);
             rightArrow11__rightArrow.PositionXuiOffset = rightArrow11__rightArrow.PositionXui;
             rightArrow11__rightArrow.Visible = false;
-            rightArrow11__rightArrow.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            rightArrow11__rightArrow.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D rightArrow11__rightArrow_Texture = null;
             rightArrow11__rightArrow_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             rightArrow11__rightArrow.Texture = rightArrow11__rightArrow_Texture;
@@ -1712,7 +1712,7 @@ namespace Slush.GeneratedXuis.screens
             leftArrow11__leftArrow.PositionXui = new Microsoft.Xna.Framework.Vector3(-204f, 34f, 0f);
             leftArrow11__leftArrow.PositionXuiOffset = leftArrow11__leftArrow.PositionXui;
             leftArrow11__leftArrow.Visible = false;
-            leftArrow11__leftArrow.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            leftArrow11__leftArrow.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D leftArrow11__leftArrow_Texture = null;
             leftArrow11__leftArrow_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             leftArrow11__leftArrow.Texture = leftArrow11__leftArrow_Texture;
@@ -2014,7 +2014,7 @@ namespace Slush.GeneratedXuis.screens
             Name5.PositionXuiOffset = Name5.PositionXui;
             Name5.Text = "FLURRY";
             Name5.PointSize = 20;
-            Name5.TextStyle = FontStyle.Bold | FontStyle.Italic;
+            Name5.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             NameGroup6.AddChild(Name5);
 
             XuiSprite img_flurry_portrait1_Sprite = new XuiSprite();
@@ -2023,7 +2023,7 @@ namespace Slush.GeneratedXuis.screens
             img_flurry_portrait1_Sprite.PositionXui = new Microsoft.Xna.Framework.Vector3(12f, 23f, 0f);
             img_flurry_portrait1_Sprite.PositionXuiOffset = img_flurry_portrait1_Sprite.PositionXui;
             img_flurry_portrait1_Sprite.Visible = false;
-            img_flurry_portrait1_Sprite.SizeMode = XuiSprite.SpriteSizeMode.Stretch;
+            img_flurry_portrait1_Sprite.SizeMode = SpriteSizeMode.Stretch;
             AtlasTexture2D img_flurry_portrait1_Texture = null;
             img_flurry_portrait1_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
             img_flurry_portrait1_Sprite.Texture = img_flurry_portrait1_Texture;
@@ -2051,7 +2051,7 @@ namespace Slush.GeneratedXuis.screens
             text_select1__text_select1.Width = 243f; text_select1__text_select1.Height = 93f;
             text_select1__text_select1.Text = "Press A";
             text_select1__text_select1.PointSize = 10;
-            text_select1__text_select1.TextStyle = FontStyle.Bold;
+            text_select1__text_select1.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             group_join_text1.AddChild(text_select1__text_select1);
 
             TimelineWithNamedFrames group_join_text2_Timeline = new TimelineWithNamedFrames();
@@ -2077,7 +2077,7 @@ namespace Slush.GeneratedXuis.screens
             rightArrow21.PositionXui = new Microsoft.Xna.Framework.Vector3(-38f, 34f, 0f);
             rightArrow21.PositionXuiOffset = rightArrow21.PositionXui;
             rightArrow21.Visible = false;
-            rightArrow21.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            rightArrow21.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D rightArrow21_Texture = null;
             rightArrow21_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             rightArrow21.Texture = rightArrow21_Texture;
@@ -2092,7 +2092,7 @@ namespace Slush.GeneratedXuis.screens
             leftArrow21.PositionXui = new Microsoft.Xna.Framework.Vector3(-226f, 34f, 0f);
             leftArrow21.PositionXuiOffset = leftArrow21.PositionXui;
             leftArrow21.Visible = false;
-            leftArrow21.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            leftArrow21.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D leftArrow21_Texture = null;
             leftArrow21_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             leftArrow21.Texture = leftArrow21_Texture;
@@ -2387,7 +2387,7 @@ namespace Slush.GeneratedXuis.screens
             Name6.PositionXuiOffset = Name6.PositionXui;
             Name6.Text = "AVALANCHE";
             Name6.PointSize = 20;
-            Name6.TextStyle = FontStyle.Bold | FontStyle.Italic;
+            Name6.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             NameGroup7.AddChild(Name6);
 
             XuiSprite img_avalanche_portrait1_Sprite = new XuiSprite();
@@ -2396,7 +2396,7 @@ namespace Slush.GeneratedXuis.screens
             img_avalanche_portrait1_Sprite.PositionXui = new Microsoft.Xna.Framework.Vector3(12f, 23f, 0f);
             img_avalanche_portrait1_Sprite.PositionXuiOffset = img_avalanche_portrait1_Sprite.PositionXui;
             img_avalanche_portrait1_Sprite.Visible = false;
-            img_avalanche_portrait1_Sprite.SizeMode = XuiSprite.SpriteSizeMode.Stretch;
+            img_avalanche_portrait1_Sprite.SizeMode = SpriteSizeMode.Stretch;
             AtlasTexture2D img_avalanche_portrait1_Texture = null;
             img_avalanche_portrait1_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
             img_avalanche_portrait1_Sprite.Texture = img_avalanche_portrait1_Texture;
@@ -2424,7 +2424,7 @@ namespace Slush.GeneratedXuis.screens
             text_select1__text_select2.Width = 243f; text_select1__text_select2.Height = 93f;
             text_select1__text_select2.Text = "Press A";
             text_select1__text_select2.PointSize = 10;
-            text_select1__text_select2.TextStyle = FontStyle.Bold;
+            text_select1__text_select2.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             group_join_text2.AddChild(text_select1__text_select2);
 
             TimelineWithNamedFrames group_join_text3_Timeline = new TimelineWithNamedFrames();
@@ -2450,7 +2450,7 @@ namespace Slush.GeneratedXuis.screens
             rightArrow31.PositionXui = new Microsoft.Xna.Framework.Vector3(-38f, 34f, 0f);
             rightArrow31.PositionXuiOffset = rightArrow31.PositionXui;
             rightArrow31.Visible = false;
-            rightArrow31.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            rightArrow31.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D rightArrow31_Texture = null;
             rightArrow31_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             rightArrow31.Texture = rightArrow31_Texture;
@@ -2465,7 +2465,7 @@ namespace Slush.GeneratedXuis.screens
             leftArrow31.PositionXui = new Microsoft.Xna.Framework.Vector3(-294f, 34f, 0f);
             leftArrow31.PositionXuiOffset = leftArrow31.PositionXui;
             leftArrow31.Visible = false;
-            leftArrow31.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            leftArrow31.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D leftArrow31_Texture = null;
             leftArrow31_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             leftArrow31.Texture = leftArrow31_Texture;
@@ -2760,7 +2760,7 @@ namespace Slush.GeneratedXuis.screens
             Name7.PositionXuiOffset = Name7.PositionXui;
             Name7.Text = "BLIZZARD";
             Name7.PointSize = 20;
-            Name7.TextStyle = FontStyle.Bold | FontStyle.Italic;
+            Name7.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             NameGroup8.AddChild(Name7);
 
             XuiSprite img_blizzard_portrait1_Sprite = new XuiSprite();
@@ -2769,7 +2769,7 @@ namespace Slush.GeneratedXuis.screens
             img_blizzard_portrait1_Sprite.PositionXui = new Microsoft.Xna.Framework.Vector3(12f, 23f, 0f);
             img_blizzard_portrait1_Sprite.PositionXuiOffset = img_blizzard_portrait1_Sprite.PositionXui;
             img_blizzard_portrait1_Sprite.Visible = false;
-            img_blizzard_portrait1_Sprite.SizeMode = XuiSprite.SpriteSizeMode.Stretch;
+            img_blizzard_portrait1_Sprite.SizeMode = SpriteSizeMode.Stretch;
             AtlasTexture2D img_blizzard_portrait1_Texture = null;
             img_blizzard_portrait1_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 205, 205, 0, 0, 0, 0);
             img_blizzard_portrait1_Sprite.Texture = img_blizzard_portrait1_Texture;
@@ -2797,7 +2797,7 @@ namespace Slush.GeneratedXuis.screens
             text_select1__text_select3.Width = 243f; text_select1__text_select3.Height = 93f;
             text_select1__text_select3.Text = "Press A";
             text_select1__text_select3.PointSize = 10;
-            text_select1__text_select3.TextStyle = FontStyle.Bold;
+            text_select1__text_select3.TextStyle = XuiTextStyle.AlignTop | XuiTextStyle.AlignLeft;
             group_join_text3.AddChild(text_select1__text_select3);
 
             TimelineWithNamedFrames group_join_text4 = new TimelineWithNamedFrames();
@@ -2823,7 +2823,7 @@ namespace Slush.GeneratedXuis.screens
             rightArrow41.PositionXui = new Microsoft.Xna.Framework.Vector3(-38f, 34f, 0f);
             rightArrow41.PositionXuiOffset = rightArrow41.PositionXui;
             rightArrow41.Visible = false;
-            rightArrow41.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            rightArrow41.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D rightArrow41_Texture = null;
             rightArrow41_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             rightArrow41.Texture = rightArrow41_Texture;
@@ -2838,7 +2838,7 @@ namespace Slush.GeneratedXuis.screens
             leftArrow41.PositionXui = new Microsoft.Xna.Framework.Vector3(-258f, 34f, 0f);
             leftArrow41.PositionXuiOffset = leftArrow41.PositionXui;
             leftArrow41.Visible = false;
-            leftArrow41.SizeMode = XuiSprite.SpriteSizeMode.CenterWithChrop;
+            leftArrow41.SizeMode = SpriteSizeMode.FillScaled;
             AtlasTexture2D leftArrow41_Texture = null;
             leftArrow41_Texture = AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 26, 26, 0, 0, 0, 0);
             leftArrow41.Texture = leftArrow41_Texture;

@@ -150,7 +150,7 @@ namespace Slush.GeneratedXuis.screens
             xui_328.PositionXui = new Microsoft.Xna.Framework.Vector3(0.3539734f, 0.0f, 0.0f);
             xui_328.PositionXuiOffset = xui_328.PositionXui;
             xui_328.Pivot = new Microsoft.Xna.Framework.Vector3(117.6895f, 18.315f, 0.0f);
-            xui_328.SizeMode = 8u;
+            xui_328.SizeMode = 8;
             Slush.Graphics.AtlasTexture2D xui_329;
             Slush.Graphics.AtlasTexture2D xui_329_temp;
             // The same atlas file and arguments are requested again for the Health bar below.
@@ -162,7 +162,7 @@ namespace Slush.GeneratedXuis.screens
             xui_328.BottomTexturePixel = 893.5f;
             xui_328.LeftTexturePixel = 299.5f;
             xui_328.TopTexturePixel = 887.5f;
-            xui_328.BrushFlags = 48u;
+            xui_328.BrushFlags = 48;
             xui_328.CurrentChainIndex = 0;
             xui_325.AddChild(xui_328);
             Slush.XuiRuntime.XuiGroupRuntime xui_330;
@@ -182,7 +182,7 @@ namespace Slush.GeneratedXuis.screens
             xui_333.PositionXui = new Microsoft.Xna.Framework.Vector3(11.0f, 3.0f, 0.0f);
             xui_333.PositionXuiOffset = xui_333.PositionXui;
             xui_333.Pivot = new Microsoft.Xna.Framework.Vector3(108.05f, 14.315f, 0.0f);
-            xui_333.SizeMode = 16u;
+            xui_333.SizeMode = 16;
             Slush.Graphics.AtlasTexture2D xui_334;
             Slush.Graphics.AtlasTexture2D xui_334_temp;
             xui_334_temp = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 2, 7, 0, 0, 0, 0);
@@ -199,7 +199,7 @@ namespace Slush.GeneratedXuis.screens
             xui_336.Name = "img_fillbar_outline";
             xui_336.Width = 236.43F;
             xui_336.Height = 36.63F;
-            xui_336.SizeMode = 4u;
+            xui_336.SizeMode = 4;
             Slush.Graphics.AtlasTexture2D xui_337;
             Slush.Graphics.AtlasTexture2D xui_337_temp;
             xui_337_temp = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 71, 11, 1, 1, 1, 1);
@@ -209,7 +209,7 @@ namespace Slush.GeneratedXuis.screens
             xui_336.BottomTexturePixel = 844.5f;
             xui_336.LeftTexturePixel = 502.5f;
             xui_336.TopTexturePixel = 836.5f;
-            xui_336.BrushFlags = 48u;
+            xui_336.BrushFlags = 48;
             xui_336.CurrentChainIndex = 0;
             xui_325.AddChild(xui_336);
             // Highlight pulse for the Special bar. Frames 1-30 loop as "half" and frames 31-60
@@ -348,7 +348,7 @@ namespace Slush.GeneratedXuis.screens
             xui_358.Width = 236.43F;
             xui_358.Height = 36.63F;
             xui_358.Pivot = new Microsoft.Xna.Framework.Vector3(118.215f, 18.315f, 0.0f);
-            xui_358.SizeMode = 8u;
+            xui_358.SizeMode = 8;
             Slush.Graphics.AtlasTexture2D xui_359;
             Slush.Graphics.AtlasTexture2D xui_359_temp;
             xui_359_temp = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 71, 11, 2, 2, 2, 2);
@@ -358,7 +358,7 @@ namespace Slush.GeneratedXuis.screens
             xui_358.BottomTexturePixel = 893.5f;
             xui_358.LeftTexturePixel = 299.5f;
             xui_358.TopTexturePixel = 887.5f;
-            xui_358.BrushFlags = 48u;
+            xui_358.BrushFlags = 48;
             xui_358.CurrentChainIndex = 0;
             xui_355.AddChild(xui_358);
             Slush.XuiRuntime.XuiGroupRuntime xui_360;
@@ -375,7 +375,7 @@ namespace Slush.GeneratedXuis.screens
             xui_363.Name = "img_fillbar_outline";
             xui_363.Width = 236.43F;
             xui_363.Height = 36.63F;
-            xui_363.SizeMode = 4u;
+            xui_363.SizeMode = 4;
             Slush.Graphics.AtlasTexture2D xui_364;
             Slush.Graphics.AtlasTexture2D xui_364_temp;
             xui_364_temp = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 71, 11, 1, 1, 1, 1);
@@ -385,7 +385,7 @@ namespace Slush.GeneratedXuis.screens
             xui_363.BottomTexturePixel = 844.5f;
             xui_363.LeftTexturePixel = 502.5f;
             xui_363.TopTexturePixel = 836.5f;
-            xui_363.BrushFlags = 48u;
+            xui_363.BrushFlags = 48;
             xui_363.CurrentChainIndex = 0;
             xui_355.AddChild(xui_363);
             Slush.XuiRuntime.XuiGroupRuntime xui_365;
@@ -532,7 +532,7 @@ namespace Slush.GeneratedXuis.screens
             xui_390.Width = 30.32683F;
             xui_390.Height = 30.32683F;
             xui_390.Pivot = new Microsoft.Xna.Framework.Vector3(15.16341f, 15.16341f, 0.0f);
-            xui_390.SizeMode = 16u;
+            xui_390.SizeMode = 16;
             Slush.Graphics.AtlasTexture2D xui_391;
             Slush.Graphics.AtlasTexture2D xui_391_temp;
             xui_391_temp = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 19, 19, 2, 2, 1, 3);
@@ -542,7 +542,7 @@ namespace Slush.GeneratedXuis.screens
             xui_390.BottomTexturePixel = 1055.5f;
             xui_390.LeftTexturePixel = 960.5f;
             xui_390.TopTexturePixel = 1041.5f;
-            xui_390.BrushFlags = 48u;
+            xui_390.BrushFlags = 48;
             xui_390.CurrentChainIndex = 0;
             xui_387.AddChild(xui_390);
             Slush.XuiRuntime.TimelineWithNamedFrames xui_393;
@@ -1063,7 +1063,7 @@ namespace Slush.GeneratedXuis.screens
             xui_475.PositionXuiOffset = xui_475.PositionXui;
             xui_475.Pivot = new Microsoft.Xna.Framework.Vector3(135.0f, 106.5f, 0.0f);
             xui_475.Visible = false;
-            xui_475.SizeMode = 8u;
+            xui_475.SizeMode = 8;
             Slush.Graphics.AtlasTexture2D xui_476;
             Slush.Graphics.AtlasTexture2D xui_476_temp;
             xui_476_temp = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 81, 64, 21, 10, 4, 34);
@@ -1073,7 +1073,7 @@ namespace Slush.GeneratedXuis.screens
             xui_475.BottomTexturePixel = 871.5f;
             xui_475.LeftTexturePixel = 502.5f;
             xui_475.TopTexturePixel = 846.5f;
-            xui_475.BrushFlags = 48u;
+            xui_475.BrushFlags = 48;
             xui_475.CurrentChainIndex = 0;
             xui_474.AddChild(xui_475);
             // The arrow is hidden at idle. From move_start it steps through atlas regions every 5
@@ -1228,7 +1228,7 @@ namespace Slush.GeneratedXuis.screens
             xui_501.Width = 618.0f;
             xui_501.Height = 36.0f;
             xui_501.Pivot = new Microsoft.Xna.Framework.Vector3(309.0f, 18.0f, 0.0f);
-            xui_501.SizeMode = 4u;
+            xui_501.SizeMode = 4;
             Slush.Graphics.AtlasTexture2D xui_502;
             Slush.Graphics.AtlasTexture2D xui_502_temp;
             xui_502_temp = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 301, 11, 2, 2, 2, 2);
@@ -1238,7 +1238,7 @@ namespace Slush.GeneratedXuis.screens
             xui_501.BottomTexturePixel = 893.5f;
             xui_501.LeftTexturePixel = 1.5f;
             xui_501.TopTexturePixel = 887.5f;
-            xui_501.BrushFlags = 48u;
+            xui_501.BrushFlags = 48;
             xui_501.CurrentChainIndex = 0;
             xui_498.AddChild(xui_501);
             Slush.XuiRuntime.XuiGroupRuntime xui_503;
@@ -1256,7 +1256,7 @@ namespace Slush.GeneratedXuis.screens
             xui_506.Width = 618.0f;
             xui_506.Height = 36.0f;
             xui_506.Pivot = new Microsoft.Xna.Framework.Vector3(309.0f, 18.0f, 0.0f);
-            xui_506.SizeMode = 4u;
+            xui_506.SizeMode = 4;
             Slush.Graphics.AtlasTexture2D xui_507;
             Slush.Graphics.AtlasTexture2D xui_507_temp;
             xui_507_temp = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 301, 11, 1, 1, 1, 1);
@@ -1266,7 +1266,7 @@ namespace Slush.GeneratedXuis.screens
             xui_506.BottomTexturePixel = 9.5f;
             xui_506.LeftTexturePixel = 1328.5f;
             xui_506.TopTexturePixel = 1.5f;
-            xui_506.BrushFlags = 48u;
+            xui_506.BrushFlags = 48;
             xui_506.CurrentChainIndex = 0;
             xui_498.AddChild(xui_506);
             Slush.XuiRuntime.TimelineWithNamedFrames xui_509;

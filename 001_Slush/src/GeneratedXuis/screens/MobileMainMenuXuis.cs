@@ -24,7 +24,7 @@ namespace Slush.GeneratedXuis.screens
                 XuiSprite temp = new XuiSprite(); ((PositionedObject)temp).Name = "ing_background";
                 temp.Width = 1280f;
                 temp.Height = 720f;
-                temp.SizeMode = XuiSprite.SizeModes.Stretched;
+                temp.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
                 Slush.Graphics.AtlasTexture2D tempTextureXText_55_6 = null;
                 tempTextureXText_55_6 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/media/images/ui/bkg_image.jpg", ContentManagerName);
                 temp.Texture = tempTextureXText_55_6;
@@ -39,11 +39,11 @@ namespace Slush.GeneratedXuis.screens
                 temp.PositionXuiOffset = temp.PositionXui;
                 temp.Scale = new Vector3(0.45f, 0.45f, 1f);
                 temp.Pivot = new Vector3(1421.06f, 361.564f, 0f);
-                temp.SizeMode = XuiSprite.SizeModes.RelativeToUnspecified;
+                temp.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
                 Slush.Graphics.AtlasTexture2D tempTextureXText_56_18 = null;
                 tempTextureXText_56_18 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/media/images/ui/mmimage.png", ContentManagerName);
                 temp.Texture = tempTextureXText_56_18;
-                temp.BrushFlags = XuiBrush.BrushFlags.LeftVerticalGradient | XuiBrush.BrushFlags.RightVerticalGradient;
+                temp.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
                 temp.CurrentChainIndex = 0;
                 mainMenuScene.AddChild(temp);
             }
@@ -75,7 +75,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.Height = 70f;
                 temp.Text = "LEADERBOARD\n                            ";
                 temp.PointSize = 36;
-                temp.TextStyle = ((Slush.XuiRuntime.XuiText.TextStyles)16782356);
+                temp.TextStyle = 16782356;
                 groupXuiElementInstance_530_20.AddChild(temp);
             }
             Slush.XuiRuntime.XuiGroupRuntime groupXuiElementInstance_581_16 = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -99,7 +99,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.Height = 70f;
                 temp.Text = "CONTROLS";
                 temp.PointSize = 36;
-                temp.TextStyle = ((Slush.XuiRuntime.XuiText.TextStyles)16782356);
+                temp.TextStyle = 16782356;
                 groupXuiElementInstance_601_20.AddChild(temp);
             }
             Slush.XuiRuntime.XuiGroupRuntime groupXuiElementInstance_652_16 = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -123,7 +123,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.Height = 70f;
                 temp.Text = "START";
                 temp.PointSize = 36;
-                temp.TextStyle = ((Slush.XuiRuntime.XuiText.TextStyles)16782356);
+                temp.TextStyle = 16782356;
                 groupXuiElementInstance_672_20.AddChild(temp);
             }
             Slush.XuiRuntime.XuiGroupRuntime groupXuiElementInstance_722_12 = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -142,7 +142,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.PositionXuiOffset = temp.PositionXui;
                 temp.Text = "Content intended \nfor those 21+";
                 temp.PointSize = 9;
-                temp.TextStyle = ((Slush.XuiRuntime.XuiText.TextStyles)272);
+                temp.TextStyle = 272;
                 groupXuiElementInstance_722_12.AddChild(temp);
             }
             {
@@ -151,11 +151,11 @@ namespace Slush.GeneratedXuis.screens
                 temp.Height = 68.6949f;
                 temp.PositionXui = new Vector3(29f, 5.69644f, 0f);
                 temp.PositionXuiOffset = temp.PositionXui;
-                temp.SizeMode = XuiSprite.SizeModes.RelativeToChildren;
+                temp.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
                 Slush.Graphics.AtlasTexture2D tempTextureXText_753_12 = null;
                 tempTextureXText_753_12 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/media/images/ui/legal_beer.png", ContentManagerName);
                 temp.Texture = tempTextureXText_753_12;
-                temp.BrushFlags = XuiBrush.BrushFlags.LeftVerticalGradient | XuiBrush.BrushFlags.RightVerticalGradient;
+                temp.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
                 temp.CurrentChainIndex = 0;
                 groupXuiElementInstance_722_12.AddChild(temp);
             }
@@ -165,7 +165,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.Height = 23f;
                 temp.PositionXui = new Vector3(512f, 50.4f, 0f);
                 temp.PositionXuiOffset = temp.PositionXui;
-                temp.SizeMode = XuiSprite.SizeModes.RelativeToParent;
+                temp.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
                 Slush.Graphics.AtlasTexture2D tempTextureXText_764_12 = null;
                 tempTextureXText_764_12 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/media/images/ui/legaltext.png", ContentManagerName);
                 temp.Texture = tempTextureXText_764_12;

@@ -27,7 +27,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.PositionXui = new Vector3(306f, 65f, 0f);
                 temp.PositionXuiOffset = temp.PositionXui;
                 temp.Pivot = new Vector3(335.096f, 299.4f, 0f);
-                temp.SizeMode = XuiSprite.SizeModes.RelativeToChildren;
+                temp.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
                 Slush.Graphics.AtlasTexture2D tempTextureXText_87_8 = null;
                 tempTextureXText_87_8 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 171, 151, 0, 0, 0, 0);
                 temp.Texture = tempTextureXText_87_8;
@@ -35,7 +35,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.BottomTexturePixel = 568.5f;
                 temp.LeftTexturePixel = 1322.5f;
                 temp.TopTexturePixel = 418.5f;
-                temp.BrushFlags = XuiBrush.BrushFlags.LeftVerticalGradient | XuiBrush.BrushFlags.RightVerticalGradient;
+                temp.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
                 temp.CurrentChainIndex = 0;
                 PauseScene.AddChild(temp);
             }
@@ -70,7 +70,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.PositionXuiOffset = temp.PositionXui;
                 temp.Text = "EXIT";
                 temp.PointSize = 36;
-                temp.TextStyle = ((Slush.XuiRuntime.XuiText.TextStyles)16782356);
+                temp.TextStyle = 16782356;
                 text_exit.AddChild(temp);
             }
             Slush.XuiRuntime.XuiGroupRuntime Resume = new Slush.XuiRuntime.XuiGroupRuntime();
@@ -95,7 +95,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.Height = 70f;
                 temp.Text = "RESUME";
                 temp.PointSize = 36;
-                temp.TextStyle = ((Slush.XuiRuntime.XuiText.TextStyles)16782356);
+                temp.TextStyle = 16782356;
                 text_start.AddChild(temp);
             }
             {
@@ -105,7 +105,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.PositionXui = new Vector3(306.12f, 98.16f, 0f);
                 temp.PositionXuiOffset = temp.PositionXui;
                 temp.Pivot = new Vector3(334.052f, 101.916f, 0f);
-                temp.SizeMode = XuiSprite.SizeModes.RelativeToUnspecified;
+                temp.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
                 Slush.Graphics.AtlasTexture2D tempTextureXText_261_8 = null;
                 tempTextureXText_261_8 = Slush.Graphics.AtlasTexture2D.GetOrCreate("content/uiatlasgenerated.png", ContentManagerName, 728, 462, 50, 49, 27, 19);
                 temp.Texture = tempTextureXText_261_8;
@@ -113,7 +113,7 @@ namespace Slush.GeneratedXuis.screens
                 temp.BottomTexturePixel = 416.5f;
                 temp.LeftTexturePixel = 698.5f;
                 temp.TopTexturePixel = 1.5f;
-                temp.BrushFlags = XuiBrush.BrushFlags.LeftVerticalGradient | XuiBrush.BrushFlags.RightVerticalGradient;
+                temp.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
                 temp.CurrentChainIndex = 0;
                 PauseScene.AddChild(temp);
             }

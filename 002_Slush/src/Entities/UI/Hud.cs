@@ -227,7 +227,7 @@ namespace Slush.Entities.UI
             barSprite.Height = height;
             barSprite.Width = width;
             // Stretch lets the percent setters resize the bar through Width alone.
-            barSprite.SizeMode = FlatRedBall.Graphics.SizeMode.Stretch;
+            barSprite.SizeMode = SpriteSizeMode.Stretch;
 
             parent.AddChild(barSprite);
 
