@@ -303,7 +303,7 @@ namespace Slush.GeneratedXuis.levels
 			lvl5_6Xuis_BossLair.PositionXuiOffset = lvl5_6Xuis_BossLair.PositionXui;
 			scene.AddChild(lvl5_6Xuis_BossLair);
 
-			Slush.XuiRuntime.XuiSprite lvl5_6Xuis_BossLair_img_lair_07 = new Slush.XuiRuntime.XuiSprite();
+			Slush.XuiSprite lvl5_6Xuis_BossLair_img_lair_07 = new Slush.XuiSprite();
 			lvl5_6Xuis_BossLair_img_lair_07.Name = "img_lair_07";
 			lvl5_6Xuis_BossLair_img_lair_07.Width = 1926.82f;
 			lvl5_6Xuis_BossLair_img_lair_07.Height = 720f;
@@ -313,7 +313,7 @@ namespace Slush.GeneratedXuis.levels
 			lvl5_6Xuis_BossLair_img_lair_07.PositionXuiOffset = lvl5_6Xuis_BossLair_img_lair_07.PositionXui;
 			// FitToContainer stretches that 529 x 215 atlas region over the sprite's 1926.82 x 720
 			// box.
-			lvl5_6Xuis_BossLair_img_lair_07.SizeMode = Slush.XuiRuntime.SizeMode.FitToContainer;
+			lvl5_6Xuis_BossLair_img_lair_07.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 			Slush.Graphics.AtlasTexture2D lvl5_6Xuis_BossLair_img_lair_07_texture = null;
 			// The texture is pulled from the level 5 atlas, and the four TexturePixel values below
 			// pick out the sub-rectangle 770.5-1299.5 by 574.5-789.5. The half-pixel edges put the
