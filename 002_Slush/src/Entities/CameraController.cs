@@ -7,9 +7,10 @@ using Slush.Screens;
 namespace Slush.Entities
 {
     /// <summary>
-    /// Moves the main camera along X after EntityToFollow, never back, and holds it at each point
-    /// of CameraHaltPoints in turn. A hold ends once every spawner in FinishedSpawningList has
-    /// finished and every enemy they announced is dead; a boss halt point holds to the end.
+    /// Moves the main camera along X after EntityToFollow, never back, with the level's rows in
+    /// view, and holds it at each point of CameraHaltPoints in turn. A hold ends once every
+    /// spawner in FinishedSpawningList has finished and every enemy they announced is dead; a boss
+    /// halt point holds to the end.
     /// </summary>
     public class CameraController : PositionedObject
     {
@@ -77,6 +78,7 @@ namespace Slush.Entities
                 IsFollowingEnabled = true;
             }
             Camera.Main.X = X;
+            Camera.Main.Y = -Camera.Main.OrthogonalHeight / 2;
         }
 
         private bool CanMoveOn()
