@@ -15,6 +15,7 @@ using FlatRedBall.Localization;
 using FlatRedBall.Screens;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Media;
+using Slush.Entities;
 using Slush.Entities.EnvironmentObjects;
 using Slush.Factories;
 using Slush.GeneratedXuis.levels;
