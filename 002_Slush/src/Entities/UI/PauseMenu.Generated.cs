@@ -5,7 +5,8 @@ using Slush.XuiRuntime;
 namespace Slush.Entities.UI
 {
 	/// <summary>
-	/// The pause menu of a level, built from the MobilePause scene: Resume and Exit.
+	/// The pause menu of a level, built from the MobilePause scene: Resume, and Exit, which asks
+	/// for confirmation through an ExitConfirmationEntity.
 	/// </summary>
 	public partial class PauseMenu : XuiEntity
 	{
@@ -16,6 +17,7 @@ namespace Slush.Entities.UI
 		}
 
 		private XuiCanvasRuntime MobilePause;
+		private ExitConfirmationEntity ExitConfirmationEntityInstance;
 		private VariableState mCurrentState = VariableState.Hidden;
 
 		public event EventHandler ResumeClicked;
@@ -49,12 +51,14 @@ namespace Slush.Entities.UI
 			MobilePause.Width = 1280f;
 			MobilePause.Height = 720f;
 			Slush.GeneratedXuis.screens.MobilePauseXuis.AddChildrenToRoot(MobilePause, ContentManagerName);
+			ExitConfirmationEntityInstance = new ExitConfirmationEntity(ContentManagerName, false);
 			base.InitializeEntity(addToManagers);
 		}
 
 		public override void AddToManagers(Layer layerToAddTo)
 		{
 			MobilePause.AddToManagers(layerToAddTo);
+			ExitConfirmationEntityInstance.AddToManagers(layerToAddTo);
 			base.AddToManagers(layerToAddTo);
 			CustomInitialize();
 		}
@@ -66,7 +70,14 @@ namespace Slush.Entities.UI
 			{
 				MobilePause.Activity();
 			}
+			ExitConfirmationEntityInstance.Activity();
 			CustomActivity();
+		}
+
+		public override void Destroy()
+		{
+			base.Destroy();
+			ExitConfirmationEntityInstance.Destroy();
 		}
 	}
 }

@@ -22,15 +22,33 @@ namespace Slush.Entities.UI
 				{
 					MainGroup.ReassignLayerRecursively(mLayer);
 				}
+				ExitConfirmationEntityInstance.Layer = mLayer;
 			}
 		}
 
+		/// <summary>
+		/// Exit hides the menu behind the confirmation: Yes raises ExitClicked, No shows the menu again.
+		/// </summary>
 		private void CustomInitialize()
 		{
 			MainGroup = MobilePause;
 			MainGroup.GetXuiGroupFromObjectId("Resume").Click += (sender, e) => OnButton(ResumeClicked);
-			MainGroup.GetXuiGroupFromObjectId("Exit").Click += (sender, e) => OnButton(ExitClicked);
+			MainGroup.GetXuiGroupFromObjectId("Exit").Click += (sender, e) => OnButton(OnExitClick);
+			ExitConfirmationEntityInstance.ExitConfirmed += (sender, e) =>
+			{
+				if (ExitClicked != null)
+				{
+					ExitClicked(this, null);
+				}
+			};
+			ExitConfirmationEntityInstance.ExitCancelled += (sender, e) => CurrentState = VariableState.Displayed;
 			CurrentState = CurrentState;
+		}
+
+		private void OnExitClick(object sender, EventArgs e)
+		{
+			CurrentState = VariableState.Hidden;
+			ExitConfirmationEntityInstance.CurrentState = ExitConfirmationEntity.VariableState.Displayed;
 		}
 
 		/// <summary>
