@@ -22,7 +22,6 @@ using Slush.Entities;
 using Microsoft.Xna.Framework.Media;
 using Slush.AI;
 using Slush.Abilities;
-using Slush.AI.SteeringBehaviors;
 using Slush.Entities.Enemies;
 using Slush.Entities.EnvironmentObjects;
 using Slush.Factories;

@@ -30,7 +30,6 @@ using Keys = Microsoft.Xna.Framework.Input.Keys;
 using FlatRedBall.Screens;
 using Slush.Entities;
 using Slush.Factories;
-using Slush.GeneratedXuis.Gui;
 using Slush.Screens;
 using Slush.XuiRuntime;
 using FlatRedBall.TileCollisions;

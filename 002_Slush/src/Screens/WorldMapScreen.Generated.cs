@@ -20,7 +20,6 @@ using Slush.Entities;
 using Slush;
 using Slush.Screens;
 using FlatRedBall.Math.Collision;
-using Slush.Entities.Gui;
 using CollisionRelationship = FlatRedBall.Math.Collision.CollisionRelationship;
 using FlatRedBall.Instructions.Reflection;
 using FlatRedBall.Localization;

@@ -17,7 +17,6 @@ using FlatRedBall;
 using FlatRedBall.Screens;
 using Slush.Entities;
 using Slush;
-using Slush.Entities.Gui;
 using Slush.Screens;
 using Slush.XuiRuntime;
 using FlatRedBall.Input;
