@@ -86,7 +86,7 @@ namespace Slush.XuiRuntime
                 Keyframe lowSide = timeline.KeyframeAtOrBefore(firstTime);
                 Keyframe highSide = timeline.KeyframeAtOrBefore(secondTime);
                 Keyframe result = new Keyframe();
-                Keyframe.Combine(lowSide, highSide, ref result, zeroToOne);
+                Keyframe.Combine(lowSide, highSide, out result, zeroToOne);
                 XuiSprite sprite = spriteAndTimeline.Key;
                 result.ApplyTo(sprite);
             }

@@ -63,7 +63,7 @@ sfx_enemy_death.CoreSoundEffect = lvl2_hard_dieSound;
 // The node name "sfx_enemy_death" is the lookup key for the death sound.
 sfx_enemy_death.Name = "sfx_enemy_death";
 XuiScene1.AddChild(sfx_enemy_death);
-Slush.GeneratedXuis.characters.lvl1_hardXuis.XuiSprite img_sword_ninja_sprite = new Slush.GeneratedXuis.characters.lvl1_hardXuis.XuiSprite();
+Slush.XuiSprite img_sword_ninja_sprite = new Slush.XuiSprite();
 ((FlatRedBall.PositionedObject)img_sword_ninja_sprite).Name = "img_sword_ninja_sprite";
 img_sword_ninja_sprite.Width = 228f;
 img_sword_ninja_sprite.Height = 161f;

@@ -4,7 +4,6 @@ using FlatRedBall;
 using FlatRedBall.Instructions;
 using Slush.GeneratedXuis.characters;
 using Microsoft.Xna.Framework;
-using Electron2D.GameClasses;
 
 namespace Slush.GeneratedXuis.characters
 {

@@ -3,7 +3,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Slush.Graphics;
 using Slush.XuiRuntime;
-using XuiClasses;
 
 namespace Slush.GeneratedXuis.cinematics
 {

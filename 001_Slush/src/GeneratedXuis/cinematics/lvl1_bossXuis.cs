@@ -21,7 +21,6 @@ namespace Slush.GeneratedXuis.cinematics
     using global::FlatRedBall.Xml.Serialization;
     using global::Slush.XuiRuntime;
     using global::Slush.Graphics;
-    using global::Slush.XuiRuntime.Android;
     #endregion
     
 	/// <summary>

@@ -14,9 +14,6 @@ using FlatRedBall.Gui;
 using FlatRedBall.Input;
 using FlatRedBall.Localization;
 using Cursor = FlatRedBall.Gui.Cursor;
-using RenderingLibrary;
-using RenderingLibrary.Graphics;
-using RenderingLibrary.Math.Geometry;
 
 namespace Slush.GeneratedXuis.cinematics
 {

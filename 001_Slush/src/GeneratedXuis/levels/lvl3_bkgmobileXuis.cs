@@ -6,8 +6,6 @@ using CoreXui.CoreClasses;
 using Microsoft.Xna.Framework;
 using FlatRedBall.Graphics.Model;
 using Slush.XuiRuntime;
-using GlueLibrary;
-using ReguLua;
 
 #endregion
 

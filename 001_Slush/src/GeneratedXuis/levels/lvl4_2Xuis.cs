@@ -1,5 +1,4 @@
 #pragma warning disable 109
-using Slush.Data.Xui;
 using Slush.XuiRuntime;
 namespace Slush.GeneratedXuis.levels
 {

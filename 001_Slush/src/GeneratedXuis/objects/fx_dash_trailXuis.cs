@@ -4,7 +4,6 @@ using FlatRedBall.Input;
 using FlatRedBall.Instructions;
 using FlatRedBall.AI.Pathfinding;
 using Microsoft.Xna.Framework.Graphics;
-using Slush.Rendering;
 using Slush;
 using Slush.XuiRuntime;
 

@@ -7,12 +7,10 @@ using FlatRedBall.Instructions;
 using FlatRedBall.AI.Pathfinding;
 using FlatRedBall.Audio;
 
-using Slush.XuiRuntime.PropertyGridDisplayers;
 using System.ComponentModel.Design;
 using Microsoft.Xna.Framework.Graphics;
 using Slush.XuiRuntime;
 using Slush.Graphics;
-using Slush.Graphics.GuiToolkit;
 using CoreXui;
 
 

@@ -1,9 +1,8 @@
 using Slush.XuiRuntime;
 using FlatRedBall.Xml;
-using XuiEditor.GeneratedXuis;
+using Slush.GeneratedXuis;
 using Slush.Graphics;
 using CoreXui;
-using XuiEditor.GeneratedXuis.CoreXui;
 namespace Slush.GeneratedXuis.screens
 {
     public class MobileExitConfirmationXuis
