@@ -14,7 +14,6 @@ using FlatRedBall.Screens;
 using FlatRedBall.Audio;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Endianness;
-using FlatRedBall.Graphics.Camera;
 
 namespace CoreXui
 {
