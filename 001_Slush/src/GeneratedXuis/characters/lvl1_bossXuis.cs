@@ -131,8 +131,6 @@ public class lvl1_bossXuis
             XuiSprite36.BottomTexturePixel = 414.5f;
             XuiSprite36.LeftTexturePixel = 1991.5f;
             XuiSprite36.TopTexturePixel = 382.5f;
-            // Both flip flags are set, so the drawn spike is turned 180 degrees from its atlas
-            // image.
             XuiSprite36.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             XuiSprite36.CurrentChainIndex = 0;
             XuiGroup.AddChild(XuiSprite36);

@@ -83,8 +83,6 @@ namespace Slush.GeneratedXuis.characters
             img_sand_ninja_sprite.BottomTexturePixel = 1742.5f;
             img_sand_ninja_sprite.LeftTexturePixel = 733.5f;
             img_sand_ninja_sprite.TopTexturePixel = 1686.5f;
-            // Both the Texture and Outline brush flags are set. The sprite draws its image and an
-            // outline.
             img_sand_ninja_sprite.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             // Playback begins at chain index 0.
             img_sand_ninja_sprite.CurrentChainIndex = 0;

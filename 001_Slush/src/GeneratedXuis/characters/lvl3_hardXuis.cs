@@ -140,7 +140,6 @@ namespace Slush.GeneratedXuis.characters
             img_rockguy_sprite_OfXuiScene1.BottomTexturePixel = 1106.5F;
             img_rockguy_sprite_OfXuiScene1.LeftTexturePixel = 1630.5F;
             img_rockguy_sprite_OfXuiScene1.TopTexturePixel = 1027.5F;
-            // Both Center and Middle flags are set together in one bitwise OR.
             img_rockguy_sprite_OfXuiScene1.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             // The chain index starts at 0. Frame changes come from the texture bounds set by the
             // sprite timeline keyframes.

@@ -549,8 +549,6 @@ namespace Slush.GeneratedXuis.characters
 			img_avalanche.BottomTexturePixel = 122.5f;
 			img_avalanche.LeftTexturePixel = 972.5f;
 			img_avalanche.TopTexturePixel = 59.5f;
-			// TileAll is set only on the main body sprite. The effect sprites keep their default
-			// brush flags.
 			img_avalanche.BrushFlags = XuiBrushFlags.AlphaBlend;
 			img_avalanche.CurrentChainIndex = 0;
 			player_avalancheXuis.AddChild(img_avalanche);
@@ -1244,7 +1242,7 @@ namespace Slush.GeneratedXuis.characters
 			Keyframe sfx_bullet_active_keyframe1 = new Keyframe(null);
 			sfx_bullet_active_keyframe1.Time = 1;
 			sfx_bullet_active_keyframe1.File = silver_bullet_loopSound;
-			// PlayingLooped at 1 matches silver_bullet_start. The gotoandplay at 21 jumps back to
+			// Playing at 1 matches silver_bullet_start. The gotoandplay at 21 jumps back to
 			// 1, but the sound is only told to stop at 22.
 			sfx_bullet_active_keyframe1.State =  Slush.XuiRuntime.XuiSoundState.Playing;
 			sfx_bullet_active.Keyframes.Add(sfx_bullet_active_keyframe1);

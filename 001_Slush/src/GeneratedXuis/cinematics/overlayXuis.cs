@@ -67,8 +67,7 @@ namespace Slush.GeneratedXuis.cinematics
 			_rocky_cinematic_popup.BottomTexturePixel = 834f + 0.5f;
 			_rocky_cinematic_popup.LeftTexturePixel = 1f + 0.5f;
 			_rocky_cinematic_popup.TopTexturePixel = 1f + 0.5f;
-			// The popup and both portraits draw a background colour together with the texture. The
-			// text-box sprites set no BrushFlags.
+			// The popup and both portraits set BrushFlags; the text-box sprites set none.
 			_rocky_cinematic_popup.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
 			// Every sprite in this method starts on chain index 0.
 			_rocky_cinematic_popup.CurrentChainIndex = 0;

@@ -47,7 +47,6 @@ namespace Slush.GeneratedXuis.cinematics
             // when it is unloaded.
             tempTexture2D = AtlasTexture2D.GetOrCreate("content/media/images/cinematics/scorcher_cinematic.png", ContentManagerName);
             xuiSprite_img_scorcher.Texture = tempTexture2D;
-            // Both flags are set so the sprite draws its texture with a colour tint.
             xuiSprite_img_scorcher.BrushFlags = Slush.XuiRuntime.XuiBrushFlags.AlphaBlend;
             xuiSprite_img_scorcher.CurrentChainIndex = 0;
             

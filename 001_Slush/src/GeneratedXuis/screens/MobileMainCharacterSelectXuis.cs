@@ -108,8 +108,6 @@ _1.Width = 310f;
 _1.Height = 250f;
 _1.PositionXui = new Microsoft.Xna.Framework.Vector3(-37f, 332f, 0.00000f);
 _1.PositionXuiOffset = new Microsoft.Xna.Framework.Vector3(-37f, 332f, 0.00000f);
-// Crop keeps the atlas region at its own pixel size inside the 310 by 250 box instead of scaling
-// it.
 _1.SizeMode = Slush.XuiRuntime.SpriteSizeMode.FitToContainer;
 Slush.Graphics.AtlasTexture2D _1Texture = null;
 // The sprite's starting texture and pixel bounds match keyframe 0 of its timeline. The image shown
