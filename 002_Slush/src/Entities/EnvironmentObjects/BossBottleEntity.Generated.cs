@@ -20,7 +20,6 @@ using FlatRedBall.Localization;
 
 using Slush.Entities;
 using Slush.Factories;
-using Slush.Math;
 using Slush.XuiRuntime;
 using Slush.GeneratedXuis.objects;
 

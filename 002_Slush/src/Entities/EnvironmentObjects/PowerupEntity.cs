@@ -9,7 +9,6 @@ using FlatRedBall.Screens;
 using Slush.Entities.Enemies;
 using Slush.Entities.Players;
 using Slush.Factories;
-using Slush.Math;
 using Slush.Screens;
 using Microsoft.Xna.Framework;
 using FlatRedBall.Math.Geometry;
@@ -116,7 +115,7 @@ namespace Slush.Entities.EnvironmentObjects
 
         private void CustomActivity()
         {
-            
+            BaseCustomActivity();
         }
 
         private void CustomDestroy()
