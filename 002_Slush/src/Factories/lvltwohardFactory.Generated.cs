@@ -12,7 +12,6 @@ using FlatRedBall.Graphics.Animation;
 using FlatRedBall.Graphics;
 using FlatRedBall.Graphics.Model;
 using FlatRedBall.Graphics.Particle;
-using FlatRedBall.Graphics.Text;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Math.Splines;
 using FlatRedBall.AI.Pathfinding;
