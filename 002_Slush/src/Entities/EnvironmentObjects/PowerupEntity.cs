@@ -7,7 +7,6 @@ using FlatRedBall.Input;
 using FlatRedBall.Math;
 using FlatRedBall.Screens;
 using Slush.Entities.Enemies;
-using Slush.Entities.Players;
 using Slush.Factories;
 using Slush.Screens;
 using Microsoft.Xna.Framework;
