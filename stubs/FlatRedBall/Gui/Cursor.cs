@@ -1,5 +1,6 @@
 // Stand-in for FlatRedBall's Cursor, from the mouse or the first touch.
 using System;
+using FlatRedBall.Graphics;
 using FlatRedBall.Input;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Input.Touch;
@@ -91,6 +92,12 @@ namespace FlatRedBall.Gui
             ScreenX = mouse.X;
             ScreenY = mouse.Y;
             return mouse.LeftButton == ButtonState.Pressed;
+        }
+
+        /// <summary>Whether the cursor's world point lies on the text.</summary>
+        public bool IsOn3D(Text text)
+        {
+            return text.IsPointOn(WorldXAt(text.Z), WorldYAt(text.Z));
         }
 
         /// <summary>The world X under the cursor, through the main camera (orthogonal, so the same at every Z).</summary>
