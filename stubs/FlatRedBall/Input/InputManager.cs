@@ -7,12 +7,6 @@ namespace FlatRedBall.Input
 {
     public static class InputManager
     {
-        static InputManager()
-        {
-            // On the desktop the mouse acts as a finger.
-            TouchPanel.EnableMouseTouchPoint = true;
-        }
-
         public static Keyboard Keyboard { get; } = new Keyboard();
 
         public static TouchScreen TouchScreen { get; } = new TouchScreen();
@@ -33,8 +27,14 @@ namespace FlatRedBall.Input
         internal static void Update()
         {
             Keyboard.Update(NextKeyboardState ?? Microsoft.Xna.Framework.Input.Keyboard.GetState());
+            bool readsMonoGame = NextTouches == null;
+            if (readsMonoGame)
+            {
+                // On the desktop the mouse acts as a finger.
+                TouchPanel.EnableMouseTouchPoint = true;
+            }
             TouchScreen.TouchCollection = NextTouches ?? TouchPanel.GetState();
-            GuiManager.Cursor.Update(NextTouches == null);
+            GuiManager.Cursor.Update(readsMonoGame);
             NextKeyboardState = null;
             NextTouches = null;
         }
