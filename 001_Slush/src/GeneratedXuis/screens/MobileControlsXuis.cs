@@ -6,9 +6,12 @@ using CoreXui;
 namespace Slush.GeneratedXuis.screens
 {
     /// <summary>
-    /// Holds no members, so nothing is added for the mobile controls screen here.
+    /// Nothing is added for the mobile controls screen here.
     /// </summary>
     public class MobileControlsXuis
     {
+        public static void AddChildrenToRoot(XuiCanvasRuntime root, string ContentManagerName)
+        {
+        }
     }
 }
