@@ -1,4 +1,4 @@
-// Stand-in for FlatRedBall's BitmapFont: read from a .fnt file, else an empty placeholder font.
+// Stand-in for FlatRedBall's BitmapFont: read from a .fnt file, else a blank placeholder font.
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -14,13 +14,22 @@ namespace FlatRedBall.Graphics
         internal readonly Dictionary<int, int> Advances = new Dictionary<int, int>();
 
         /// <summary>
-        /// Reads a plain-text BMFont file. Where there is no such file the font stays empty, with no
-        /// glyphs: the placeholder for a missing font.
+        /// Pixels that a character missing from Advances moves the pen on: 0 for a font read from a
+        /// file, a blank cell for the placeholder.
+        /// </summary>
+        internal int DefaultAdvance;
+
+        /// <summary>
+        /// Reads a plain-text BMFont file. Where there is no such file the font is the placeholder
+        /// for missing art: it draws nothing, and each character is a blank 16 by 32 pixel cell, so
+        /// that texts keep a size to be clicked.
         /// </summary>
         public BitmapFont(string fntFileName, string contentManagerName)
         {
             if (!File.Exists(fntFileName))
             {
+                LineHeightInPixels = 32;
+                DefaultAdvance = 16;
                 return;
             }
             foreach (string line in File.ReadLines(fntFileName))

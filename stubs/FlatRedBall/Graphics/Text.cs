@@ -120,9 +120,9 @@ namespace FlatRedBall.Graphics
             float width = 0;
             foreach (char character in text)
             {
-                if (mFont != null && mFont.Advances.TryGetValue(character, out int advance))
+                if (mFont != null)
                 {
-                    width += advance * mTextureScale;
+                    width += (mFont.Advances.TryGetValue(character, out int advance) ? advance : mFont.DefaultAdvance) * mTextureScale;
                 }
             }
             return width;
