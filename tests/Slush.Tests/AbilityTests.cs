@@ -4,7 +4,6 @@ using FlatRedBall;
 using Microsoft.Xna.Framework;
 using Slush.Abilities.AbilityTimelineControllers;
 using Slush.Abilities.AbilityTimelineControllers.AttackTimelineControllers;
-using Slush.DataTypes;
 using Slush.Entities.Players;
 using Xunit;
 
@@ -21,10 +20,7 @@ namespace Slush.Tests
                 ((IGraphicsDeviceManager)graphics).CreateDevice();
                 FlatRedBallServices.InitializeFlatRedBall(game, graphics);
             }
-            GlobalContent.PlayerInfo = new Dictionary<string, PlayerInfo>
-            {
-                [PlayerInfo.Rocky] = new PlayerInfo { Name = PlayerInfo.Rocky, MaxHp = 100, ComboMoves = { "combo1", "combo2", "combo3", "combo4" } }
-            };
+            GlobalContent.Initialize();
             var rocky = new Rocky(FlatRedBallServices.GlobalContentManager, false);
             rocky.AddToManagers(null);
             return rocky;
