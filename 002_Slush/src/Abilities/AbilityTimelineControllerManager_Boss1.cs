@@ -35,6 +35,8 @@ namespace Slush.Abilities
             AbilityTimelineControllers.Add(new HurtAbilityTimelineController_Enemy(enemy));
             AbilityTimelineControllers.Add(new KnockbackAbilityTimelineController_Enemy(enemy));
             AbilityTimelineControllers.Add(new KnockforwardAbilityTimelineController(enemy));
+            // Enemy.PerformAttack counts the hits on this manager's combo.
+            AbilityTimelineControllers.Add(new AttackAbilityManagerTimelineController_Enemy(enemy));
         }
     }
 

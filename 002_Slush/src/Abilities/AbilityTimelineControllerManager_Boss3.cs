@@ -33,6 +33,7 @@ namespace Slush.Abilities
             AbilityTimelineControllers.Add(new Boss3HurtTimelineController(enemy));
             AbilityTimelineControllers.Add(new KnockbackAbilityTimelineController_Enemy(enemy));
             AbilityTimelineControllers.Add(new KnockforwardAbilityTimelineController(enemy));
+            AbilityTimelineControllers.Add(new AttackAbilityManagerTimelineController_Enemy(enemy));
         }
     }
 }

@@ -31,6 +31,7 @@ namespace Slush.Abilities
             AbilityTimelineControllers.Add(new HurtAbilityTimelineController_Enemy(enemy));
             AbilityTimelineControllers.Add(new KnockbackAbilityTimelineController_Enemy(enemy));
             AbilityTimelineControllers.Add(new KnockforwardAbilityTimelineController(enemy));
+            AbilityTimelineControllers.Add(new AttackAbilityManagerTimelineController_Enemy(enemy));
         }
     }
 }

@@ -28,6 +28,7 @@ namespace Slush.Abilities
             // Knockback and knockforward are shared enemy timelines, not Boss 5 versions.
             AbilityTimelineControllers.Add(new EnemyAbilityTimelineControllers.KnockbackAbilityTimelineController_Enemy(enemy));
             AbilityTimelineControllers.Add(new EnemyAbilityTimelineControllers.KnockforwardAbilityTimelineController(enemy));
+            AbilityTimelineControllers.Add(new Slush.Abilities.AbilityTimelineControllers.AttackAbilityManagerTimelineController_Enemy(enemy));
         }
 
     }
