@@ -935,11 +935,11 @@ namespace Slush.Entities
             DeathAbilityTimelineControllerType = typeof(DeathAbilityTimelineController_Enemy);
             HurtAbilityTimelineControllerType = typeof(HurtAbilityTimelineController_Enemy);
             KnockForwardAbilityTimelineControllerType = typeof(KnockforwardAbilityTimelineController);
-            KnockUpAbilityTimelineControllerType = typeof(KnockUpAbilityTimelineController_Enemy);
             KnockBackwardAbilityTimelineControllerType = typeof(KnockbackAbilityTimelineController_Enemy);
 
             if (!isBoss)
             {
+                KnockUpAbilityTimelineControllerType = typeof(KnockUpAbilityTimelineController_Enemy);
                 DeathKnockForwardTimelineControllerType = typeof(DeathKnockforwardAbilityTimelineController);
                 DeathKnockUpTimelineControllerType = typeof(DeathKnockUpAbilityTimelineController);
             }
