@@ -30,6 +30,7 @@ namespace Slush.Abilities
             this.AbilityTimelineControllers.Add(new Boss2InterruptTimelineController(enemy, "interrupt_start"));
             this.AbilityTimelineControllers.Add(new HurtAbilityTimelineController_Enemy(enemy));
             this.AbilityTimelineControllers.Add(new KnockbackAbilityTimelineController_Enemy(enemy));
+            this.AbilityTimelineControllers.Add(new KnockforwardAbilityTimelineController(enemy));
             this.AbilityTimelineControllers.Add(new AttackAbilityManagerTimelineController_Enemy(enemy));
 
 
