@@ -105,6 +105,7 @@ namespace Slush.Entities.Enemies
       // then shifted by the pivot difference. For example, boss pivot (100,50) and shield pivot
       // (40,40) shift the shield by (60,10).
       shield = boss_shield.Children.First<IXuiRuntimeObject>() as XuiSceneRuntime;
+      boss_shield.RemoveChild(shield);
       MainCanvasScene.AddChild(shield);
       var diff = MainCanvasScene.Pivot - shield.Pivot;
       shield.X += diff.X;
