@@ -15,7 +15,6 @@ using Kochava;
 using Slush.DataTypes;
 using Slush.Screens;
 using Slush.Telemetry;
-using Slush.XuiRuntime;
 using Xunit;
 
 namespace Slush.Tests
@@ -33,7 +32,7 @@ namespace Slush.Tests
                 FloodlightEvent menu = GlobalContent.FloodlightEvents["MainMenu"];
                 yield return run.Until(() => urls.Any(url => url.Contains("/src=" + menu.Src + ";cat=" + menu.Cat + ";type=" + menu.Type + ";")));
                 Game1.TelemetryManager.RecordEvent("Level 2", "Started", "Score", 40);
-                Assert.Equal("event,Level 2,Started,Score,40", string.Join(",", Tracker.Sent.Last().Values.Take(5)));
+                Assert.Equal(new Dictionary<string, string> { { "type", "event" }, { "category", "Level 2" }, { "action", "Started" }, { "label", "Score" }, { "value", "40" }, { "trackingId", "UA-00000000-0" } }, Tracker.Sent.Last());
                 Game1.KochavaManager.TrackEvent("Purchase", "Bottle");
                 Assert.Equal(new KeyValuePair<string, string>("Purchase", "Bottle"), KochavaTracker.Sent.Last());
             }
