@@ -18,7 +18,7 @@ namespace Slush.Entities.Players
             player_flurry.Name = "player_flurry";
             player_flurry.Width = 1280f;
             player_flurry.Height = 720f;
-            // The first commit has no Flurry scene (player_flurryXuis): the canvas stays empty.
+            GeneratedXuis.characters.player_flurryXuis.AddChildrenToRoot(player_flurry, ContentManagerName);
 
             base.InitializeEntity(addToManagers);
         }
