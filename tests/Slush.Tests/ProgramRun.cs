@@ -29,6 +29,16 @@ namespace Slush.Tests
             framesLeft = maxFrames;
         }
 
+        /// <summary>
+        /// No test reaches the outside network: the game's Floodlight requests go through a proxy
+        /// on a closed local port, unless a test points the proxy at a listener of its own.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void KeepOffTheNetwork()
+        {
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:9");
+        }
+
         public static SlushActivity Play(Func<ProgramRun, IEnumerable> script, int maxFrames = 3600)
         {
             new SlushApplication();
