@@ -1311,8 +1311,8 @@ namespace Slush.AI.AIScripts
             
             countBioCell.TransitionTo(bioCellAnimating).When(Immediately());
 
-            bioCellAnimating.TransitionTo(cooldownBioCell).When(enemy.IsUsingAbility(typeof(Boss5BioCellTimelineController), true));
-            bioCellAnimating.TransitionTo(cooldownBioCell).When(enemy.CanUseNewAbility());
+            bioCellAnimating.TransitionTo(cooldownBioCell).When(enemy.IsUsingAbility(typeof(Boss5AcidAttackTimelineController), true));
+            cooldownBioCell.TransitionTo(cooldownBioCell).When(enemy.CanUseNewAbility());
 
             cooldownBioCell.GetWanderStateTransition(wander, player);
             cooldownBioCell.GetHurtStateTransition(enemy, hurt);
