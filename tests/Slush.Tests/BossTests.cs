@@ -32,12 +32,13 @@ namespace Slush.Tests
             GC.SuppressFinalize(typeof(Game).GetField("Platform", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(game));
         }
 
-        /// <summary>From the main menu, a new game set at the level moves on to its screen.</summary>
+        /// <summary>From the main menu, a new game with Rocky set at the level moves on to its screen.</summary>
         internal static IEnumerable ToLevel(ProgramRun run, int level)
         {
             yield return run.Until(() => ScreenManager.CurrentScreen is MainMenuScreen);
             yield return null;
             GlobalData.SetUpNewGame(false);
+            GlobalData.SelectedPlayer = GlobalContent.PlayerInfo["Rocky"];
             GlobalData.CurrentLevel = level;
             ScreenManager.CurrentScreen.NextScreen = "Slush.Screens.Level" + level + "GameScreen";
             ScreenManager.CurrentScreen.IsActivityFinished = true;
