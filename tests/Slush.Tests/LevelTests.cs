@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using FlatRedBall;
 using FlatRedBall.Input;
@@ -9,7 +10,6 @@ using FlatRedBall.Math.Geometry;
 using FlatRedBall.Screens;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input.Touch;
-using Slush.Abilities;
 using Slush.Abilities.AbilityTimelineControllers.AttackTimelineControllers;
 using Slush.Entities;
 using Slush.Entities.Players;
@@ -59,6 +59,8 @@ namespace Slush.Tests
             Screen leaving = ScreenManager.CurrentScreen;
             leaving.StartAsyncLoad(screenType.FullName, () => leaving.IsActivityFinished = true);
             yield return run.Until(() => ScreenManager.CurrentScreen is GameScreen);
+            // The control HUD's circles follow the camera from the second frame.
+            yield return run.Frames(2);
         }
 
         /// <summary>The control HUD's stick: a finger put down on the left half and held 100 pixels to its right.</summary>
@@ -121,6 +123,152 @@ namespace Slush.Tests
                 yield return null;
             }
             Assert.Equal(681.312f, Camera.Main.X, 3);
+        }
+
+        [Fact]
+        public void EachHitStepsTheComboToItsNextMoveAndAMissStartsItOver()
+        {
+            ProgramRun.Play(run => HitAndMiss(run));
+        }
+
+        static IEnumerable HitAndMiss(ProgramRun run)
+        {
+            yield return StartLevel(run, "Avalanche", 1, typeof(Level1GameScreen));
+            Player player = Level.PlayerInstance;
+            Vector2 attack = PointOn(Private<ControlHUD>(Level, "ControlHUDInstance").AttackCircle);
+            var moves = new List<Type>();
+            Enemy enemy = null;
+            for (int step = 0; step < 5; step++)
+            {
+                yield return run.Until(() => player.CanCancel);
+                if (enemy != null)
+                {
+                    enemy.Destroy();
+                    enemy = null;
+                }
+                if (step < 3)
+                {
+                    // A fresh enemy stands still in front of the player for each of the first three presses.
+                    enemy = lvlonehardFactory.CreateNew(null);
+                    enemy.AIEngine.TurnEngineOff();
+                    enemy.PositionXui += player.Collision.Centroid - enemy.Collision.Centroid + new Vector3(40, 0, 0);
+                }
+                yield return run.Tap(attack);
+                moves.Add(player.CurrentAbilityType);
+            }
+            Assert.Equal(new[] { typeof(AvalancheCombo1TimelineController), typeof(AvalancheCombo2TimelineController),
+                typeof(AvalancheCombo3TimelineController), typeof(AvalancheCombo4TimelineController), typeof(AvalancheCombo1TimelineController) }, moves);
+        }
+
+        [Fact]
+        public void AnEnemyLosesHealthToEachHitAndAtNoneLeftDiesAndCountsAsKilled()
+        {
+            ProgramRun.Play(run => HurtAndKill(run));
+        }
+
+        static IEnumerable HurtAndKill(ProgramRun run)
+        {
+            // Level 3 opens with two enemies waiting for the player.
+            yield return StartLevel(run, "Rocky", 3, typeof(Level3GameScreen));
+            yield return run.Until(() => Level.EnemyList.Count > 0);
+            Enemy enemy = Level.EnemyList[0];
+            float health = enemy.CurrentHealth;
+            enemy.TakeDamage(1, Vector3.Zero, 0, false);
+            Assert.Equal(health - 1, enemy.CurrentHealth);
+            Assert.True(enemy.IsAlive);
+            enemy.TakeDamage(health, Vector3.Zero, 0, false);
+            Assert.False(enemy.IsAlive);
+            Assert.Equal(0, Level.EnemiesKilled);
+            yield return run.Until(() => !Level.EnemyList.Contains(enemy));
+            Assert.Equal(1, Level.EnemiesKilled);
+        }
+
+        /// <summary>Holds the stick right and kills each enemy as it comes, until the condition holds.</summary>
+        static IEnumerable WalkRightKilling(Func<bool> until)
+        {
+            for (int frame = 0; !until(); frame++)
+            {
+                HoldStickRight(frame == 0);
+                foreach (Enemy enemy in Level.EnemyList.ToArray())
+                {
+                    enemy.TakeDamage(enemy.CurrentHealth, Vector3.Zero, 0, false);
+                }
+                yield return null;
+            }
+        }
+
+        [Fact]
+        public void TheCameraHoldsAtAHaltUntilItsWaveIsDeadThenMovesOnToTheNextWave()
+        {
+            ProgramRun.Play(run => Waves(run));
+        }
+
+        static IEnumerable Waves(ProgramRun run)
+        {
+            yield return StartLevel(run, "Rocky", 4, typeof(Level4GameScreen));
+            GameScreen level = Level;
+            yield return WalkRightKilling(() => !CameraController.IsFollowingEnabled);
+            Assert.Equal(1103.2f, Camera.Main.X, 1);
+            yield return WalkRightKilling(() => CameraController.IsFollowingEnabled);
+            Assert.Equal(6, level.EnemiesWhichWillSpawn);
+            Assert.Equal(6, level.EnemiesKilled);
+            yield return WalkRightKilling(() => !CameraController.IsFollowingEnabled);
+            Assert.Equal(2425.578f, Camera.Main.X, 1);
+            Assert.True(level.EnemiesWhichWillSpawn > 6);
+        }
+
+        [Fact]
+        public void APickupGivesItsScoreOrHealthToThePlayerWhoTouchesIt()
+        {
+            ProgramRun.Play(run => Pickups(run));
+        }
+
+        static IEnumerable Pickups(ProgramRun run)
+        {
+            yield return StartLevel(run, "Rocky", 1, typeof(Level1GameScreen));
+            Player player = Level.PlayerInstance;
+            CanEntityFactory.CreateNew(null).SetStartingPosition(player);
+            yield return run.Until(() => Game1.ScoreManager.CurrentScore > 0);
+            Assert.Equal(GlobalContent.PowerupInfo["can"].ScoreValue, Game1.ScoreManager.CurrentScore);
+            player.CurrentHealth = 50;
+            HealthPowerupEntityFactory.CreateNew(null).SetStartingPosition(player);
+            yield return run.Until(() => player.CurrentHealth > 50);
+            Assert.Equal(50 + GlobalContent.PowerupInfo["health"].HealthValue, player.CurrentHealth);
+        }
+
+        [Fact]
+        public void AHazardHurtsThePlayerItFallsOnByItsDamage()
+        {
+            ProgramRun.Play(run => Hazard(run));
+        }
+
+        static IEnumerable Hazard(ProgramRun run)
+        {
+            yield return StartLevel(run, "Rocky", 1, typeof(Level1GameScreen));
+            Player player = Level.PlayerInstance;
+            var patch = FirePatchEntityFactory.CreateNew(null);
+            patch.Collision.Activity();
+            patch.Launch(patch.PositionXui + player.Collision.Centroid - patch.Collision.Centroid, Vector3.Zero, null);
+            yield return run.Frames(30);
+            Assert.Equal(player.MaxHp - GlobalContent.HazardInfo["FirePatch"].Damage, player.CurrentHealth);
+        }
+
+        [Fact]
+        public void TheHudFollowsThePlayersHealthAndTheScore()
+        {
+            ProgramRun.Play(run => HudFollows(run));
+        }
+
+        static IEnumerable HudFollows(ProgramRun run)
+        {
+            yield return StartLevel(run, "Rocky", 1, typeof(Level1GameScreen));
+            Hud hud = Private<Hud>(Level, "HudInstance");
+            Level.PlayerInstance.TakeDamage(25, Vector3.Zero, 0, false);
+            Game1.ScoreManager.AffectScore(150);
+            yield return run.Frames(2);
+            Assert.Equal(0.75f, hud.PlayerHealthPercent);
+            Assert.Equal("150", Private<XuiText>(hud, "mScoreDisplay").Text);
+            Assert.Equal("ROCKY", hud.PlayerName);
         }
     }
 }
