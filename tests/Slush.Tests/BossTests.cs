@@ -19,19 +19,6 @@ namespace Slush.Tests
 {
     public class BossTests
     {
-        /// <summary>
-        /// ProgramRun.Play, with the game's finalizers kept from running: a game's platform left to
-        /// its finalizer nulls MonoGame's TouchPanel window and quits SDL under a later run's game.
-        /// </summary>
-        internal static void Play(Func<ProgramRun, IEnumerable> script)
-        {
-            Game game = null;
-            ProgramRun.Play(run => { game = run.Game; return script(run); });
-            GC.SuppressFinalize(game);
-            GC.SuppressFinalize(game.Window);
-            GC.SuppressFinalize(typeof(Game).GetField("Platform", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(game));
-        }
-
         /// <summary>From the main menu, a new game with Rocky set at the level moves on to its screen.</summary>
         internal static IEnumerable ToLevel(ProgramRun run, int level)
         {
@@ -44,19 +31,6 @@ namespace Slush.Tests
             ScreenManager.CurrentScreen.IsActivityFinished = true;
             yield return run.Until(() => ScreenManager.CurrentScreen is GameScreen);
             yield return null;
-        }
-
-        /// <summary>
-        /// A tap on the object: ProgramRun.PointOn gives the cursor's point, which the game's
-        /// CursorPositionScaler moved by the window's letterbox; the finger goes where it came from.
-        /// </summary>
-        internal static IEnumerable TapOn(ProgramRun run, IXuiRuntimeObject target)
-        {
-            Vector2 point = ProgramRun.PointOn(target);
-            Type resolution = typeof(Game1).Assembly.GetType("Slush.Graphics.ResolutionManager");
-            point.X = point.X / (float)resolution.GetProperty("ResolutionWidthMultiplier").GetValue(null) - Slush.Graphics.CursorPositionScaler.CursorXOffset;
-            point.Y = point.Y / (float)resolution.GetProperty("ResolutionHeightMultiplier").GetValue(null) - Slush.Graphics.CursorPositionScaler.CursorYOffset;
-            return run.Tap(point);
         }
 
         internal static T Member<T>(object owner, string name)
@@ -87,7 +61,7 @@ namespace Slush.Tests
         [Fact]
         public void BossFight_TheBossComesInItsCinematicThenAttacksAndIsHurtAndDies()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 1);
@@ -123,7 +97,7 @@ namespace Slush.Tests
         [Fact]
         public void EveryBossFallsBackFromAnUppercutAndForwardFromAThrow()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 1);
@@ -147,7 +121,7 @@ namespace Slush.Tests
         [Fact]
         public void Boss5SummonsBehindAShieldThatTurnsHitsAwayUntilOneMoreEnemyIsKilled()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 5);

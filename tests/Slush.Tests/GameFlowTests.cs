@@ -40,14 +40,14 @@ namespace Slush.Tests
             yield return run.Tap(Middle);
             Assert.Equal(ContinueEntity.VariableState.CharacterSelectShowing, continueEntity.CurrentState);
             XuiGroupRuntime choice = Member<CharacterSelectEntity>(continueEntity, "CharacterSelectEntityInstance").MainGroup.GetXuiGroupFromObjectId(character + "Group");
-            yield return TapOn(run, choice);
-            yield return TapOn(run, choice);
+            yield return run.TapOn(choice);
+            yield return run.TapOn(choice);
         }
 
         [Fact]
         public void DeathAndContinue_TheSameFighterGoesOnWithFullHealthAndNewLivesForThePenalty()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 1);
@@ -72,7 +72,7 @@ namespace Slush.Tests
         [Fact]
         public void ContinuingAsAnotherCharacterRebuildsTheFighterAsThatCharacter()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 1);
@@ -89,7 +89,7 @@ namespace Slush.Tests
         [Fact]
         public void WhenTheCountdownRunsOutTheScoreIsSavedAndTheGameEndsAtTheMainMenu()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 1);
@@ -104,7 +104,7 @@ namespace Slush.Tests
         [Fact]
         public void LevelComplete_AfterTheBossTheFridgeTakesTheFighterToTheWorldMapWithTheLevelsAchievement()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 1);
@@ -133,7 +133,7 @@ namespace Slush.Tests
         public void AfterTheLastLevelTheScoreIsSavedAndTheMainMenuOpensTheLeaderboardOnce()
         {
             SlushActivity activity = null;
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             Assert.Single(activity.StartedForResult);
             IEnumerable Script(ProgramRun run)
             {
@@ -159,7 +159,7 @@ namespace Slush.Tests
         [Fact]
         public void PauseAndExit_BackPausesTheLevelAndAConfirmedExitEndsTheGameAtTheMainMenu()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 1);
@@ -170,9 +170,9 @@ namespace Slush.Tests
                 Assert.True(screen.IsPaused);
                 Assert.Equal(PauseMenu.VariableState.Displayed, pauseMenu.CurrentState);
 
-                yield return TapOn(run, pauseMenu.MainGroup.GetXuiGroupFromObjectId("Exit"));
+                yield return run.TapOn(pauseMenu.MainGroup.GetXuiGroupFromObjectId("Exit"));
                 Assert.Equal(ExitConfirmationEntity.VariableState.Displayed, confirmation.CurrentState);
-                yield return TapOn(run, confirmation.MainGroup.GetXuiGroupFromObjectId("Yes"));
+                yield return run.TapOn(confirmation.MainGroup.GetXuiGroupFromObjectId("Yes"));
                 yield return run.Until(() => ScreenManager.CurrentScreen is MainMenuScreen);
             }
         }
@@ -180,7 +180,7 @@ namespace Slush.Tests
         [Fact]
         public void BackOrNoGoesBackAndTheActivitysPausePausesTheLevelButNotDuringTheContinueCountdown()
         {
-            Play(run => Script(run));
+            ProgramRun.Play(run => Script(run));
             IEnumerable Script(ProgramRun run)
             {
                 yield return ToLevel(run, 1);
@@ -190,8 +190,8 @@ namespace Slush.Tests
                 run.Activity.PerformPause();
                 yield return null;
                 Assert.True(screen.IsPaused);
-                yield return TapOn(run, pauseMenu.MainGroup.GetXuiGroupFromObjectId("Exit"));
-                yield return TapOn(run, confirmation.MainGroup.GetXuiGroupFromObjectId("No"));
+                yield return run.TapOn(pauseMenu.MainGroup.GetXuiGroupFromObjectId("Exit"));
+                yield return run.TapOn(confirmation.MainGroup.GetXuiGroupFromObjectId("No"));
                 Assert.Equal(ExitConfirmationEntity.VariableState.Hidden, confirmation.CurrentState);
                 Assert.Equal(PauseMenu.VariableState.Displayed, pauseMenu.CurrentState);
                 yield return run.Press(Keys.Back);

@@ -43,13 +43,26 @@ namespace Slush.Tests
         {
             new SlushApplication();
             var activity = new SlushActivity();
-            activity.GameCreated += game =>
+            Game game = null;
+            activity.GameCreated += created =>
             {
+                game = created;
                 var run = new ProgramRun(game, maxFrames) { Activity = activity };
                 run.steps.Push(script(run).GetEnumerator());
                 game.Components.Add(run);
             };
-            activity.PerformCreate(null);
+            try
+            {
+                activity.PerformCreate(null);
+            }
+            finally
+            {
+                // The finished game's finalizers (MonoGame's platform clears TouchPanel's window
+                // and quits SDL) would otherwise run during a later test's game and break it.
+                GC.SuppressFinalize(game);
+                GC.SuppressFinalize(game.Window);
+                GC.SuppressFinalize(typeof(Game).GetField("Platform", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(game));
+            }
             activity.PerformStart();
             activity.PerformResume();
             return activity;
@@ -105,10 +118,18 @@ namespace Slush.Tests
             yield return null;
         }
 
-        /// <summary>A tap on the first screen point (on a 4-pixel grid) that the object counts as under the cursor.</summary>
+        /// <summary>
+        /// A tap on the first screen point (on a 4-pixel grid) that the object counts as under the
+        /// cursor. The game's CursorPositionScaler moves the cursor by the window's letterbox, so
+        /// the finger goes where that point came from.
+        /// </summary>
         public IEnumerable TapOn(Slush.XuiRuntime.IXuiRuntimeObject target)
         {
-            return Tap(PointOn(target));
+            Vector2 point = PointOn(target);
+            Type resolution = typeof(Game1).Assembly.GetType("Slush.Graphics.ResolutionManager");
+            point.X = point.X / (float)resolution.GetProperty("ResolutionWidthMultiplier").GetValue(null) - Slush.Graphics.CursorPositionScaler.CursorXOffset;
+            point.Y = point.Y / (float)resolution.GetProperty("ResolutionHeightMultiplier").GetValue(null) - Slush.Graphics.CursorPositionScaler.CursorYOffset;
+            return Tap(point);
         }
 
         public static Vector2 PointOn(Slush.XuiRuntime.IXuiRuntimeObject target)
