@@ -19,45 +19,9 @@ namespace Slush.Tests
     {
         static Screen Current => ScreenManager.CurrentScreen;
 
-        /// <summary>
-        /// Runs the program. A run's game is never disposed; left to the finalizer, MonoGame's
-        /// platform would quit SDL and clear the touch and mouse window under a later run, so the
-        /// last game's finalizers are suppressed before and after.
-        /// </summary>
-        static void Play(Func<ProgramRun, IEnumerable> script)
-        {
-            KeepLastGame();
-            ProgramRun.Play(script);
-            KeepLastGame();
-        }
-
-        static void KeepLastGame()
-        {
-            var game = (Game)typeof(Game).GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            if (game != null)
-            {
-                GC.SuppressFinalize(game);
-                GC.SuppressFinalize(game.Window);
-                GC.SuppressFinalize(typeof(Game).GetField("Platform", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(game));
-            }
-        }
-
         static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        /// <summary>
-        /// ProgramRun.PointOn gives a point of the 1280x720 target that the game's
-        /// CursorPositionScaler maps window points to; the tap goes at the window point mapped there.
-        /// </summary>
-        static IEnumerable TapOn(ProgramRun run, IXuiRuntimeObject target)
-        {
-            Vector2 p = ProgramRun.PointOn(target);
-            int x = 0, y = 0;
-            while (CursorPositionScaler.ScreenToAdjustedScreenX(x) < p.X) x++;
-            while (CursorPositionScaler.ScreenToAdjustedScreenY(y) < p.Y) y++;
-            return run.Tap(new Vector2(x, y));
         }
 
         static IEnumerable TapMenu(ProgramRun run, params string[] path)
@@ -69,20 +33,20 @@ namespace Slush.Tests
             {
                 target = target.GetXuiRuntimeObjectFromId(id);
             }
-            yield return TapOn(run, target.GetXuiTextFromObjectId(null));
+            yield return run.TapOn(target.GetXuiTextFromObjectId(null));
         }
 
         static IEnumerable TapCharacter(ProgramRun run, int number)
         {
             yield return run.Until(() => Current is CharacterSelectScreen);
             yield return run.Frames(2);
-            yield return TapOn(run, Field<XuiGroupRuntime>(Current, "player" + number));
+            yield return run.TapOn(Field<XuiGroupRuntime>(Current, "player" + number));
         }
 
         [Fact]
         public void NewGame_TapToStartSetsUpANewGameAndFadesToCharacterSelect()
         {
-            Play(run => NewGame(run));
+            ProgramRun.Play(run => NewGame(run));
         }
 
         static IEnumerable NewGame(ProgramRun run)
@@ -104,7 +68,7 @@ namespace Slush.Tests
             var output = new StringWriter();
             try
             {
-                Play(run => Leaderboard(run, output));
+                ProgramRun.Play(run => Leaderboard(run, output));
             }
             finally
             {
@@ -126,7 +90,7 @@ namespace Slush.Tests
         [Fact]
         public void ControlsPage_FromTheMainMenuBackReturnsToTheMenu()
         {
-            Play(run => ControlsPage(run));
+            ProgramRun.Play(run => ControlsPage(run));
         }
 
         static IEnumerable ControlsPage(ProgramRun run)
@@ -142,7 +106,7 @@ namespace Slush.Tests
         [Fact]
         public void CharacterSelect_ATapPicksASecondConfirmsThenTheControlsPageLeadsToTheWorldMap()
         {
-            Play(run => CharacterSelect(run));
+            ProgramRun.Play(run => CharacterSelect(run));
         }
 
         static IEnumerable CharacterSelect(ProgramRun run)
@@ -164,7 +128,7 @@ namespace Slush.Tests
         [Fact]
         public void CharacterSelectBackReturnsToTheMainMenu()
         {
-            Play(run => CharacterSelectBack(run));
+            ProgramRun.Play(run => CharacterSelectBack(run));
         }
 
         static IEnumerable CharacterSelectBack(ProgramRun run)
@@ -175,12 +139,30 @@ namespace Slush.Tests
             yield return run.Until(() => Current is MainMenuScreen);
         }
 
+        [Fact]
+        public void WorldMapBackReturnsToTheMainMenu()
+        {
+            ProgramRun.Play(run => WorldMapBack(run));
+        }
+
+        static IEnumerable WorldMapBack(ProgramRun run)
+        {
+            yield return TapMenu(run, "Text_start");
+            yield return TapCharacter(run, 1);
+            yield return TapCharacter(run, 1);
+            yield return run.Until(() => Current is MobileControlsScreen);
+            yield return run.Tap(new Vector2(640, 500));
+            yield return run.Until(() => Current is WorldMapScreen);
+            yield return run.Press(Keys.Back);
+            yield return run.Until(() => Current is MainMenuScreen);
+        }
+
         [Theory]
         [InlineData(1, typeof(Level1GameScreen))]
         [InlineData(5, typeof(Level5GameScreen))]
         public void WorldMap_TheCutsceneRunsToTheCurrentLevelsScreen(int level, Type levelScreen)
         {
-            Play(run => WorldMap(run, level, levelScreen));
+            ProgramRun.Play(run => WorldMap(run, level, levelScreen));
         }
 
         static IEnumerable WorldMap(ProgramRun run, int level, Type levelScreen)
@@ -205,7 +187,7 @@ namespace Slush.Tests
         [Fact]
         public void TestScreen_ArrowsPanTheCameraMinusAndPlusZoom()
         {
-            Play(run => TestScreen(run));
+            ProgramRun.Play(run => TestScreen(run));
         }
 
         static IEnumerable TestScreen(ProgramRun run)

@@ -156,6 +156,15 @@ namespace Slush.Screens
         void CustomActivity(bool firstTimeCalled)
         {
             NavigationActivity();
+            BackActivity();
+        }
+
+        private void BackActivity()
+        {
+            if (InputManager.Keyboard.KeyPushed(Keys.Back))
+            {
+                this.LoadingOverlayInstance.FadeToScreen(typeof(MainMenuScreen));
+            }
         }
 
         private void NavigationActivity()
