@@ -7,10 +7,11 @@ using Slush.Screens;
 namespace Slush.Entities
 {
     /// <summary>
-    /// Moves the main camera along X after EntityToFollow, never back, with the level's rows in
-    /// view, and holds it at each point of CameraHaltPoints in turn. A hold ends once every
-    /// spawner in FinishedSpawningList has finished and every enemy they announced is dead; a boss
-    /// halt point holds to the end.
+    /// Moves the main camera's centre along X after EntityToFollow's XuiX, never back, with the
+    /// level's rows in view, and holds it when the entity's far side (XuiX + Width) reaches the
+    /// next point of CameraHaltPoints. A hold ends once a spawner has come on screen, every one in
+    /// FinishedSpawningList has finished and every enemy they announced is dead; a boss halt
+    /// point holds to the end.
     /// </summary>
     public class CameraController : PositionedObject
     {
@@ -59,10 +60,10 @@ namespace Slush.Entities
         {
             if (IsFollowingEnabled)
             {
-                float targetX = EntityToFollow.Collision.Centroid.X;
-                if (mCurrentHaltPoint != null && targetX >= mCurrentHaltPoint.HaltPoint.X)
+                float targetX = EntityToFollow.XuiX;
+                if (mCurrentHaltPoint != null && targetX + EntityToFollow.Width >= mCurrentHaltPoint.HaltPoint.X)
                 {
-                    targetX = mCurrentHaltPoint.HaltPoint.X;
+                    targetX = mCurrentHaltPoint.HaltPoint.X - EntityToFollow.Width;
                     IsFollowingEnabled = false;
                 }
                 if (targetX > X)
@@ -84,7 +85,7 @@ namespace Slush.Entities
         private bool CanMoveOn()
         {
             GameScreen gameScreen = ScreenManager.CurrentScreen as GameScreen;
-            return FinishedSpawningList.TrueForAll(didFinishSpawning => didFinishSpawning()) &&
+            return FinishedSpawningList.Count > 0 && FinishedSpawningList.TrueForAll(didFinishSpawning => didFinishSpawning()) &&
                 gameScreen.EnemiesKilled >= gameScreen.EnemiesWhichWillSpawn;
         }
 
