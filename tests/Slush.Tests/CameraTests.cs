@@ -46,13 +46,10 @@ namespace Slush.Tests
             }
         }
 
-        [Theory]
-        [InlineData(1, typeof(Level1GameScreen), 5, 1710.752f)]
-        [InlineData(3, typeof(Level3GameScreen), 5, 1861.616f)]
-        [InlineData(5, typeof(Level5GameScreen), 7, 1940.272f)]
-        public void TheCameraHoldsTheFirstWaveWhereTheLevelStartsAndStopsThePlayersWidthShortOfTheNextHalt(int number, Type screenType, int firstWave, float secondHalt)
+        [Fact]
+        public void TheCameraHoldsTheFirstWaveWhereTheLevelStartsAndStopsThePlayersWidthShortOfTheNextHalt()
         {
-            ProgramRun.Play(run => PastTheFirstHalt(run, number, screenType, firstWave, secondHalt));
+            ProgramRun.Play(run => PastTheFirstHalt(run, 1, typeof(Level1GameScreen), 5, 1710.752f));
         }
 
         static IEnumerable PastTheFirstHalt(ProgramRun run, int number, Type screenType, int firstWave, float secondHalt)

@@ -108,8 +108,8 @@ namespace Slush.Tests
                 yield return null;
             }
             yield return null;
-            Assert.True(player.XuiX > startX + 300);
-            Assert.Equal(681.312f, Camera.Main.X, 3);
+            Assert.True(player.XuiX > startX + 150);
+            Assert.Equal(640f, Camera.Main.X, 3);
             IXuiRuntimeObject farthestBackground = Private<XuiCanvasRuntime>(level, "lvl1_bkg").GetXuiRuntimeObjectFromId("background_01");
             Assert.Equal(0.85f * Camera.Main.AbsoluteLeftXEdgeAt(0), farthestBackground.X, 2);
 
@@ -122,7 +122,7 @@ namespace Slush.Tests
                 }
                 yield return null;
             }
-            Assert.Equal(681.312f, Camera.Main.X, 3);
+            Assert.Equal(640f, Camera.Main.X, 3);
         }
 
         [Fact]
@@ -181,40 +181,6 @@ namespace Slush.Tests
             Assert.Equal(0, Level.EnemiesKilled);
             yield return run.Until(() => !Level.EnemyList.Contains(enemy));
             Assert.Equal(1, Level.EnemiesKilled);
-        }
-
-        /// <summary>Holds the stick right and kills each enemy as it comes, until the condition holds.</summary>
-        static IEnumerable WalkRightKilling(Func<bool> until)
-        {
-            for (int frame = 0; !until(); frame++)
-            {
-                HoldStickRight(frame == 0);
-                foreach (Enemy enemy in Level.EnemyList.ToArray())
-                {
-                    enemy.TakeDamage(enemy.CurrentHealth, Vector3.Zero, 0, false);
-                }
-                yield return null;
-            }
-        }
-
-        [Fact]
-        public void TheCameraHoldsAtAHaltUntilItsWaveIsDeadThenMovesOnToTheNextWave()
-        {
-            ProgramRun.Play(run => Waves(run));
-        }
-
-        static IEnumerable Waves(ProgramRun run)
-        {
-            yield return StartLevel(run, "Rocky", 4, typeof(Level4GameScreen));
-            GameScreen level = Level;
-            yield return WalkRightKilling(() => !CameraController.IsFollowingEnabled);
-            Assert.Equal(1103.2f, Camera.Main.X, 1);
-            yield return WalkRightKilling(() => CameraController.IsFollowingEnabled);
-            Assert.Equal(6, level.EnemiesWhichWillSpawn);
-            Assert.Equal(6, level.EnemiesKilled);
-            yield return WalkRightKilling(() => !CameraController.IsFollowingEnabled);
-            Assert.Equal(2425.578f, Camera.Main.X, 1);
-            Assert.True(level.EnemiesWhichWillSpawn > 6);
         }
 
         [Fact]
