@@ -1,4 +1,3 @@
-using FlatRedBall.Graphics;
 using Slush.GeneratedXuis.objects;
 using Slush.XuiRuntime;
 
@@ -7,49 +6,21 @@ namespace Slush.Entities.EnvironmentObjects
     /// <summary>
     /// A pack of bottles that enemies drop. Picked up, it gives what PowerupInfo "bottle_pack" says.
     /// </summary>
-    public class BottlePackEntity : PowerupEntity
+    public class BottlePackEntity : ScenePowerupEntity
     {
-        private XuiCanvasRuntime bottle_pack;
-
         public BottlePackEntity(string contentManagerName, bool addToManagers)
             : base(contentManagerName, addToManagers)
         {
         }
 
-        protected override void InitializeEntity(bool addToManagers)
+        protected override string PowerupName
         {
-            bottle_pack = new XuiCanvasRuntime();
-            bottle_pack.Name = "bottle_pack";
-            bottle_pack.Width = 32f;
-            bottle_pack.Height = 32f;
-            bottle_packXuis.AddChildrenToRoot(bottle_pack, ContentManagerName);
-
-            base.InitializeEntity(addToManagers);
+            get { return "bottle_pack"; }
         }
 
-        public override void AddToManagers(Layer layerToAddTo)
+        protected override void AddSceneChildren(XuiCanvasRuntime root)
         {
-            bottle_pack.AddToManagers(layerToAddTo);
-            base.AddToManagers(layerToAddTo);
-            BaseCustomInitialize(bottle_pack);
-            MainGroup.Play("idle");
-            ShadowEntityInstance.SetShadowType(ShadowType.ShadowSmall);
-            CurrentState = VariableState.Regular;
-        }
-
-        public override void Activity()
-        {
-            base.Activity();
-            if (shouldCallActivityOnXui)
-            {
-                bottle_pack.Activity();
-            }
-        }
-
-        public override void AssignCustomVariables(bool callOnContainedElements)
-        {
-            base.AssignCustomVariables(callOnContainedElements);
-            PowerupInfo = GlobalContent.PowerupInfo["bottle_pack"];
+            bottle_packXuis.AddChildrenToRoot(root, ContentManagerName);
         }
     }
 }

@@ -1,4 +1,3 @@
-using FlatRedBall.Graphics;
 using FlatRedBall.Screens;
 using Slush.Screens;
 using Slush.GeneratedXuis.objects;
@@ -9,49 +8,21 @@ namespace Slush.Entities.EnvironmentObjects
     /// <summary>
     /// Chill Shield: picked up, it makes the player shrug off hits and knockback for a while, and gives what PowerupInfo "chill_shield" says.
     /// </summary>
-    public class ChillShield : PowerupEntity
+    public class ChillShield : ScenePowerupEntity
     {
-        private XuiCanvasRuntime chill_shield;
-
         public ChillShield(string contentManagerName, bool addToManagers)
             : base(contentManagerName, addToManagers)
         {
         }
 
-        protected override void InitializeEntity(bool addToManagers)
+        protected override string PowerupName
         {
-            chill_shield = new XuiCanvasRuntime();
-            chill_shield.Name = "chill_shield";
-            chill_shield.Width = 32f;
-            chill_shield.Height = 32f;
-            chill_shieldXuis.AddChildrenToRoot(chill_shield, ContentManagerName);
-
-            base.InitializeEntity(addToManagers);
+            get { return "chill_shield"; }
         }
 
-        public override void AddToManagers(Layer layerToAddTo)
+        protected override void AddSceneChildren(XuiCanvasRuntime root)
         {
-            chill_shield.AddToManagers(layerToAddTo);
-            base.AddToManagers(layerToAddTo);
-            BaseCustomInitialize(chill_shield);
-            MainGroup.Play("idle");
-            ShadowEntityInstance.SetShadowType(ShadowType.ShadowSmall);
-            CurrentState = VariableState.Regular;
-        }
-
-        public override void Activity()
-        {
-            base.Activity();
-            if (shouldCallActivityOnXui)
-            {
-                chill_shield.Activity();
-            }
-        }
-
-        public override void AssignCustomVariables(bool callOnContainedElements)
-        {
-            base.AssignCustomVariables(callOnContainedElements);
-            PowerupInfo = GlobalContent.PowerupInfo["chill_shield"];
+            chill_shieldXuis.AddChildrenToRoot(root, ContentManagerName);
         }
 
         /// <summary>

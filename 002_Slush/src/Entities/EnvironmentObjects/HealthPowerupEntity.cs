@@ -1,4 +1,3 @@
-using FlatRedBall.Graphics;
 using Slush.GeneratedXuis.objects;
 using Slush.XuiRuntime;
 
@@ -7,49 +6,21 @@ namespace Slush.Entities.EnvironmentObjects
     /// <summary>
     /// A health pickup. Picked up, it gives what PowerupInfo "health" says, and stays while the player's health is full.
     /// </summary>
-    public class HealthPowerupEntity : PowerupEntity
+    public class HealthPowerupEntity : ScenePowerupEntity
     {
-        private XuiCanvasRuntime health;
-
         public HealthPowerupEntity(string contentManagerName, bool addToManagers)
             : base(contentManagerName, addToManagers)
         {
         }
 
-        protected override void InitializeEntity(bool addToManagers)
+        protected override string PowerupName
         {
-            health = new XuiCanvasRuntime();
-            health.Name = "health";
-            health.Width = 32f;
-            health.Height = 32f;
-            healthXuis.AddChildrenToRoot(health, ContentManagerName);
-
-            base.InitializeEntity(addToManagers);
+            get { return "health"; }
         }
 
-        public override void AddToManagers(Layer layerToAddTo)
+        protected override void AddSceneChildren(XuiCanvasRuntime root)
         {
-            health.AddToManagers(layerToAddTo);
-            base.AddToManagers(layerToAddTo);
-            BaseCustomInitialize(health);
-            MainGroup.Play("idle");
-            ShadowEntityInstance.SetShadowType(ShadowType.ShadowSmall);
-            CurrentState = VariableState.Regular;
-        }
-
-        public override void Activity()
-        {
-            base.Activity();
-            if (shouldCallActivityOnXui)
-            {
-                health.Activity();
-            }
-        }
-
-        public override void AssignCustomVariables(bool callOnContainedElements)
-        {
-            base.AssignCustomVariables(callOnContainedElements);
-            PowerupInfo = GlobalContent.PowerupInfo["health"];
+            healthXuis.AddChildrenToRoot(root, ContentManagerName);
         }
     }
 }

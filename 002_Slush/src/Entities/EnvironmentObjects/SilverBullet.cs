@@ -1,4 +1,3 @@
-using FlatRedBall.Graphics;
 using FlatRedBall.Screens;
 using Slush.Screens;
 using Slush.GeneratedXuis.objects;
@@ -9,49 +8,21 @@ namespace Slush.Entities.EnvironmentObjects
     /// <summary>
     /// Silver Bullet: picked up, it makes the player faster and harder-hitting for a while, and gives what PowerupInfo "silver_bullet" says.
     /// </summary>
-    public class SilverBullet : PowerupEntity
+    public class SilverBullet : ScenePowerupEntity
     {
-        private XuiCanvasRuntime silver_bullet;
-
         public SilverBullet(string contentManagerName, bool addToManagers)
             : base(contentManagerName, addToManagers)
         {
         }
 
-        protected override void InitializeEntity(bool addToManagers)
+        protected override string PowerupName
         {
-            silver_bullet = new XuiCanvasRuntime();
-            silver_bullet.Name = "silver_bullet";
-            silver_bullet.Width = 32f;
-            silver_bullet.Height = 32f;
-            silver_bulletXuis.AddChildrenToRoot(silver_bullet, ContentManagerName);
-
-            base.InitializeEntity(addToManagers);
+            get { return "silver_bullet"; }
         }
 
-        public override void AddToManagers(Layer layerToAddTo)
+        protected override void AddSceneChildren(XuiCanvasRuntime root)
         {
-            silver_bullet.AddToManagers(layerToAddTo);
-            base.AddToManagers(layerToAddTo);
-            BaseCustomInitialize(silver_bullet);
-            MainGroup.Play("idle");
-            ShadowEntityInstance.SetShadowType(ShadowType.ShadowSmall);
-            CurrentState = VariableState.Regular;
-        }
-
-        public override void Activity()
-        {
-            base.Activity();
-            if (shouldCallActivityOnXui)
-            {
-                silver_bullet.Activity();
-            }
-        }
-
-        public override void AssignCustomVariables(bool callOnContainedElements)
-        {
-            base.AssignCustomVariables(callOnContainedElements);
-            PowerupInfo = GlobalContent.PowerupInfo["silver_bullet"];
+            silver_bulletXuis.AddChildrenToRoot(root, ContentManagerName);
         }
 
         /// <summary>
