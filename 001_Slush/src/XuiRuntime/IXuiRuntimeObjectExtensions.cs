@@ -110,8 +110,8 @@ namespace Slush.XuiRuntime
         }
 
         /// <summary>
-        /// Only the root's own position and pivot are returned; for a child the parent result is
-        /// overwritten by the child's local values.
+        /// The absolute position (raw offsets summed up the chain, as GetAbsoluteX) plus this
+        /// object's own pivot.
         /// </summary>
         public static Vector3 GetAbsouletPivot(this IXuiRuntimeObject runtimeObject)
         {
@@ -129,11 +129,11 @@ namespace Slush.XuiRuntime
             }
             else
             {
-                toReturn = GetAbsouletPivot(runtimeObject.Parent);
+                toReturn = new Vector3(GetAbsoluteX(runtimeObject.Parent), GetAbsoluteY(runtimeObject.Parent), GetAbsoluteZ(runtimeObject.Parent));
 
-                toReturn.X = runtimeObject.X + runtimeObject.Pivot.X;
-                toReturn.Y = runtimeObject.Y + runtimeObject.Pivot.Y;
-                toReturn.Z = runtimeObject.Z + runtimeObject.Pivot.Z;
+                toReturn.X += runtimeObject.X + runtimeObject.Pivot.X;
+                toReturn.Y += runtimeObject.Y + runtimeObject.Pivot.Y;
+                toReturn.Z += runtimeObject.Z + runtimeObject.Pivot.Z;
 
                 return toReturn;
             }
