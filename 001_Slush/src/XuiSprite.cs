@@ -528,6 +528,7 @@ namespace Slush
 				{
 						
 					case 0:
+					case 1:
 						// The pivot is moved from the region's top-left to the sprite's centre.
 						// Mode 16 is already centred, so it adds nothing.
 						relX = xuiWidth/2;
@@ -542,6 +543,7 @@ namespace Slush
 						relY = xuiHeight/2;
 						break;
 					case 16:
+					case 64:
 						relX = 0;
 						relY = 0;
 						break;
