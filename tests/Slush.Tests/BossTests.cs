@@ -147,5 +147,20 @@ namespace Slush.Tests
                 Assert.Equal(health - 50, boss.CurrentHealth);
             }
         }
+
+        [Fact]
+        public void Boss5LeavesItsAntiAirOnceTheAcidAttackThatItForcesRuns()
+        {
+            ProgramRun.Play(run => Script(run));
+            IEnumerable Script(ProgramRun run)
+            {
+                yield return ToLevel(run, 5);
+                Level5Boss boss = Level5BossFactory.CreateNew();
+                yield return null;
+                boss.AIEngine.SetStateFromStringAndTransitionTo("antiAir");
+                yield return run.Frames(300);
+                Assert.NotEqual("antiAir", boss.AIEngine.CurrentState.Name);
+            }
+        }
     }
 }

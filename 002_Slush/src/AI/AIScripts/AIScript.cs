@@ -1183,6 +1183,7 @@ namespace Slush.AI.AIScripts
 
             IAIState decideOnAcidAttack = engine.AddState(new Call_Once_State(() =>
             {
+                enemy.AcidAttacksUsed = 0;
                 enemy.DecideMove = DecideMoveArgs.Acid;
             }), "decideMove");
             IAIState initialContactAcidAttack = engine.AddState(new Simple_State(enemy.Wait), "initialContactAcidAttack");
@@ -1197,6 +1198,7 @@ namespace Slush.AI.AIScripts
 
             IAIState decideBioCell = engine.AddState(new Call_Once_State(() =>
             {
+                enemy.BioCellUsed = 0;
                 enemy.DecideMove = DecideMoveArgs.BioCell;
             }), "decideMove");
             IAIState bioCell = engine.AddState(new Call_Once_State(enemy.GetAttackPlayerAction(
@@ -1311,8 +1313,8 @@ namespace Slush.AI.AIScripts
             
             countBioCell.TransitionTo(bioCellAnimating).When(Immediately());
 
-            bioCellAnimating.TransitionTo(cooldownBioCell).When(enemy.IsUsingAbility(typeof(Boss5AcidAttackTimelineController), true));
-            cooldownBioCell.TransitionTo(cooldownBioCell).When(enemy.CanUseNewAbility());
+            bioCellAnimating.TransitionTo(cooldownBioCell).When(enemy.IsUsingAbility(typeof(Boss5BioCellTimelineController), true));
+            bioCellAnimating.TransitionTo(cooldownBioCell).When(enemy.CanUseNewAbility());
 
             cooldownBioCell.GetWanderStateTransition(wander, player);
             cooldownBioCell.GetHurtStateTransition(enemy, hurt);
@@ -1327,7 +1329,7 @@ namespace Slush.AI.AIScripts
 
             antiAir.GetWanderStateTransition(wander, player);
             antiAir.GetHurtStateTransition(enemy, hurt);
-            antiAir.TransitionTo(cooldownAntiAir).When(enemy.IsUsingAbility(typeof(Boss5BioCellTimelineController), false));
+            antiAir.TransitionTo(cooldownAntiAir).When(enemy.IsUsingAbility(typeof(Boss5AcidAttackTimelineController), false));
 
             cooldownAntiAir.GetWanderStateTransition(wander, player);
             cooldownAntiAir.GetHurtStateTransition(enemy, hurt);
