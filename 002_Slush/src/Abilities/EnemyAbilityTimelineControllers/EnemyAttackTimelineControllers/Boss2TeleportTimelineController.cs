@@ -75,6 +75,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
                 {
                     x = 0,
                     y = 0,
+                    z = 0,
                 },
                 canInputMovement = false,
                 animateHurt = false,
