@@ -4,7 +4,7 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
 {
     /// <summary>
     /// Boss 5 breath: pulls the player in from frame 69 and deals repeated hits from frame 70 to
-    /// 190.
+    /// 180.
     /// </summary>
     public class Boss5BreathTimelineController : AttackAbilityTimelineController
     {
@@ -22,9 +22,9 @@ namespace Slush.Abilities.EnemyAbilityTimelineControllers.EnemyAttackTimelineCon
 
         private void InitializeAttackFrames()
         {
-            // The loop adds 13 hit frames: 70, 80, …, 190. The last is after the clear at 189, so
-            // one hit can still be created after the attacks are cleared.
-            for (int i = 70; i <= 190; i += 10)
+            // The loop adds 12 hit frames: 70, 80, …, 180. The last is before the clear at 189, so
+            // no hit is created after the attacks are cleared.
+            for (int i = 70; i <= 180; i += 10)
             {
                 AddFrame(new AbilityFrame(abilityUser)
                 {
