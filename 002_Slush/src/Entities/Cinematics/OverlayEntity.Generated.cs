@@ -1064,7 +1064,7 @@ namespace Slush.Entities.Cinematics
 			{
 				foreach(string groupName in group)
 				{
-					currentObject = RightSideCharacter.MainGroup.GetXuiRuntimeObjectFromId(groupName);
+					currentObject = (currentObject ?? RightSideCharacter.MainGroup).GetXuiRuntimeObjectFromId(groupName);
 					if(currentObject == null)
 					{
 						break;
