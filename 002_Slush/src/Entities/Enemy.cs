@@ -246,7 +246,10 @@ namespace Slush.Entities
                 this.ZVelocitySecond = movementVector.Z;
             }
 
+            var movementBeforeAvoid = movementVector;
             AvoidClustering(ref movementVector);
+            this.XVelocitySecond += movementVector.X - movementBeforeAvoid.X;
+            this.ZVelocitySecond += movementVector.Z - movementBeforeAvoid.Z;
 
             if(this.Collision.LastMoveCollisionReposition.X != 0f)
             {
