@@ -32,8 +32,6 @@ namespace Slush.Entities.EnvironmentObjects
             BaseCustomInitialize(bottle);
 			MainGroup.Play("idle");
 			ShadowEntityInstance.SetShadowType(ShadowType.ShadowSmall);
-			// GravityCoefficient is static, so 0.3 also applies to every powerup launched after
-			// this.
 			CurrentState = VariableState.Boss;
         }
 		

@@ -297,7 +297,7 @@ namespace Slush.Entities.EnvironmentObjects
 
 		#region State Interpolation
 
-        public static float GravityCoefficient = 0.500F;
+        public float GravityCoefficient = 0.500F;
         #endregion
 
 		public static VariableState LoadingState
