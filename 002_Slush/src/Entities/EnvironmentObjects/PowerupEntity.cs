@@ -352,16 +352,11 @@ namespace Slush.Entities.EnvironmentObjects
 
         /// <summary>
         /// This returns false only when healing was attempted and TakeHealing refused it. Score is
-        /// applied whenever it is nonzero.
+        /// applied when it is nonzero and the award was not refused.
         /// </summary>
         protected virtual bool AwardPowerup()
         {
             var awardedPowerup = true; 
-
-            if (PowerupInfo.ScoreValue != 0)
-            {
-                Game1.ScoreManager.AffectScore(PowerupInfo.ScoreValue);
-            }
 
             if (PowerupInfo.HealthValue != 0)
             {
@@ -371,6 +366,11 @@ namespace Slush.Entities.EnvironmentObjects
                     awardedPowerup = gameScreen.PlayerInstance.TakeHealing(PowerupInfo.HealthValue);
                 }
 
+            }
+
+            if (awardedPowerup && PowerupInfo.ScoreValue != 0)
+            {
+                Game1.ScoreManager.AffectScore(PowerupInfo.ScoreValue);
             }
             
 
