@@ -367,9 +367,9 @@ namespace Slush.Entities
                         if (this.AreSpawnerConditionsMet())
                         {
                             // ex: The time at point x is 1,The delay is 0.5, the current time is 1.7. 1.7-1 = 0.7 >= 0.5. We can spawn
-                            bool delayOutDone = FlatRedBall.Screens.ScreenManager.CurrentScreen.PauseAdjustedSecondsSince(delayStartTime) >= Delay;
-                            // Either an elapsed delay or an elapsed SecondsPerSpawn interval is
-                            // enough to spawn.
+                            bool delayOutDone = mNumberSpawned == 0 && FlatRedBall.Screens.ScreenManager.CurrentScreen.PauseAdjustedSecondsSince(delayStartTime) >= Delay;
+                            // The delay holds back the first spawn only; SecondsPerSpawn spaces
+                            // the ones after it.
                             shouldSpawn = (delayOutDone || (FlatRedBall.Screens.ScreenManager.CurrentScreen.PauseAdjustedSecondsSince(timeLastSpawn) >= SecondsPerSpawn));
                         }
                     }
