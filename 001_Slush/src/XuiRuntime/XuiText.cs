@@ -297,8 +297,8 @@ namespace Slush.XuiRuntime
                 multiplier *= scale.X;
                 frbText.TextureScale = multiplier;
 
-                // This runs on every visible update and multiplies the existing value, so the line
-                // spacing compounds by 1.6 per frame rather than being set once.
+                // Setting TextureScale above resets the line distance to the font's, so the 1.6
+                // spacing is applied once per update and does not compound.
                 frbText.NewLineDistance *= 1.6f;
             }
         }

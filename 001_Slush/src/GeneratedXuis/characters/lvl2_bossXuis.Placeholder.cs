@@ -1,4 +1,4 @@
-// Blank placeholder for the level 2 boss's fight scene, which the first commit lacks: no art.
+// Blank placeholder for the level 2 boss's fight scene, whose scene is missing: no art.
 namespace Slush.GeneratedXuis.characters
 {
     public partial class lvl2_bossXuis

@@ -1,4 +1,4 @@
-// Blank placeholder for the level 4 boss's fight scene, which the first commit lacks: no art.
+// Blank placeholder for the level 4 boss's fight scene, whose scene is missing: no art.
 namespace Slush.GeneratedXuis.characters
 {
     public class lvl4_bossXuis

@@ -1,4 +1,4 @@
-// Blank placeholder for Flurry's player scene, which the first commit lacks: no art.
+// Blank placeholder for Flurry's player scene, whose scene is missing: no art.
 namespace Slush.GeneratedXuis.characters
 {
     public class player_flurryXuis
