@@ -125,7 +125,7 @@ namespace Slush.GeneratedXuis.characters
             // The 310 and 204 passed here equal the sprite's Width and Height. The frame size
             // stays the same even though the cropped region in the atlas changes from frame to
             // frame.
-            xuiatlastexture0 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture0 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             img_clone1.Texture = xuiatlastexture0;
             // The visible region spans Left to Right and Top to Bottom in atlas pixels: 1635.5 -
             // 1583.5 = 52 wide and 475.5 - 362.5 = 113 tall. The same rectangle is used by the
@@ -152,7 +152,7 @@ namespace Slush.GeneratedXuis.characters
             Slush.Graphics.AtlasTexture2D xuiatlastexture1 = null;
             // This makes the same GetOrCreate call, with identical arguments, as the one for
             // img_clone1.
-            xuiatlastexture1 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture1 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             img_clone2.Texture = xuiatlastexture1;
             img_clone2.RightTexturePixel = 1635.5f  ;
             img_clone2.BottomTexturePixel = 475.5f  ;
@@ -177,7 +177,7 @@ namespace Slush.GeneratedXuis.characters
             // This is the same rectangle and arguments as timeline1's keyframe at time 0. The
             // sprite therefore looks right before the timeline first applies, and the first update
             // shows no jump.
-            xuiatlastexture2 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture2 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             img_scorcher_sprite.Texture = xuiatlastexture2;
             // The idle rectangle is 198.5 - 109.5 = 89 wide and 1700.5 - 1586.5 = 114 tall. It
             // returns at times 30, 117, 150 and 563, so the end of each range lands on the same
@@ -639,7 +639,7 @@ namespace Slush.GeneratedXuis.characters
             // the sprite and the collision box together.
             timeline1.NamedFrames = timeline0 .NamedFrames ;
             Slush.Graphics.AtlasTexture2D xuiatlastexture3 = null;
-            xuiatlastexture3 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture3 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             // Idle uses six poses, 5 frames apart (0, 5, 10, 15, 20, 25), and ends at 30 on the
             // same rectangle as time 0, so the loop joins cleanly.
             Slush.XuiRuntime.Keyframe Keyframe31 = new Slush.XuiRuntime.Keyframe(xuiatlastexture3);
@@ -652,7 +652,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe31.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe31 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture4 = null;
-            xuiatlastexture4 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 138, (int) 69, (int) 21);
+            xuiatlastexture4 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 138, 69, 21);
             Slush.XuiRuntime.Keyframe Keyframe32 = new Slush.XuiRuntime.Keyframe(xuiatlastexture4);
             Keyframe32.RightTexturePixel = 1602.5f  ;
             Keyframe32.BottomTexturePixel = 1003.5f  ;
@@ -663,7 +663,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe32.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe32 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture5 = null;
-            xuiatlastexture5 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 137, (int) 70, (int) 21);
+            xuiatlastexture5 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 137, 70, 21);
             Slush.XuiRuntime.Keyframe Keyframe33 = new Slush.XuiRuntime.Keyframe(xuiatlastexture5);
             Keyframe33.RightTexturePixel = 1725.5f  ;
             Keyframe33.BottomTexturePixel = 825.5f  ;
@@ -674,7 +674,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe33.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe33 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture6 = null;
-            xuiatlastexture6 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 138, (int) 69, (int) 21);
+            xuiatlastexture6 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 138, 69, 21);
             Slush.XuiRuntime.Keyframe Keyframe34 = new Slush.XuiRuntime.Keyframe(xuiatlastexture6);
             Keyframe34.RightTexturePixel = 1347.5f  ;
             Keyframe34.BottomTexturePixel = 1253.5f  ;
@@ -685,7 +685,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe34.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe34 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture7 = null;
-            xuiatlastexture7 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 82, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture7 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 82, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe35 = new Slush.XuiRuntime.Keyframe(xuiatlastexture7);
             Keyframe35.RightTexturePixel = 747.5f  ;
             Keyframe35.BottomTexturePixel = 1677.5f  ;
@@ -696,7 +696,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe35.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe35 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture8 = null;
-            xuiatlastexture8 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 79, (int) 140, (int) 67, (int) 21);
+            xuiatlastexture8 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 79, 140, 67, 21);
             Slush.XuiRuntime.Keyframe Keyframe36 = new Slush.XuiRuntime.Keyframe(xuiatlastexture8);
             Keyframe36.RightTexturePixel = 1255.5f  ;
             Keyframe36.BottomTexturePixel = 1255.5f  ;
@@ -707,7 +707,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe36.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe36 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture9 = null;
-            xuiatlastexture9 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture9 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe37 = new Slush.XuiRuntime.Keyframe(xuiatlastexture9);
             Keyframe37.RightTexturePixel = 198.5f  ;
             Keyframe37.BottomTexturePixel = 1700.5f  ;
@@ -718,7 +718,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe37.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe37 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture10 = null;
-            xuiatlastexture10 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture10 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe38 = new Slush.XuiRuntime.Keyframe(xuiatlastexture10);
             Keyframe38.RightTexturePixel = 1937.5f  ;
             Keyframe38.BottomTexturePixel = 339.5f  ;
@@ -731,7 +731,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe38.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe38 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture11 = null;
-            xuiatlastexture11 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 87, (int) 124, (int) 63, (int) 21);
+            xuiatlastexture11 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 87, 124, 63, 21);
             Slush.XuiRuntime.Keyframe Keyframe39 = new Slush.XuiRuntime.Keyframe(xuiatlastexture11);
             Keyframe39.RightTexturePixel = 766.5f  ;
             Keyframe39.BottomTexturePixel = 1554.5f  ;
@@ -745,7 +745,7 @@ namespace Slush.GeneratedXuis.characters
             // From 81 to 105 the frame arguments change sharply. For example, 42,115,74,0 here
             // against 81,139,68,21 at idle. Check these arguments against the atlas together with
             // the rectangle; the rectangle alone is not enough.
-            xuiatlastexture12 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 42, (int) 115, (int) 74, (int) 0);
+            xuiatlastexture12 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 42, 115, 74, 0);
             Slush.XuiRuntime.Keyframe Keyframe40 = new Slush.XuiRuntime.Keyframe(xuiatlastexture12);
             Keyframe40.RightTexturePixel = 817.5f  ;
             Keyframe40.BottomTexturePixel = 1236.5f  ;
@@ -756,7 +756,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe40.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe40 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture13 = null;
-            xuiatlastexture13 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 41, (int) 115, (int) 84, (int) 6);
+            xuiatlastexture13 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 41, 115, 84, 6);
             Slush.XuiRuntime.Keyframe Keyframe41 = new Slush.XuiRuntime.Keyframe(xuiatlastexture13);
             Keyframe41.RightTexturePixel = 1051.5f  ;
             Keyframe41.BottomTexturePixel = 1180.5f  ;
@@ -767,7 +767,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe41.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe41 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture14 = null;
-            xuiatlastexture14 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 68, (int) 123, (int) 81, (int) 7);
+            xuiatlastexture14 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 68, 123, 81, 7);
             Slush.XuiRuntime.Keyframe Keyframe42 = new Slush.XuiRuntime.Keyframe(xuiatlastexture14);
             Keyframe42.RightTexturePixel = 236.5f  ;
             Keyframe42.BottomTexturePixel = 1573.5f  ;
@@ -778,7 +778,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe42.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe42 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture15 = null;
-            xuiatlastexture15 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 51, (int) 50, (int) 1);
+            xuiatlastexture15 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 51, 50, 1);
             Slush.XuiRuntime.Keyframe Keyframe43 = new Slush.XuiRuntime.Keyframe(xuiatlastexture15);
             Keyframe43.RightTexturePixel = 703.5f  ;
             Keyframe43.BottomTexturePixel = 1433.5f  ;
@@ -789,7 +789,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe43.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe43 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture16 = null;
-            xuiatlastexture16 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 51, (int) 85, (int) 0);
+            xuiatlastexture16 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 51, 85, 0);
             Slush.XuiRuntime.Keyframe Keyframe44 = new Slush.XuiRuntime.Keyframe(xuiatlastexture16);
             Keyframe44.RightTexturePixel = 1317.5f  ;
             Keyframe44.BottomTexturePixel = 831.5f  ;
@@ -800,7 +800,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe44.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe44 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture17 = null;
-            xuiatlastexture17 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 95, (int) 59, (int) 66, (int) 21);
+            xuiatlastexture17 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 95, 59, 66, 21);
             Slush.XuiRuntime.Keyframe Keyframe45 = new Slush.XuiRuntime.Keyframe(xuiatlastexture17);
             Keyframe45.RightTexturePixel = 1313.5f  ;
             Keyframe45.BottomTexturePixel = 478.5f  ;
@@ -811,7 +811,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe45.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe45 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture18 = null;
-            xuiatlastexture18 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture18 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe46 = new Slush.XuiRuntime.Keyframe(xuiatlastexture18);
             Keyframe46.RightTexturePixel = 198.5f  ;
             Keyframe46.BottomTexturePixel = 1700.5f  ;
@@ -824,7 +824,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe46.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe46 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture19 = null;
-            xuiatlastexture19 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture19 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe47 = new Slush.XuiRuntime.Keyframe(xuiatlastexture19);
             Keyframe47.RightTexturePixel = 640.5f  ;
             Keyframe47.BottomTexturePixel = 1800.5f  ;
@@ -837,7 +837,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe47.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe47 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture20 = null;
-            xuiatlastexture20 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 48, (int) 153, (int) 57, (int) 21);
+            xuiatlastexture20 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 48, 153, 57, 21);
             Slush.XuiRuntime.Keyframe Keyframe48 = new Slush.XuiRuntime.Keyframe(xuiatlastexture20);
             Keyframe48.RightTexturePixel = 461.5f  ;
             Keyframe48.BottomTexturePixel = 1159.5f  ;
@@ -848,7 +848,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe48.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe48 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture21 = null;
-            xuiatlastexture21 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 50, (int) 153, (int) 58, (int) 21);
+            xuiatlastexture21 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 50, 153, 58, 21);
             Slush.XuiRuntime.Keyframe Keyframe49 = new Slush.XuiRuntime.Keyframe(xuiatlastexture21);
             Keyframe49.RightTexturePixel = 1163.5f  ;
             Keyframe49.BottomTexturePixel = 1264.5f  ;
@@ -859,7 +859,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe49.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe49 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture22 = null;
-            xuiatlastexture22 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 65, (int) 153, (int) 60, (int) 21);
+            xuiatlastexture22 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 65, 153, 60, 21);
             Slush.XuiRuntime.Keyframe Keyframe50 = new Slush.XuiRuntime.Keyframe(xuiatlastexture22);
             Keyframe50.RightTexturePixel = 989.5f  ;
             Keyframe50.BottomTexturePixel = 1431.5f  ;
@@ -870,7 +870,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe50.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe50 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture23 = null;
-            xuiatlastexture23 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture23 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe51 = new Slush.XuiRuntime.Keyframe(xuiatlastexture23);
             Keyframe51.RightTexturePixel = 198.5f  ;
             Keyframe51.BottomTexturePixel = 1700.5f  ;
@@ -882,7 +882,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe51.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe51 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture24 = null;
-            xuiatlastexture24 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture24 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe52 = new Slush.XuiRuntime.Keyframe(xuiatlastexture24);
             Keyframe52.RightTexturePixel = 1581.5f  ;
             Keyframe52.BottomTexturePixel = 476.5f  ;
@@ -893,7 +893,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe52.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe52 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture25 = null;
-            xuiatlastexture25 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 51, (int) 143, (int) 48, (int) 29);
+            xuiatlastexture25 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 51, 143, 48, 29);
             Slush.XuiRuntime.Keyframe Keyframe53 = new Slush.XuiRuntime.Keyframe(xuiatlastexture25);
             Keyframe53.RightTexturePixel = 820.5f  ;
             Keyframe53.BottomTexturePixel = 1407.5f  ;
@@ -904,7 +904,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe53.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe53 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture26 = null;
-            xuiatlastexture26 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 51, (int) 143, (int) 36, (int) 41);
+            xuiatlastexture26 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 51, 143, 36, 41);
             Slush.XuiRuntime.Keyframe Keyframe54 = new Slush.XuiRuntime.Keyframe(xuiatlastexture26);
             Keyframe54.RightTexturePixel = 666.5f  ;
             Keyframe54.BottomTexturePixel = 1561.5f  ;
@@ -915,7 +915,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe54.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe54 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture27 = null;
-            xuiatlastexture27 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 51, (int) 143, (int) 35, (int) 42);
+            xuiatlastexture27 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 51, 143, 35, 42);
             Slush.XuiRuntime.Keyframe Keyframe55 = new Slush.XuiRuntime.Keyframe(xuiatlastexture27);
             Keyframe55.RightTexturePixel = 1971.5f  ;
             Keyframe55.BottomTexturePixel = 622.5f  ;
@@ -926,7 +926,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe55.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe55 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture28 = null;
-            xuiatlastexture28 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 51, (int) 143, (int) 36, (int) 41);
+            xuiatlastexture28 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 51, 143, 36, 41);
             Slush.XuiRuntime.Keyframe Keyframe56 = new Slush.XuiRuntime.Keyframe(xuiatlastexture28);
             Keyframe56.RightTexturePixel = 116.5f  ;
             Keyframe56.BottomTexturePixel = 1584.5f  ;
@@ -937,7 +937,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe56.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe56 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture29 = null;
-            xuiatlastexture29 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 51, (int) 143, (int) 43, (int) 34);
+            xuiatlastexture29 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 51, 143, 43, 34);
             Slush.XuiRuntime.Keyframe Keyframe57 = new Slush.XuiRuntime.Keyframe(xuiatlastexture29);
             Keyframe57.RightTexturePixel = 1738.5f  ;
             Keyframe57.BottomTexturePixel = 351.5f  ;
@@ -948,7 +948,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe57.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe57 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture30 = null;
-            xuiatlastexture30 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 59, (int) 144, (int) 58, (int) 24);
+            xuiatlastexture30 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 59, 144, 58, 24);
             Slush.XuiRuntime.Keyframe Keyframe58 = new Slush.XuiRuntime.Keyframe(xuiatlastexture30);
             Keyframe58.RightTexturePixel = 657.5f  ;
             Keyframe58.BottomTexturePixel = 1684.5f  ;
@@ -959,7 +959,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe58.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe58 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture31 = null;
-            xuiatlastexture31 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 59, (int) 144, (int) 59, (int) 25);
+            xuiatlastexture31 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 59, 144, 59, 25);
             Slush.XuiRuntime.Keyframe Keyframe59 = new Slush.XuiRuntime.Keyframe(xuiatlastexture31);
             Keyframe59.RightTexturePixel = 1846.5f  ;
             Keyframe59.BottomTexturePixel = 344.5f  ;
@@ -970,7 +970,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe59.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe59 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture32 = null;
-            xuiatlastexture32 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 59, (int) 144, (int) 59, (int) 25);
+            xuiatlastexture32 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 59, 144, 59, 25);
             Slush.XuiRuntime.Keyframe Keyframe60 = new Slush.XuiRuntime.Keyframe(xuiatlastexture32);
             Keyframe60.RightTexturePixel = 107.5f  ;
             Keyframe60.BottomTexturePixel = 1705.5f  ;
@@ -984,7 +984,7 @@ namespace Slush.GeneratedXuis.characters
             // The last death pose is 876.5 - 770.5 = 106 wide but only 209.5 - 181.5 = 28 tall,
             // much flatter than the other frames. The collision box at 205 to 217 is also low and
             // flat.
-            xuiatlastexture33 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 59, (int) 144, (int) 150, (int) 25);
+            xuiatlastexture33 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 59, 144, 150, 25);
             Slush.XuiRuntime.Keyframe Keyframe61 = new Slush.XuiRuntime.Keyframe(xuiatlastexture33);
             Keyframe61.RightTexturePixel = 876.5f  ;
             Keyframe61.BottomTexturePixel = 209.5f  ;
@@ -997,7 +997,7 @@ namespace Slush.GeneratedXuis.characters
             Slush.Graphics.AtlasTexture2D xuiatlastexture34 = null;
             // Walk uses six poses, 5 frames apart (236 to 261), and returns at 266 to the
             // rectangle it started on, so the walk loop joins cleanly.
-            xuiatlastexture34 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 23);
+            xuiatlastexture34 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 23);
             Slush.XuiRuntime.Keyframe Keyframe62 = new Slush.XuiRuntime.Keyframe(xuiatlastexture34);
             Keyframe62.RightTexturePixel = 731.5f  ;
             Keyframe62.BottomTexturePixel = 1798.5f  ;
@@ -1008,7 +1008,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe62.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe62 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture35 = null;
-            xuiatlastexture35 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 138, (int) 70, (int) 24);
+            xuiatlastexture35 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 138, 70, 24);
             Slush.XuiRuntime.Keyframe Keyframe63 = new Slush.XuiRuntime.Keyframe(xuiatlastexture35);
             Keyframe63.RightTexturePixel = 2029.5f  ;
             Keyframe63.BottomTexturePixel = 334.5f  ;
@@ -1019,7 +1019,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe63.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe63 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture36 = null;
-            xuiatlastexture36 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 137, (int) 69, (int) 26);
+            xuiatlastexture36 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 137, 69, 26);
             Slush.XuiRuntime.Keyframe Keyframe64 = new Slush.XuiRuntime.Keyframe(xuiatlastexture36);
             Keyframe64.RightTexturePixel = 444.5f  ;
             Keyframe64.BottomTexturePixel = 1566.5f  ;
@@ -1030,7 +1030,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe64.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe64 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture37 = null;
-            xuiatlastexture37 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 136, (int) 68, (int) 23);
+            xuiatlastexture37 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 136, 68, 23);
             Slush.XuiRuntime.Keyframe Keyframe65 = new Slush.XuiRuntime.Keyframe(xuiatlastexture37);
             Keyframe65.RightTexturePixel = 841.5f  ;
             Keyframe65.BottomTexturePixel = 1675.5f  ;
@@ -1041,7 +1041,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe65.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe65 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture38 = null;
-            xuiatlastexture38 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 82, (int) 137, (int) 70, (int) 20);
+            xuiatlastexture38 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 82, 137, 70, 20);
             Slush.XuiRuntime.Keyframe Keyframe66 = new Slush.XuiRuntime.Keyframe(xuiatlastexture38);
             Keyframe66.RightTexturePixel = 1255.5f  ;
             Keyframe66.BottomTexturePixel = 1370.5f  ;
@@ -1052,7 +1052,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe66.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe66 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture39 = null;
-            xuiatlastexture39 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 79, (int) 138, (int) 69, (int) 22);
+            xuiatlastexture39 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 79, 138, 69, 22);
             Slush.XuiRuntime.Keyframe Keyframe67 = new Slush.XuiRuntime.Keyframe(xuiatlastexture39);
             Keyframe67.RightTexturePixel = 990.5f  ;
             Keyframe67.BottomTexturePixel = 1661.5f  ;
@@ -1063,7 +1063,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe67.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe67 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture40 = null;
-            xuiatlastexture40 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 23);
+            xuiatlastexture40 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 23);
             Slush.XuiRuntime.Keyframe Keyframe68 = new Slush.XuiRuntime.Keyframe(xuiatlastexture40);
             Keyframe68.RightTexturePixel = 731.5f  ;
             Keyframe68.BottomTexturePixel = 1798.5f  ;
@@ -1074,7 +1074,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe68.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe68 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture41 = null;
-            xuiatlastexture41 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture41 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe69 = new Slush.XuiRuntime.Keyframe(xuiatlastexture41);
             Keyframe69.RightTexturePixel = 857.5f  ;
             Keyframe69.BottomTexturePixel = 1549.5f  ;
@@ -1086,7 +1086,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe69.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe69 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture42 = null;
-            xuiatlastexture42 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 83, (int) 137, (int) 69, (int) 21);
+            xuiatlastexture42 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 83, 137, 69, 21);
             Slush.XuiRuntime.Keyframe Keyframe70 = new Slush.XuiRuntime.Keyframe(xuiatlastexture42);
             Keyframe70.RightTexturePixel = 1146.5f  ;
             Keyframe70.BottomTexturePixel = 1495.5f  ;
@@ -1097,7 +1097,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe70.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe70 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture43 = null;
-            xuiatlastexture43 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 47, (int) 116, (int) 6, (int) 20);
+            xuiatlastexture43 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 47, 116, 6, 20);
             Slush.XuiRuntime.Keyframe Keyframe71 = new Slush.XuiRuntime.Keyframe(xuiatlastexture43);
             Keyframe71.RightTexturePixel = 532.5f  ;
             Keyframe71.BottomTexturePixel = 777.5f  ;
@@ -1108,7 +1108,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe71.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe71 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture44 = null;
-            xuiatlastexture44 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 47, (int) 105, (int) 6, (int) 22);
+            xuiatlastexture44 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 47, 105, 6, 22);
             Slush.XuiRuntime.Keyframe Keyframe72 = new Slush.XuiRuntime.Keyframe(xuiatlastexture44);
             Keyframe72.RightTexturePixel = 1591.5f  ;
             Keyframe72.BottomTexturePixel = 671.5f  ;
@@ -1121,7 +1121,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe72.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe72 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture45 = null;
-            xuiatlastexture45 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 47, (int) 105, (int) 6, (int) 22);
+            xuiatlastexture45 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 47, 105, 6, 22);
             Slush.XuiRuntime.Keyframe Keyframe73 = new Slush.XuiRuntime.Keyframe(xuiatlastexture45);
             Keyframe73.RightTexturePixel = 158.5f  ;
             Keyframe73.BottomTexturePixel = 1209.5f  ;
@@ -1134,7 +1134,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe73.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe73 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture46 = null;
-            xuiatlastexture46 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 47, (int) 105, (int) 6, (int) 22);
+            xuiatlastexture46 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 47, 105, 6, 22);
             Slush.XuiRuntime.Keyframe Keyframe74 = new Slush.XuiRuntime.Keyframe(xuiatlastexture46);
             Keyframe74.RightTexturePixel = 1055.5f  ;
             Keyframe74.BottomTexturePixel = 1065.5f  ;
@@ -1145,7 +1145,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe74.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe74 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture47 = null;
-            xuiatlastexture47 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 47, (int) 105, (int) 6, (int) 22);
+            xuiatlastexture47 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 47, 105, 6, 22);
             Slush.XuiRuntime.Keyframe Keyframe75 = new Slush.XuiRuntime.Keyframe(xuiatlastexture47);
             Keyframe75.RightTexturePixel = 440.5f  ;
             Keyframe75.BottomTexturePixel = 992.5f  ;
@@ -1156,7 +1156,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe75.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe75 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture48 = null;
-            xuiatlastexture48 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 47, (int) 105, (int) 6, (int) 22);
+            xuiatlastexture48 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 47, 105, 6, 22);
             Slush.XuiRuntime.Keyframe Keyframe76 = new Slush.XuiRuntime.Keyframe(xuiatlastexture48);
             Keyframe76.RightTexturePixel = 708.5f  ;
             Keyframe76.BottomTexturePixel = 1105.5f  ;
@@ -1167,7 +1167,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe76.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe76 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture49 = null;
-            xuiatlastexture49 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 47, (int) 105, (int) 6, (int) 22);
+            xuiatlastexture49 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 47, 105, 6, 22);
             Slush.XuiRuntime.Keyframe Keyframe77 = new Slush.XuiRuntime.Keyframe(xuiatlastexture49);
             Keyframe77.RightTexturePixel = 1055.5f  ;
             Keyframe77.BottomTexturePixel = 888.5f  ;
@@ -1178,7 +1178,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe77.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe77 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture50 = null;
-            xuiatlastexture50 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture50 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe78 = new Slush.XuiRuntime.Keyframe(xuiatlastexture50);
             Keyframe78.RightTexturePixel = 987.5f  ;
             Keyframe78.BottomTexturePixel = 1547.5f  ;
@@ -1191,7 +1191,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe78.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe78 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture51 = null;
-            xuiatlastexture51 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 89, (int) 137, (int) 73, (int) 21);
+            xuiatlastexture51 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 89, 137, 73, 21);
             Slush.XuiRuntime.Keyframe Keyframe79 = new Slush.XuiRuntime.Keyframe(xuiatlastexture51);
             Keyframe79.RightTexturePixel = 634.5f  ;
             Keyframe79.BottomTexturePixel = 1911.5f  ;
@@ -1202,7 +1202,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe79.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe79 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture52 = null;
-            xuiatlastexture52 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 99, (int) 133, (int) 65, (int) 23);
+            xuiatlastexture52 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 99, 133, 65, 23);
             Slush.XuiRuntime.Keyframe Keyframe80 = new Slush.XuiRuntime.Keyframe(xuiatlastexture52);
             Keyframe80.RightTexturePixel = 540.5f  ;
             Keyframe80.BottomTexturePixel = 1149.5f  ;
@@ -1213,7 +1213,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe80.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe80 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture53 = null;
-            xuiatlastexture53 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 65, (int) 23);
+            xuiatlastexture53 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 65, 23);
             Slush.XuiRuntime.Keyframe Keyframe81 = new Slush.XuiRuntime.Keyframe(xuiatlastexture53);
             Keyframe81.RightTexturePixel = 874.5f  ;
             Keyframe81.BottomTexturePixel = 1396.5f  ;
@@ -1224,7 +1224,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe81.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe81 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture54 = null;
-            xuiatlastexture54 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture54 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe82 = new Slush.XuiRuntime.Keyframe(xuiatlastexture54);
             Keyframe82.RightTexturePixel = 1635.5f  ;
             Keyframe82.BottomTexturePixel = 475.5f  ;
@@ -1237,7 +1237,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe82.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe82 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture55 = null;
-            xuiatlastexture55 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture55 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe83 = new Slush.XuiRuntime.Keyframe(xuiatlastexture55);
             Keyframe83.RightTexturePixel = 543.5f  ;
             Keyframe83.BottomTexturePixel = 1324.5f  ;
@@ -1248,7 +1248,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe83.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe83 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture56 = null;
-            xuiatlastexture56 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture56 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe84 = new Slush.XuiRuntime.Keyframe(xuiatlastexture56);
             Keyframe84.RightTexturePixel = 1043.5f  ;
             Keyframe84.BottomTexturePixel = 1422.5f  ;
@@ -1262,7 +1262,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe84.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe84 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture57 = null;
-            xuiatlastexture57 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture57 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe85 = new Slush.XuiRuntime.Keyframe(xuiatlastexture57);
             Keyframe85.RightTexturePixel = 1043.5f  ;
             Keyframe85.BottomTexturePixel = 1422.5f  ;
@@ -1273,7 +1273,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe85.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe85 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture58 = null;
-            xuiatlastexture58 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture58 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe86 = new Slush.XuiRuntime.Keyframe(xuiatlastexture58);
             Keyframe86.RightTexturePixel = 1043.5f  ;
             Keyframe86.BottomTexturePixel = 1422.5f  ;
@@ -1284,7 +1284,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe86.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe86 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture59 = null;
-            xuiatlastexture59 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture59 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe87 = new Slush.XuiRuntime.Keyframe(xuiatlastexture59);
             Keyframe87.RightTexturePixel = 1043.5f  ;
             Keyframe87.BottomTexturePixel = 1422.5f  ;
@@ -1295,7 +1295,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe87.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe87 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture60 = null;
-            xuiatlastexture60 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture60 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe88 = new Slush.XuiRuntime.Keyframe(xuiatlastexture60);
             Keyframe88.RightTexturePixel = 53.5f  ;
             Keyframe88.BottomTexturePixel = 1820.5f  ;
@@ -1306,7 +1306,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe88.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe88 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture61 = null;
-            xuiatlastexture61 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture61 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe89 = new Slush.XuiRuntime.Keyframe(xuiatlastexture61);
             Keyframe89.RightTexturePixel = 53.5f  ;
             Keyframe89.BottomTexturePixel = 1820.5f  ;
@@ -1317,7 +1317,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe89.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe89 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture62 = null;
-            xuiatlastexture62 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture62 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe90 = new Slush.XuiRuntime.Keyframe(xuiatlastexture62);
             Keyframe90.RightTexturePixel = 53.5f  ;
             Keyframe90.BottomTexturePixel = 1820.5f  ;
@@ -1328,7 +1328,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe90.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe90 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture63 = null;
-            xuiatlastexture63 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture63 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe91 = new Slush.XuiRuntime.Keyframe(xuiatlastexture63);
             Keyframe91.RightTexturePixel = 1510.5f  ;
             Keyframe91.BottomTexturePixel = 1004.5f  ;
@@ -1339,7 +1339,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe91.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe91 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture64 = null;
-            xuiatlastexture64 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture64 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe92 = new Slush.XuiRuntime.Keyframe(xuiatlastexture64);
             Keyframe92.RightTexturePixel = 1510.5f  ;
             Keyframe92.BottomTexturePixel = 1004.5f  ;
@@ -1350,7 +1350,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe92.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe92 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture65 = null;
-            xuiatlastexture65 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture65 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe93 = new Slush.XuiRuntime.Keyframe(xuiatlastexture65);
             Keyframe93.RightTexturePixel = 1510.5f  ;
             Keyframe93.BottomTexturePixel = 1004.5f  ;
@@ -1361,7 +1361,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe93.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe93 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture66 = null;
-            xuiatlastexture66 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture66 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe94 = new Slush.XuiRuntime.Keyframe(xuiatlastexture66);
             Keyframe94.RightTexturePixel = 1510.5f  ;
             Keyframe94.BottomTexturePixel = 1004.5f  ;
@@ -1372,7 +1372,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe94.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe94 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture67 = null;
-            xuiatlastexture67 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture67 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe95 = new Slush.XuiRuntime.Keyframe(xuiatlastexture67);
             Keyframe95.RightTexturePixel = 1510.5f  ;
             Keyframe95.BottomTexturePixel = 1004.5f  ;
@@ -1383,7 +1383,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe95.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe95 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture68 = null;
-            xuiatlastexture68 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture68 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe96 = new Slush.XuiRuntime.Keyframe(xuiatlastexture68);
             Keyframe96.RightTexturePixel = 1510.5f  ;
             Keyframe96.BottomTexturePixel = 1004.5f  ;
@@ -1394,7 +1394,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe96.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe96 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture69 = null;
-            xuiatlastexture69 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture69 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe97 = new Slush.XuiRuntime.Keyframe(xuiatlastexture69);
             Keyframe97.RightTexturePixel = 2025.5f  ;
             Keyframe97.BottomTexturePixel = 611.5f  ;
@@ -1405,7 +1405,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe97.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe97 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture70 = null;
-            xuiatlastexture70 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture70 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe98 = new Slush.XuiRuntime.Keyframe(xuiatlastexture70);
             Keyframe98.RightTexturePixel = 2025.5f  ;
             Keyframe98.BottomTexturePixel = 611.5f  ;
@@ -1416,7 +1416,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe98.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe98 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture71 = null;
-            xuiatlastexture71 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture71 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe99 = new Slush.XuiRuntime.Keyframe(xuiatlastexture71);
             Keyframe99.RightTexturePixel = 2025.5f  ;
             Keyframe99.BottomTexturePixel = 611.5f  ;
@@ -1427,7 +1427,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe99.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe99 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture72 = null;
-            xuiatlastexture72 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture72 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe100 = new Slush.XuiRuntime.Keyframe(xuiatlastexture72);
             Keyframe100.RightTexturePixel = 2025.5f  ;
             Keyframe100.BottomTexturePixel = 611.5f  ;
@@ -1438,7 +1438,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe100.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe100 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture73 = null;
-            xuiatlastexture73 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture73 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe101 = new Slush.XuiRuntime.Keyframe(xuiatlastexture73);
             Keyframe101.RightTexturePixel = 2025.5f  ;
             Keyframe101.BottomTexturePixel = 611.5f  ;
@@ -1449,7 +1449,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe101.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe101 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture74 = null;
-            xuiatlastexture74 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture74 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe102 = new Slush.XuiRuntime.Keyframe(xuiatlastexture74);
             Keyframe102.RightTexturePixel = 2025.5f  ;
             Keyframe102.BottomTexturePixel = 611.5f  ;
@@ -1460,7 +1460,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe102.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe102 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture75 = null;
-            xuiatlastexture75 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture75 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe103 = new Slush.XuiRuntime.Keyframe(xuiatlastexture75);
             Keyframe103.RightTexturePixel = 2025.5f  ;
             Keyframe103.BottomTexturePixel = 611.5f  ;
@@ -1471,7 +1471,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe103.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe103 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture76 = null;
-            xuiatlastexture76 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture76 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe104 = new Slush.XuiRuntime.Keyframe(xuiatlastexture76);
             Keyframe104.RightTexturePixel = 1635.5f  ;
             Keyframe104.BottomTexturePixel = 475.5f  ;
@@ -1482,7 +1482,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe104.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe104 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture77 = null;
-            xuiatlastexture77 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture77 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe105 = new Slush.XuiRuntime.Keyframe(xuiatlastexture77);
             Keyframe105.RightTexturePixel = 1635.5f  ;
             Keyframe105.BottomTexturePixel = 475.5f  ;
@@ -1493,7 +1493,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe105.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe105 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture78 = null;
-            xuiatlastexture78 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture78 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe106 = new Slush.XuiRuntime.Keyframe(xuiatlastexture78);
             Keyframe106.RightTexturePixel = 1635.5f  ;
             Keyframe106.BottomTexturePixel = 475.5f  ;
@@ -1504,7 +1504,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe106.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe106 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture79 = null;
-            xuiatlastexture79 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture79 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe107 = new Slush.XuiRuntime.Keyframe(xuiatlastexture79);
             Keyframe107.RightTexturePixel = 1635.5f  ;
             Keyframe107.BottomTexturePixel = 475.5f  ;
@@ -1517,7 +1517,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe107.Opacity = 0f  ;
             timeline1.Keyframes.Add (Keyframe107 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture80 = null;
-            xuiatlastexture80 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture80 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe108 = new Slush.XuiRuntime.Keyframe(xuiatlastexture80);
             Keyframe108.RightTexturePixel = 543.5f  ;
             Keyframe108.BottomTexturePixel = 1324.5f  ;
@@ -1528,7 +1528,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe108.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe108 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture81 = null;
-            xuiatlastexture81 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture81 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe109 = new Slush.XuiRuntime.Keyframe(xuiatlastexture81);
             Keyframe109.RightTexturePixel = 543.5f  ;
             Keyframe109.BottomTexturePixel = 1324.5f  ;
@@ -1539,7 +1539,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe109.Opacity = 0f  ;
             timeline1.Keyframes.Add (Keyframe109 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture82 = null;
-            xuiatlastexture82 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture82 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe110 = new Slush.XuiRuntime.Keyframe(xuiatlastexture82);
             Keyframe110.RightTexturePixel = 543.5f  ;
             Keyframe110.BottomTexturePixel = 1324.5f  ;
@@ -1550,7 +1550,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe110.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe110 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture83 = null;
-            xuiatlastexture83 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture83 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe111 = new Slush.XuiRuntime.Keyframe(xuiatlastexture83);
             Keyframe111.RightTexturePixel = 1043.5f  ;
             Keyframe111.BottomTexturePixel = 1422.5f  ;
@@ -1561,7 +1561,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe111.Opacity = 0f  ;
             timeline1.Keyframes.Add (Keyframe111 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture84 = null;
-            xuiatlastexture84 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture84 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe112 = new Slush.XuiRuntime.Keyframe(xuiatlastexture84);
             Keyframe112.RightTexturePixel = 1043.5f  ;
             Keyframe112.BottomTexturePixel = 1422.5f  ;
@@ -1572,7 +1572,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe112.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe112 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture85 = null;
-            xuiatlastexture85 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture85 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe113 = new Slush.XuiRuntime.Keyframe(xuiatlastexture85);
             Keyframe113.RightTexturePixel = 1043.5f  ;
             Keyframe113.BottomTexturePixel = 1422.5f  ;
@@ -1583,7 +1583,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe113.Opacity = 0f  ;
             timeline1.Keyframes.Add (Keyframe113 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture86 = null;
-            xuiatlastexture86 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture86 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe114 = new Slush.XuiRuntime.Keyframe(xuiatlastexture86);
             Keyframe114.RightTexturePixel = 53.5f  ;
             Keyframe114.BottomTexturePixel = 1820.5f  ;
@@ -1594,7 +1594,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe114.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe114 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture87 = null;
-            xuiatlastexture87 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture87 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe115 = new Slush.XuiRuntime.Keyframe(xuiatlastexture87);
             Keyframe115.RightTexturePixel = 53.5f  ;
             Keyframe115.BottomTexturePixel = 1820.5f  ;
@@ -1607,7 +1607,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe115.Opacity = 0.5f  ;
             timeline1.Keyframes.Add (Keyframe115 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture88 = null;
-            xuiatlastexture88 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture88 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe116 = new Slush.XuiRuntime.Keyframe(xuiatlastexture88);
             Keyframe116.RightTexturePixel = 53.5f  ;
             Keyframe116.BottomTexturePixel = 1820.5f  ;
@@ -1618,7 +1618,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe116.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe116 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture89 = null;
-            xuiatlastexture89 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture89 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe117 = new Slush.XuiRuntime.Keyframe(xuiatlastexture89);
             Keyframe117.RightTexturePixel = 1510.5f  ;
             Keyframe117.BottomTexturePixel = 1004.5f  ;
@@ -1629,7 +1629,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe117.Opacity = 0.5f  ;
             timeline1.Keyframes.Add (Keyframe117 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture90 = null;
-            xuiatlastexture90 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture90 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe118 = new Slush.XuiRuntime.Keyframe(xuiatlastexture90);
             Keyframe118.RightTexturePixel = 2025.5f  ;
             Keyframe118.BottomTexturePixel = 611.5f  ;
@@ -1640,7 +1640,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe118.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe118 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture91 = null;
-            xuiatlastexture91 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture91 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe119 = new Slush.XuiRuntime.Keyframe(xuiatlastexture91);
             Keyframe119.RightTexturePixel = 1635.5f  ;
             Keyframe119.BottomTexturePixel = 475.5f  ;
@@ -1651,7 +1651,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe119.Opacity = 0.5f  ;
             timeline1.Keyframes.Add (Keyframe119 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture92 = null;
-            xuiatlastexture92 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture92 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe120 = new Slush.XuiRuntime.Keyframe(xuiatlastexture92);
             Keyframe120.RightTexturePixel = 543.5f  ;
             Keyframe120.BottomTexturePixel = 1324.5f  ;
@@ -1662,7 +1662,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe120.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe120 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture93 = null;
-            xuiatlastexture93 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture93 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe121 = new Slush.XuiRuntime.Keyframe(xuiatlastexture93);
             Keyframe121.RightTexturePixel = 1043.5f  ;
             Keyframe121.BottomTexturePixel = 1422.5f  ;
@@ -1675,7 +1675,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe121.Opacity = 0.5f  ;
             timeline1.Keyframes.Add (Keyframe121 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture94 = null;
-            xuiatlastexture94 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture94 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe122 = new Slush.XuiRuntime.Keyframe(xuiatlastexture94);
             Keyframe122.RightTexturePixel = 1043.5f  ;
             Keyframe122.BottomTexturePixel = 1422.5f  ;
@@ -1686,7 +1686,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe122.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe122 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture95 = null;
-            xuiatlastexture95 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture95 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe123 = new Slush.XuiRuntime.Keyframe(xuiatlastexture95);
             Keyframe123.RightTexturePixel = 53.5f  ;
             Keyframe123.BottomTexturePixel = 1820.5f  ;
@@ -1699,7 +1699,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe123.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe123 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture96 = null;
-            xuiatlastexture96 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture96 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe124 = new Slush.XuiRuntime.Keyframe(xuiatlastexture96);
             Keyframe124.RightTexturePixel = 1510.5f  ;
             Keyframe124.BottomTexturePixel = 1004.5f  ;
@@ -1710,7 +1710,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe124.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe124 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture97 = null;
-            xuiatlastexture97 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture97 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe125 = new Slush.XuiRuntime.Keyframe(xuiatlastexture97);
             Keyframe125.RightTexturePixel = 2025.5f  ;
             Keyframe125.BottomTexturePixel = 611.5f  ;
@@ -1721,7 +1721,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe125.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe125 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture98 = null;
-            xuiatlastexture98 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture98 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe126 = new Slush.XuiRuntime.Keyframe(xuiatlastexture98);
             Keyframe126.RightTexturePixel = 1635.5f  ;
             Keyframe126.BottomTexturePixel = 475.5f  ;
@@ -1732,7 +1732,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe126.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe126 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture99 = null;
-            xuiatlastexture99 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture99 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe127 = new Slush.XuiRuntime.Keyframe(xuiatlastexture99);
             Keyframe127.RightTexturePixel = 543.5f  ;
             Keyframe127.BottomTexturePixel = 1324.5f  ;
@@ -1743,7 +1743,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe127.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe127 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture100 = null;
-            xuiatlastexture100 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture100 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe128 = new Slush.XuiRuntime.Keyframe(xuiatlastexture100);
             Keyframe128.RightTexturePixel = 1043.5f  ;
             Keyframe128.BottomTexturePixel = 1422.5f  ;
@@ -1754,7 +1754,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe128.Opacity = 1f  ;
             timeline1.Keyframes.Add (Keyframe128 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture101 = null;
-            xuiatlastexture101 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture101 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe129 = new Slush.XuiRuntime.Keyframe(xuiatlastexture101);
             Keyframe129.RightTexturePixel = 198.5f  ;
             Keyframe129.BottomTexturePixel = 1700.5f  ;
@@ -1798,7 +1798,7 @@ namespace Slush.GeneratedXuis.characters
             timeline3.MainGroup  = root;
             timeline3.NamedFrames = timeline0 .NamedFrames ;
             Slush.Graphics.AtlasTexture2D xuiatlastexture102 = null;
-            xuiatlastexture102 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture102 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe133 = new Slush.XuiRuntime.Keyframe(xuiatlastexture102);
             Keyframe133.RightTexturePixel = 1635.5f  ;
             Keyframe133.BottomTexturePixel = 475.5f  ;
@@ -1814,7 +1814,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe133.Position = new Microsoft.Xna.Framework.Vector3(431f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe133 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture103 = null;
-            xuiatlastexture103 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture103 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe134 = new Slush.XuiRuntime.Keyframe(xuiatlastexture103);
             Keyframe134.RightTexturePixel = 1635.5f  ;
             Keyframe134.BottomTexturePixel = 475.5f  ;
@@ -1826,7 +1826,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe134.Position = new Microsoft.Xna.Framework.Vector3(431f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe134 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture104 = null;
-            xuiatlastexture104 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture104 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe135 = new Slush.XuiRuntime.Keyframe(xuiatlastexture104);
             Keyframe135.RightTexturePixel = 53.5f  ;
             Keyframe135.BottomTexturePixel = 1820.5f  ;
@@ -1840,7 +1840,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe135.Position = new Microsoft.Xna.Framework.Vector3(431f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe135 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture105 = null;
-            xuiatlastexture105 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture105 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe136 = new Slush.XuiRuntime.Keyframe(xuiatlastexture105);
             Keyframe136.RightTexturePixel = 1510.5f  ;
             Keyframe136.BottomTexturePixel = 1004.5f  ;
@@ -1857,7 +1857,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe136.Position = new Microsoft.Xna.Framework.Vector3(473f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe136 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture106 = null;
-            xuiatlastexture106 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture106 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe137 = new Slush.XuiRuntime.Keyframe(xuiatlastexture106);
             Keyframe137.RightTexturePixel = 2025.5f  ;
             Keyframe137.BottomTexturePixel = 611.5f  ;
@@ -1869,7 +1869,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe137.Position = new Microsoft.Xna.Framework.Vector3(517f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe137 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture107 = null;
-            xuiatlastexture107 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture107 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe138 = new Slush.XuiRuntime.Keyframe(xuiatlastexture107);
             Keyframe138.RightTexturePixel = 1635.5f  ;
             Keyframe138.BottomTexturePixel = 475.5f  ;
@@ -1881,7 +1881,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe138.Position = new Microsoft.Xna.Framework.Vector3(560f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe138 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture108 = null;
-            xuiatlastexture108 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture108 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe139 = new Slush.XuiRuntime.Keyframe(xuiatlastexture108);
             Keyframe139.RightTexturePixel = 543.5f  ;
             Keyframe139.BottomTexturePixel = 1324.5f  ;
@@ -1893,7 +1893,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe139.Position = new Microsoft.Xna.Framework.Vector3(599f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe139 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture109 = null;
-            xuiatlastexture109 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture109 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe140 = new Slush.XuiRuntime.Keyframe(xuiatlastexture109);
             Keyframe140.RightTexturePixel = 1043.5f  ;
             Keyframe140.BottomTexturePixel = 1422.5f  ;
@@ -1905,7 +1905,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe140.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe140 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture110 = null;
-            xuiatlastexture110 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture110 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe141 = new Slush.XuiRuntime.Keyframe(xuiatlastexture110);
             Keyframe141.RightTexturePixel = 1043.5f  ;
             Keyframe141.BottomTexturePixel = 1422.5f  ;
@@ -1919,7 +1919,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe141.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe141 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture111 = null;
-            xuiatlastexture111 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture111 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe142 = new Slush.XuiRuntime.Keyframe(xuiatlastexture111);
             Keyframe142.RightTexturePixel = 53.5f  ;
             Keyframe142.BottomTexturePixel = 1820.5f  ;
@@ -1931,7 +1931,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe142.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe142 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture112 = null;
-            xuiatlastexture112 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture112 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe143 = new Slush.XuiRuntime.Keyframe(xuiatlastexture112);
             Keyframe143.RightTexturePixel = 1510.5f  ;
             Keyframe143.BottomTexturePixel = 1004.5f  ;
@@ -1943,7 +1943,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe143.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe143 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture113 = null;
-            xuiatlastexture113 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture113 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe144 = new Slush.XuiRuntime.Keyframe(xuiatlastexture113);
             Keyframe144.RightTexturePixel = 2025.5f  ;
             Keyframe144.BottomTexturePixel = 611.5f  ;
@@ -1955,7 +1955,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe144.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe144 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture114 = null;
-            xuiatlastexture114 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture114 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe145 = new Slush.XuiRuntime.Keyframe(xuiatlastexture114);
             Keyframe145.RightTexturePixel = 1635.5f  ;
             Keyframe145.BottomTexturePixel = 475.5f  ;
@@ -1967,7 +1967,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe145.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe145 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture115 = null;
-            xuiatlastexture115 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture115 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe146 = new Slush.XuiRuntime.Keyframe(xuiatlastexture115);
             Keyframe146.RightTexturePixel = 543.5f  ;
             Keyframe146.BottomTexturePixel = 1324.5f  ;
@@ -1979,7 +1979,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe146.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe146 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture116 = null;
-            xuiatlastexture116 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture116 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe147 = new Slush.XuiRuntime.Keyframe(xuiatlastexture116);
             Keyframe147.RightTexturePixel = 1043.5f  ;
             Keyframe147.BottomTexturePixel = 1422.5f  ;
@@ -1991,7 +1991,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe147.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe147 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture117 = null;
-            xuiatlastexture117 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture117 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe148 = new Slush.XuiRuntime.Keyframe(xuiatlastexture117);
             Keyframe148.RightTexturePixel = 198.5f  ;
             Keyframe148.BottomTexturePixel = 1700.5f  ;
@@ -2003,7 +2003,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe148.Position = new Microsoft.Xna.Framework.Vector3(611f  ,199f  ,0  );
             timeline3.Keyframes.Add (Keyframe148 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture118 = null;
-            xuiatlastexture118 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture118 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe149 = new Slush.XuiRuntime.Keyframe(xuiatlastexture118);
             Keyframe149.RightTexturePixel = 198.5f  ;
             Keyframe149.BottomTexturePixel = 1700.5f  ;
@@ -2024,7 +2024,7 @@ namespace Slush.GeneratedXuis.characters
             timeline4.MainGroup  = root;
             timeline4.NamedFrames = timeline0 .NamedFrames ;
             Slush.Graphics.AtlasTexture2D xuiatlastexture119 = null;
-            xuiatlastexture119 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture119 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe150 = new Slush.XuiRuntime.Keyframe(xuiatlastexture119);
             Keyframe150.RightTexturePixel = 1635.5f  ;
             Keyframe150.BottomTexturePixel = 475.5f  ;
@@ -2036,7 +2036,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe150.Position = new Microsoft.Xna.Framework.Vector3(431f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe150 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture120 = null;
-            xuiatlastexture120 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture120 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe151 = new Slush.XuiRuntime.Keyframe(xuiatlastexture120);
             Keyframe151.RightTexturePixel = 1635.5f  ;
             Keyframe151.BottomTexturePixel = 475.5f  ;
@@ -2048,7 +2048,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe151.Position = new Microsoft.Xna.Framework.Vector3(431f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe151 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture121 = null;
-            xuiatlastexture121 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture121 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe152 = new Slush.XuiRuntime.Keyframe(xuiatlastexture121);
             Keyframe152.RightTexturePixel = 53.5f  ;
             Keyframe152.BottomTexturePixel = 1820.5f  ;
@@ -2060,7 +2060,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe152.Position = new Microsoft.Xna.Framework.Vector3(431f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe152 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture122 = null;
-            xuiatlastexture122 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture122 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe153 = new Slush.XuiRuntime.Keyframe(xuiatlastexture122);
             Keyframe153.RightTexturePixel = 1510.5f  ;
             Keyframe153.BottomTexturePixel = 1004.5f  ;
@@ -2074,7 +2074,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe153.Position = new Microsoft.Xna.Framework.Vector3(389f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe153 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture123 = null;
-            xuiatlastexture123 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture123 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe154 = new Slush.XuiRuntime.Keyframe(xuiatlastexture123);
             Keyframe154.RightTexturePixel = 2025.5f  ;
             Keyframe154.BottomTexturePixel = 611.5f  ;
@@ -2086,7 +2086,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe154.Position = new Microsoft.Xna.Framework.Vector3(327f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe154 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture124 = null;
-            xuiatlastexture124 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture124 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe155 = new Slush.XuiRuntime.Keyframe(xuiatlastexture124);
             Keyframe155.RightTexturePixel = 1635.5f  ;
             Keyframe155.BottomTexturePixel = 475.5f  ;
@@ -2098,7 +2098,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe155.Position = new Microsoft.Xna.Framework.Vector3(284f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe155 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture125 = null;
-            xuiatlastexture125 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture125 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe156 = new Slush.XuiRuntime.Keyframe(xuiatlastexture125);
             Keyframe156.RightTexturePixel = 543.5f  ;
             Keyframe156.BottomTexturePixel = 1324.5f  ;
@@ -2110,7 +2110,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe156.Position = new Microsoft.Xna.Framework.Vector3(263f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe156 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture126 = null;
-            xuiatlastexture126 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture126 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe157 = new Slush.XuiRuntime.Keyframe(xuiatlastexture126);
             Keyframe157.RightTexturePixel = 1043.5f  ;
             Keyframe157.BottomTexturePixel = 1422.5f  ;
@@ -2122,7 +2122,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe157.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe157 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture127 = null;
-            xuiatlastexture127 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture127 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe158 = new Slush.XuiRuntime.Keyframe(xuiatlastexture127);
             Keyframe158.RightTexturePixel = 1043.5f  ;
             Keyframe158.BottomTexturePixel = 1422.5f  ;
@@ -2136,7 +2136,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe158.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe158 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture128 = null;
-            xuiatlastexture128 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture128 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe159 = new Slush.XuiRuntime.Keyframe(xuiatlastexture128);
             Keyframe159.RightTexturePixel = 53.5f  ;
             Keyframe159.BottomTexturePixel = 1820.5f  ;
@@ -2148,7 +2148,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe159.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe159 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture129 = null;
-            xuiatlastexture129 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 67, (int) 22);
+            xuiatlastexture129 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 67, 22);
             Slush.XuiRuntime.Keyframe Keyframe160 = new Slush.XuiRuntime.Keyframe(xuiatlastexture129);
             Keyframe160.RightTexturePixel = 1510.5f  ;
             Keyframe160.BottomTexturePixel = 1004.5f  ;
@@ -2160,7 +2160,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe160.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe160 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture130 = null;
-            xuiatlastexture130 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 66, (int) 22);
+            xuiatlastexture130 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 66, 22);
             Slush.XuiRuntime.Keyframe Keyframe161 = new Slush.XuiRuntime.Keyframe(xuiatlastexture130);
             Keyframe161.RightTexturePixel = 2025.5f  ;
             Keyframe161.BottomTexturePixel = 611.5f  ;
@@ -2172,7 +2172,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe161.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe161 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture131 = null;
-            xuiatlastexture131 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture131 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe162 = new Slush.XuiRuntime.Keyframe(xuiatlastexture131);
             Keyframe162.RightTexturePixel = 1635.5f  ;
             Keyframe162.BottomTexturePixel = 475.5f  ;
@@ -2184,7 +2184,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe162.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe162 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture132 = null;
-            xuiatlastexture132 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture132 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe163 = new Slush.XuiRuntime.Keyframe(xuiatlastexture132);
             Keyframe163.RightTexturePixel = 543.5f  ;
             Keyframe163.BottomTexturePixel = 1324.5f  ;
@@ -2196,7 +2196,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe163.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe163 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture133 = null;
-            xuiatlastexture133 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 106, (int) 151, (int) 68, (int) 22);
+            xuiatlastexture133 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 106, 151, 68, 22);
             Slush.XuiRuntime.Keyframe Keyframe164 = new Slush.XuiRuntime.Keyframe(xuiatlastexture133);
             Keyframe164.RightTexturePixel = 1043.5f  ;
             Keyframe164.BottomTexturePixel = 1422.5f  ;
@@ -2208,7 +2208,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe164.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe164 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture134 = null;
-            xuiatlastexture134 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture134 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe165 = new Slush.XuiRuntime.Keyframe(xuiatlastexture134);
             Keyframe165.RightTexturePixel = 198.5f  ;
             Keyframe165.BottomTexturePixel = 1700.5f  ;
@@ -2220,7 +2220,7 @@ namespace Slush.GeneratedXuis.characters
             Keyframe165.Position = new Microsoft.Xna.Framework.Vector3(251f  ,199f  ,0  );
             timeline4.Keyframes.Add (Keyframe165 );
             Slush.Graphics.AtlasTexture2D xuiatlastexture135 = null;
-            xuiatlastexture135 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, (int)(310 ), (int)(204 ), (int) 81, (int) 139, (int) 68, (int) 21);
+            xuiatlastexture135 = Slush.Graphics.AtlasTexture2D.GetOrCreate(@"content/level3atlasgenerated.png", ContentManagerName, 310, 204, 81, 139, 68, 21);
             Slush.XuiRuntime.Keyframe Keyframe166 = new Slush.XuiRuntime.Keyframe(xuiatlastexture135);
             Keyframe166.RightTexturePixel = 198.5f  ;
             Keyframe166.BottomTexturePixel = 1700.5f  ;

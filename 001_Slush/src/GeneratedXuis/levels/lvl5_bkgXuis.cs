@@ -423,7 +423,7 @@ namespace Slush.GeneratedXuis.levels
             @xboxonly_background_8_additive.PositionXuiOffset = @xboxonly_background_8_additive.PositionXui;
             // The blend mode is set on the group rather than on each sprite, so anything added
             // under it shares that mode.
-            @xboxonly_background_8_additive.BlendMode = ((byte)(1));
+            @xboxonly_background_8_additive.BlendMode = 1;
             @ParallaxLayers.AddChild(@xboxonly_background_8_additive);
             Slush.XuiRuntime.XuiGroupRuntime @acid_fumes = new Slush.XuiRuntime.XuiGroupRuntime();
             @acid_fumes.Name = "acid_fumes";

@@ -172,7 +172,7 @@ namespace Slush.GeneratedXuis.objects{
 			__FirstNamedFrame.Command = "";
 			__FirstNamedFrame.CommandParams = "";
 			__FirstNamedFrame.Name = (string)("fx_flying_start");
-			__FirstNamedFrame.Time = (int)(0);
+			__FirstNamedFrame.Time = 0;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__FirstNamedFrame);
 			root.GlobalNamedFrames.Add(__FirstNamedFrame);
 			Slush.XuiRuntime.NamedFrame __LastNamedFrame;
@@ -183,7 +183,7 @@ namespace Slush.GeneratedXuis.objects{
 			__LastNamedFrame.Command = "stop";
 			__LastNamedFrame.CommandParams = "";
 			__LastNamedFrame.Name = (string)("fx_flying_end");
-			__LastNamedFrame.Time = (int)(24);
+			__LastNamedFrame.Time = 24;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__LastNamedFrame);
 			root.GlobalNamedFrames.Add(__LastNamedFrame);
 			Slush.XuiRuntime.NamedFrame __FirstNamedFrame1;
@@ -191,7 +191,7 @@ namespace Slush.GeneratedXuis.objects{
 			__FirstNamedFrame1.Command = "";
 			__FirstNamedFrame1.CommandParams = "";
 			__FirstNamedFrame1.Name = (string)("fx_hit_start");
-			__FirstNamedFrame1.Time = (int)(31);
+			__FirstNamedFrame1.Time = 31;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__FirstNamedFrame1);
 			root.GlobalNamedFrames.Add(__FirstNamedFrame1);
 			Slush.XuiRuntime.NamedFrame __LastNamedFrame1;
@@ -199,7 +199,7 @@ namespace Slush.GeneratedXuis.objects{
 			__LastNamedFrame1.Command = "stop";
 			__LastNamedFrame1.CommandParams = "";
 			__LastNamedFrame1.Name = (string)("fx_hit_end");
-			__LastNamedFrame1.Time = (int)(55);
+			__LastNamedFrame1.Time = 55;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__LastNamedFrame1);
 			root.GlobalNamedFrames.Add(__LastNamedFrame1);
 			Slush.XuiRuntime.NamedFrame __LastNamedFrame2;
@@ -209,7 +209,7 @@ namespace Slush.GeneratedXuis.objects{
 			// kick_end has no matching kick_start in this list, so a jump to the kick phase by
 			// name finds no start frame here.
 			__LastNamedFrame2.Name = (string)("kick_end");
-			__LastNamedFrame2.Time = (int)(325);
+			__LastNamedFrame2.Time = 325;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__LastNamedFrame2);
 			root.GlobalNamedFrames.Add(__LastNamedFrame2);
 			Slush.XuiRuntime.NamedFrame __FirstNamedFrame2;
@@ -217,7 +217,7 @@ namespace Slush.GeneratedXuis.objects{
 			__FirstNamedFrame2.Command = "";
 			__FirstNamedFrame2.CommandParams = "";
 			__FirstNamedFrame2.Name = (string)("hurt_start");
-			__FirstNamedFrame2.Time = (int)(350);
+			__FirstNamedFrame2.Time = 350;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__FirstNamedFrame2);
 			root.GlobalNamedFrames.Add(__FirstNamedFrame2);
 			Slush.XuiRuntime.NamedFrame __LastNamedFrame3;
@@ -225,7 +225,7 @@ namespace Slush.GeneratedXuis.objects{
 			__LastNamedFrame3.Command = "stop";
 			__LastNamedFrame3.CommandParams = "";
 			__LastNamedFrame3.Name = (string)("hurt_end");
-			__LastNamedFrame3.Time = (int)(361);
+			__LastNamedFrame3.Time = 361;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__LastNamedFrame3);
 			root.GlobalNamedFrames.Add(__LastNamedFrame3);
 			Slush.XuiRuntime.NamedFrame __FirstNamedFrame3;
@@ -233,7 +233,7 @@ namespace Slush.GeneratedXuis.objects{
 			__FirstNamedFrame3.Command = "";
 			__FirstNamedFrame3.CommandParams = "";
 			__FirstNamedFrame3.Name = (string)("death_start");
-			__FirstNamedFrame3.Time = (int)(395);
+			__FirstNamedFrame3.Time = 395;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__FirstNamedFrame3);
 			root.GlobalNamedFrames.Add(__FirstNamedFrame3);
 			Slush.XuiRuntime.NamedFrame __LastNamedFrame4;
@@ -241,7 +241,7 @@ namespace Slush.GeneratedXuis.objects{
 			__LastNamedFrame4.Command = "stop";
 			__LastNamedFrame4.CommandParams = "";
 			__LastNamedFrame4.Name = (string)("death_end");
-			__LastNamedFrame4.Time = (int)(430);
+			__LastNamedFrame4.Time = 430;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__LastNamedFrame4);
 			root.GlobalNamedFrames.Add(__LastNamedFrame4);
 			Slush.XuiRuntime.NamedFrame __FirstNamedFrame4;
@@ -249,7 +249,7 @@ namespace Slush.GeneratedXuis.objects{
 			__FirstNamedFrame4.Command = "";
 			__FirstNamedFrame4.CommandParams = "";
 			__FirstNamedFrame4.Name = (string)("throw_start");
-			__FirstNamedFrame4.Time = (int)(453);
+			__FirstNamedFrame4.Time = 453;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__FirstNamedFrame4);
 			root.GlobalNamedFrames.Add(__FirstNamedFrame4);
 			Slush.XuiRuntime.NamedFrame __LastNamedFrame5;
@@ -260,7 +260,7 @@ namespace Slush.GeneratedXuis.objects{
 			// The throw, special and exit phases are each only 3 frames long in this effect (453
 			// to 456, 459 to 462). No keyframe on any layer falls in them, so the layers keep
 			// whatever state they reached last.
-			__LastNamedFrame5.Time = (int)(456);
+			__LastNamedFrame5.Time = 456;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__LastNamedFrame5);
 			root.GlobalNamedFrames.Add(__LastNamedFrame5);
 			Slush.XuiRuntime.NamedFrame __FirstNamedFrame5;
@@ -268,7 +268,7 @@ namespace Slush.GeneratedXuis.objects{
 			__FirstNamedFrame5.Command = "";
 			__FirstNamedFrame5.CommandParams = "";
 			__FirstNamedFrame5.Name = (string)("special_start");
-			__FirstNamedFrame5.Time = (int)(459);
+			__FirstNamedFrame5.Time = 459;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__FirstNamedFrame5);
 			root.GlobalNamedFrames.Add(__FirstNamedFrame5);
 			Slush.XuiRuntime.NamedFrame __LastNamedFrame6;
@@ -276,7 +276,7 @@ namespace Slush.GeneratedXuis.objects{
 			__LastNamedFrame6.Command = "stop";
 			__LastNamedFrame6.CommandParams = "";
 			__LastNamedFrame6.Name = (string)("special_end");
-			__LastNamedFrame6.Time = (int)(462);
+			__LastNamedFrame6.Time = 462;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__LastNamedFrame6);
 			root.GlobalNamedFrames.Add(__LastNamedFrame6);
 			Slush.XuiRuntime.NamedFrame __FirstNamedFrame6;
@@ -284,7 +284,7 @@ namespace Slush.GeneratedXuis.objects{
 			__FirstNamedFrame6.Command = "";
 			__FirstNamedFrame6.CommandParams = "";
 			__FirstNamedFrame6.Name = (string)("exit_start");
-			__FirstNamedFrame6.Time = (int)(465);
+			__FirstNamedFrame6.Time = 465;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__FirstNamedFrame6);
 			root.GlobalNamedFrames.Add(__FirstNamedFrame6);
 			Slush.XuiRuntime.NamedFrame __LastNamedFrame7;
@@ -294,7 +294,7 @@ namespace Slush.GeneratedXuis.objects{
 			__LastNamedFrame7.Command = "gotoandplay";
 			__LastNamedFrame7.CommandParams = "exit_start";
 			__LastNamedFrame7.Name = (string)("exit_stop");
-			__LastNamedFrame7.Time = (int)(490);
+			__LastNamedFrame7.Time = 490;
 			__star_spriteVisibilityTimeline.NamedFrames.Add(__LastNamedFrame7);
 			root.GlobalNamedFrames.Add(__LastNamedFrame7);
 			// Star keyframes change only opacity and show, so its position and scale stay as set
@@ -305,25 +305,25 @@ namespace Slush.GeneratedXuis.objects{
 			// Passing null to Keyframe means no texture swap. Only the main blob timeline passes
 			// atlas textures, because only that layer changes its image.
 			__LastKeyframe = new Slush.XuiRuntime.Keyframe(null);
-			__LastKeyframe.Time = (int)(0);
+			__LastKeyframe.Time = 0;
 			__LastKeyframe.Opacity = (float?)(1);
 			__LastKeyframe.Show = (bool?)(false);
 			__star_spriteVisibilityTimeline.Keyframes.Add(__LastKeyframe);
 			Slush.XuiRuntime.Keyframe __Keyframe;
 			__Keyframe = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe.Time = (int)(31);
+			__Keyframe.Time = 31;
 			__Keyframe.Opacity = (float?)(1);
 			__Keyframe.Show = (bool?)(true);
 			__star_spriteVisibilityTimeline.Keyframes.Add(__Keyframe);
 			Slush.XuiRuntime.Keyframe __Keyframe1;
 			__Keyframe1 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe1.Time = (int)(40);
+			__Keyframe1.Time = 40;
 			__Keyframe1.Opacity = (float?)(0);
 			__Keyframe1.Show = (bool?)(true);
 			__star_spriteVisibilityTimeline.Keyframes.Add(__Keyframe1);
 			Slush.XuiRuntime.Keyframe __Keyframe2;
 			__Keyframe2 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe2.Time = (int)(55);
+			__Keyframe2.Time = 55;
 			__Keyframe2.Opacity = (float?)(0);
 			__Keyframe2.Show = (bool?)(true);
 			__star_spriteVisibilityTimeline.Keyframes.Add(__Keyframe2);
@@ -342,21 +342,21 @@ namespace Slush.GeneratedXuis.objects{
 			// the hit begins.
 			Slush.XuiRuntime.Keyframe __Keyframe3;
 			__Keyframe3 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe3.Time = (int)(0);
+			__Keyframe3.Time = 0;
 			__Keyframe3.Show = (bool?)(false);
 			__Keyframe3.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(132, 17, 0));
 			__Keyframe3.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trail2VisibilityTimeline.Keyframes.Add(__Keyframe3);
 			Slush.XuiRuntime.Keyframe __Keyframe4;
 			__Keyframe4 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe4.Time = (int)(9);
+			__Keyframe4.Time = 9;
 			__Keyframe4.Show = (bool?)(true);
 			__Keyframe4.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(132, 17, 0));
 			__Keyframe4.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trail2VisibilityTimeline.Keyframes.Add(__Keyframe4);
 			Slush.XuiRuntime.Keyframe __Keyframe5;
 			__Keyframe5 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe5.Time = (int)(11);
+			__Keyframe5.Time = 11;
 			__Keyframe5.Show = (bool?)(true);
 			__Keyframe5.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(132, 17, 0));
 			__Keyframe5.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
@@ -365,7 +365,7 @@ namespace Slush.GeneratedXuis.objects{
 			__Keyframe6 = new Slush.XuiRuntime.Keyframe(null);
 			// The keyframes at 11 and 12 are one frame apart, so the move from 132,17 to 126,26
 			// reads as a jump, not a slide. The matching pair at 23 and 24 jumps it back.
-			__Keyframe6.Time = (int)(12);
+			__Keyframe6.Time = 12;
 			__Keyframe6.Show = (bool?)(true);
 			__Keyframe6.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(126, 26, 0));
 			// The z scale stays at 3 while x and y drop to 2.9. Only the 2D size changes.
@@ -373,21 +373,21 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_trail2VisibilityTimeline.Keyframes.Add(__Keyframe6);
 			Slush.XuiRuntime.Keyframe __Keyframe7;
 			__Keyframe7 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe7.Time = (int)(23);
+			__Keyframe7.Time = 23;
 			__Keyframe7.Show = (bool?)(true);
 			__Keyframe7.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(126, 26, 0));
 			__Keyframe7.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(2.9f, 2.9f, 3));
 			__img_acid_trail2VisibilityTimeline.Keyframes.Add(__Keyframe7);
 			Slush.XuiRuntime.Keyframe __Keyframe8;
 			__Keyframe8 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe8.Time = (int)(24);
+			__Keyframe8.Time = 24;
 			__Keyframe8.Show = (bool?)(true);
 			__Keyframe8.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(132, 17, 0));
 			__Keyframe8.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trail2VisibilityTimeline.Keyframes.Add(__Keyframe8);
 			Slush.XuiRuntime.Keyframe __Keyframe9;
 			__Keyframe9 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe9.Time = (int)(31);
+			__Keyframe9.Time = 31;
 			__Keyframe9.Show = (bool?)(false);
 			// Hiding the trail at 31 lines up with the star appearing and the main blob hiding, so
 			// the flight visuals switch to the hit visuals on a single frame.
@@ -402,49 +402,49 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_trail1VisibilityTimeline.NamedFrames = __star_spriteVisibilityTimeline.NamedFrames;
 			Slush.XuiRuntime.Keyframe __Keyframe10;
 			__Keyframe10 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe10.Time = (int)(0);
+			__Keyframe10.Time = 0;
 			__Keyframe10.Show = (bool?)(false);
 			__Keyframe10.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(88, 27, 0));
 			__Keyframe10.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trail1VisibilityTimeline.Keyframes.Add(__Keyframe10);
 			Slush.XuiRuntime.Keyframe __Keyframe11;
 			__Keyframe11 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe11.Time = (int)(6);
+			__Keyframe11.Time = 6;
 			__Keyframe11.Show = (bool?)(true);
 			__Keyframe11.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(88, 27, 0));
 			__Keyframe11.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trail1VisibilityTimeline.Keyframes.Add(__Keyframe11);
 			Slush.XuiRuntime.Keyframe __Keyframe12;
 			__Keyframe12 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe12.Time = (int)(11);
+			__Keyframe12.Time = 11;
 			__Keyframe12.Show = (bool?)(true);
 			__Keyframe12.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(88, 27, 0));
 			__Keyframe12.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trail1VisibilityTimeline.Keyframes.Add(__Keyframe12);
 			Slush.XuiRuntime.Keyframe __Keyframe13;
 			__Keyframe13 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe13.Time = (int)(12);
+			__Keyframe13.Time = 12;
 			__Keyframe13.Show = (bool?)(true);
 			__Keyframe13.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(84, 29, 0));
 			__Keyframe13.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(2.9f, 2.9f, 3));
 			__img_acid_trail1VisibilityTimeline.Keyframes.Add(__Keyframe13);
 			Slush.XuiRuntime.Keyframe __Keyframe14;
 			__Keyframe14 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe14.Time = (int)(23);
+			__Keyframe14.Time = 23;
 			__Keyframe14.Show = (bool?)(true);
 			__Keyframe14.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(84, 29, 0));
 			__Keyframe14.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(2.9f, 2.9f, 3));
 			__img_acid_trail1VisibilityTimeline.Keyframes.Add(__Keyframe14);
 			Slush.XuiRuntime.Keyframe __Keyframe15;
 			__Keyframe15 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe15.Time = (int)(24);
+			__Keyframe15.Time = 24;
 			__Keyframe15.Show = (bool?)(true);
 			__Keyframe15.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(88, 27, 0));
 			__Keyframe15.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trail1VisibilityTimeline.Keyframes.Add(__Keyframe15);
 			Slush.XuiRuntime.Keyframe __Keyframe16;
 			__Keyframe16 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe16.Time = (int)(31);
+			__Keyframe16.Time = 31;
 			__Keyframe16.Show = (bool?)(false);
 			__Keyframe16.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(88, 27, 0));
 			__Keyframe16.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
@@ -457,49 +457,49 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_trailVisibilityTimeline.NamedFrames = __star_spriteVisibilityTimeline.NamedFrames;
 			Slush.XuiRuntime.Keyframe __Keyframe17;
 			__Keyframe17 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe17.Time = (int)(0);
+			__Keyframe17.Time = 0;
 			__Keyframe17.Show = (bool?)(false);
 			__Keyframe17.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(65, 25, 0));
 			__Keyframe17.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trailVisibilityTimeline.Keyframes.Add(__Keyframe17);
 			Slush.XuiRuntime.Keyframe __Keyframe18;
 			__Keyframe18 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe18.Time = (int)(3);
+			__Keyframe18.Time = 3;
 			__Keyframe18.Show = (bool?)(true);
 			__Keyframe18.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(65, 25, 0));
 			__Keyframe18.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trailVisibilityTimeline.Keyframes.Add(__Keyframe18);
 			Slush.XuiRuntime.Keyframe __Keyframe19;
 			__Keyframe19 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe19.Time = (int)(11);
+			__Keyframe19.Time = 11;
 			__Keyframe19.Show = (bool?)(true);
 			__Keyframe19.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(65, 25, 0));
 			__Keyframe19.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trailVisibilityTimeline.Keyframes.Add(__Keyframe19);
 			Slush.XuiRuntime.Keyframe __Keyframe20;
 			__Keyframe20 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe20.Time = (int)(12);
+			__Keyframe20.Time = 12;
 			__Keyframe20.Show = (bool?)(true);
 			__Keyframe20.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(61, 28, 0));
 			__Keyframe20.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(2.9f, 2.9f, 3));
 			__img_acid_trailVisibilityTimeline.Keyframes.Add(__Keyframe20);
 			Slush.XuiRuntime.Keyframe __Keyframe21;
 			__Keyframe21 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe21.Time = (int)(23);
+			__Keyframe21.Time = 23;
 			__Keyframe21.Show = (bool?)(true);
 			__Keyframe21.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(61, 28, 0));
 			__Keyframe21.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(2.9f, 2.9f, 3));
 			__img_acid_trailVisibilityTimeline.Keyframes.Add(__Keyframe21);
 			Slush.XuiRuntime.Keyframe __Keyframe22;
 			__Keyframe22 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe22.Time = (int)(24);
+			__Keyframe22.Time = 24;
 			__Keyframe22.Show = (bool?)(true);
 			__Keyframe22.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(65, 25, 0));
 			__Keyframe22.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
 			__img_acid_trailVisibilityTimeline.Keyframes.Add(__Keyframe22);
 			Slush.XuiRuntime.Keyframe __Keyframe23;
 			__Keyframe23 = new Slush.XuiRuntime.Keyframe(null);
-			__Keyframe23.Time = (int)(31);
+			__Keyframe23.Time = 31;
 			__Keyframe23.Show = (bool?)(false);
 			__Keyframe23.Position = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(65, 25, 0));
 			__Keyframe23.Scale = (Microsoft.Xna.Framework.Vector3?)(new Microsoft.Xna.Framework.Vector3(3, 3, 3));
@@ -523,7 +523,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_mainFrame1.BottomTexturePixel = 1590.5f;
 			__img_acid_mainFrame1.LeftTexturePixel = 519.5f;
 			__img_acid_mainFrame1.TopTexturePixel = 1565.5f;
-			__img_acid_mainFrame1.Time = (int)(0);
+			__img_acid_mainFrame1.Time = 0;
 			__img_acid_mainFrame1.Show = (bool?)(true);
 			__img_acid_mainTimeline.Keyframes.Add(__img_acid_mainFrame1);
 			Slush.Graphics.AtlasTexture2D __img_acid_mainFrame2Texture;
@@ -534,7 +534,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_mainFrame2.BottomTexturePixel = 1590.5f;
 			__img_acid_mainFrame2.LeftTexturePixel = 519.5f;
 			__img_acid_mainFrame2.TopTexturePixel = 1565.5f;
-			__img_acid_mainFrame2.Time = (int)(11);
+			__img_acid_mainFrame2.Time = 11;
 			__img_acid_mainFrame2.Show = (bool?)(true);
 			__img_acid_mainTimeline.Keyframes.Add(__img_acid_mainFrame2);
 			Slush.Graphics.AtlasTexture2D __img_acid_mainFrame3Texture;
@@ -550,7 +550,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_mainFrame3.TopTexturePixel = 1578.5f;
 			// The frame 11 keyframe holds the first region until here. Without it, an
 			// interpolating runtime could blend toward frame 12 over the whole span from 0.
-			__img_acid_mainFrame3.Time = (int)(12);
+			__img_acid_mainFrame3.Time = 12;
 			__img_acid_mainFrame3.Show = (bool?)(true);
 			__img_acid_mainTimeline.Keyframes.Add(__img_acid_mainFrame3);
 			Slush.Graphics.AtlasTexture2D __img_acid_mainFrame4Texture;
@@ -563,7 +563,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_mainFrame4.TopTexturePixel = 1565.5f;
 			// Frame 24 restores the first region at the same frame the trails snap back, so flight
 			// ends on the starting image.
-			__img_acid_mainFrame4.Time = (int)(24);
+			__img_acid_mainFrame4.Time = 24;
 			__img_acid_mainFrame4.Show = (bool?)(true);
 			__img_acid_mainTimeline.Keyframes.Add(__img_acid_mainFrame4);
 			Slush.Graphics.AtlasTexture2D __img_acid_mainFrame5Texture;
@@ -574,7 +574,7 @@ namespace Slush.GeneratedXuis.objects{
 			__img_acid_mainFrame5.BottomTexturePixel = 1590.5f;
 			__img_acid_mainFrame5.LeftTexturePixel = 519.5f;
 			__img_acid_mainFrame5.TopTexturePixel = 1565.5f;
-			__img_acid_mainFrame5.Time = (int)(31);
+			__img_acid_mainFrame5.Time = 31;
 			// Shown is false from 31 on, so the main blob never draws during the hit phase. The
 			// star takes its place at the same spot, 27.5,33 against 26,32.
 			__img_acid_mainFrame5.Show = (bool?)(false);
@@ -590,7 +590,7 @@ namespace Slush.GeneratedXuis.objects{
 			__sfx_hitSoundEffectTimeline.NamedFrames = __star_spriteVisibilityTimeline.NamedFrames;
 			Slush.XuiRuntime.Keyframe __sfx_hitSoundEffectFrame1;
 			__sfx_hitSoundEffectFrame1 = new Slush.XuiRuntime.Keyframe(null);
-			__sfx_hitSoundEffectFrame1.Time = (int)(0);
+			__sfx_hitSoundEffectFrame1.Time = 0;
 			// Sound state values are runtime codes. The sound is given state 4 at 0 and again at
 			// 55, and state 2 only at 31, the start of the hit phase. So a sound change lines up
 			// with the frame where the star appears and the flight layers hide.
@@ -600,12 +600,12 @@ namespace Slush.GeneratedXuis.objects{
 			__sfx_hitSoundEffectFrame2 = new Slush.XuiRuntime.Keyframe(null);
 			// Keep this time equal to fx_hit_start (31). If the two drift apart, the sound change
 			// will no longer line up with the visual switch.
-			__sfx_hitSoundEffectFrame2.Time = (int)(31);
+			__sfx_hitSoundEffectFrame2.Time = 31;
 			__sfx_hitSoundEffectFrame2.State = (int?)(2);
 			__sfx_hitSoundEffectTimeline.Keyframes.Add(__sfx_hitSoundEffectFrame2);
 			Slush.XuiRuntime.Keyframe __sfx_hitSoundEffectFrame3;
 			__sfx_hitSoundEffectFrame3 = new Slush.XuiRuntime.Keyframe(null);
-			__sfx_hitSoundEffectFrame3.Time = (int)(55);
+			__sfx_hitSoundEffectFrame3.Time = 55;
 			__sfx_hitSoundEffectFrame3.State = (int?)(4);
 			__sfx_hitSoundEffectTimeline.Keyframes.Add(__sfx_hitSoundEffectFrame3);
 			// The sound timeline is added last. Every timeline is registered on the hit area, not

@@ -37,7 +37,7 @@ namespace Slush.GeneratedXuis.objects
             XuiScene1.Height = 49.95f;
             // The pivot is half the width and height (159.84 / 2 = 79.92, 49.95 / 2 = 24.975),
             // which centres the scene. Recompute it if the size changes.
-            XuiScene1.Pivot = new Microsoft.Xna.Framework.Vector3((float)79.92f, (float)24.975f, (float)0f);
+            XuiScene1.Pivot = new Microsoft.Xna.Framework.Vector3(79.92f, 24.975f, 0f);
             XuiScene1.BlendMode = 1;
             // add it to root
             root.AddChild(XuiScene1);
@@ -59,7 +59,7 @@ namespace Slush.GeneratedXuis.objects
             img_shadow.Height = 49.95f;
             // This is the same centred pivot as the scene. The sprite, group and scene all share
             // the 159.84 by 49.95 size, so they line up exactly.
-            img_shadow.Pivot = new Microsoft.Xna.Framework.Vector3((float)79.92f, (float)24.975f, (float)0f);
+            img_shadow.Pivot = new Microsoft.Xna.Framework.Vector3(79.92f, 24.975f, 0f);
             // FixedSize keeps the sprite at the Width and Height set above, independent of the 29
             // by 10 source rectangle.
             img_shadow.SizeMode = SpriteSizeMode.FillScaled;

@@ -87,7 +87,7 @@ namespace Slush.GeneratedXuis.objects
       break;
   }
   // CurrentChainIndex 0 selects the first animation chain.
-  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = ((int)(0));
+  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = 0;
   xuiSceneRuntime1.AddChild (xuiSprite1);
  }
  }

@@ -85,7 +85,7 @@ namespace Slush.GeneratedXuis.objects
       xuiSprite1.LeftTexturePixel = 1577.5f; xuiSprite1.TopTexturePixel = 1084.5f;
       break;
   }
-  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = ((int)(0));
+  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = 0;
   xuiSceneRuntime1.AddChild (xuiSprite1);
  }
  }

@@ -89,7 +89,7 @@ namespace Slush.GeneratedXuis.objects
       xuiSprite1.LeftTexturePixel = 1995.5f; xuiSprite1.TopTexturePixel = 642.5f;
       break;
   }
-  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = ((int)(0));
+  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = 0;
   xuiGroupRuntime1.AddChild (xuiSprite1);
   // The timeline takes the sprite's name, is attached to the group, and reports to root as its
   // main group.

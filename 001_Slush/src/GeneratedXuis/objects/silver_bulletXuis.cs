@@ -80,7 +80,7 @@ namespace Slush.GeneratedXuis.objects
       xuiSprite1.LeftTexturePixel = 1803.5f; xuiSprite1.TopTexturePixel = 791.5f;
       break;
   }
-  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = ((int)(0));
+  xuiSprite1.BrushFlags = 48; xuiSprite1.CurrentChainIndex = 0;
   xuiGroupRuntime1.AddChild (xuiSprite1);
   TimelineWithNamedFrames TimelineWithNamedFrames1 = new TimelineWithNamedFrames();
   TimelineWithNamedFrames1.Name = "img";
@@ -121,7 +121,7 @@ namespace Slush.GeneratedXuis.objects
   xuiText1.Width = 150f;
   xuiText1.Height = 80f;
   xuiText1.Pivot = new Microsoft.Xna.Framework.Vector3 (75f, 40f, 0.0f);
-  xuiText1.Text = "+500"; xuiText1.PointSize = ((int)(16)); xuiText1.TextStyle = 272;
+  xuiText1.Text = "+500"; xuiText1.PointSize = 16; xuiText1.TextStyle = 272;
   xuiGroupRuntime2.AddChild (xuiText1);
   Microsoft.Xna.Framework.Audio.SoundEffect xuiSoundRuntime1_coreSoundEffect = null;
   // The drop sound is loaded here, and only the sound object below holds it. No keyframe plays it.
