@@ -131,7 +131,7 @@ namespace Slush.Screens
                 spawnerInstance4.Pivot.Z = 0f;
                 spawnerInstance4.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance4);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance4, (int) (1.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance4, 1);
                 spawnerInstance4.SpecialDropType = "health";
                 float spawnerInstance4XuiXRuntimeXuiX = spawnerInstance4.PositionXui.X;
                 spawnerInstance4.XuiX = spawnerInstance4XuiXRuntimeXuiX;
@@ -157,7 +157,7 @@ namespace Slush.Screens
                 spawnerInstance5.Delay = 0.5f;
                 spawnerInstance5.SecondsPerSpawn = 3f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance5);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance5, (int) (2.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance5, 2);
                 float spawnerInstance5XuiXRuntimeXuiX = spawnerInstance5.PositionXui.X;
                 spawnerInstance5.XuiX = spawnerInstance5XuiXRuntimeXuiX;
                 spawnerInstance5.PositionXuiOffset = spawnerInstance5.PositionXui;
@@ -182,7 +182,7 @@ namespace Slush.Screens
                 spawnerInstance6.Delay = 0.5f;
                 spawnerInstance6.SecondsPerSpawn = 3f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance6);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance6, (int) (3.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance6, 3);
                 float spawnerInstance6XuiXRuntimeXuiX = spawnerInstance6.PositionXui.X;
                 spawnerInstance6.XuiX = spawnerInstance6XuiXRuntimeXuiX;
                 spawnerInstance6.PositionXuiOffset = spawnerInstance6.PositionXui;
@@ -212,7 +212,7 @@ namespace Slush.Screens
                 flameSphincterImageEntityInstance1.PositionXuiOffset = flameSphincterImageEntityInstance1.PositionXui;
                 flameSphincterImageEntityInstance1.Pivot = new Microsoft.Xna.Framework.Vector3(36.6199f, 27.972f, 0f);
                 flameSphincterImageEntityInstance1.XuiChunk = lvl5_1;
-                flameSphincterImageEntityInstance1.InitialActionDelay = (int) (207.0);
+                flameSphincterImageEntityInstance1.InitialActionDelay = 207;
                 this.XuiEntityList.Add(flameSphincterImageEntityInstance1);
             }
             {
@@ -225,7 +225,7 @@ namespace Slush.Screens
                 flameSphincterEntityInstance.PositionXuiOffset = flameSphincterEntityInstance.PositionXui;
                 flameSphincterEntityInstance.Pivot = new Microsoft.Xna.Framework.Vector3(36.6199f, 27.972f, 0f);
                 flameSphincterEntityInstance.XuiChunk = lvl5_1;
-                flameSphincterEntityInstance.InitialActionDelay = (int) (207.0);
+                flameSphincterEntityInstance.InitialActionDelay = 207;
                 this.XuiEntityList.Add(flameSphincterEntityInstance);
             }
             {
@@ -257,7 +257,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance7);
                 spawnerInstance7.IsInitialStateWaitForPlayer = true;
                 spawnerInstance7.SpecialDropType = "silver_bullet";
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance7, (int) (7.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance7, 7);
                 float spawnerInstance7XuiXRuntimeXuiX = spawnerInstance7.PositionXui.X;
                 spawnerInstance7.XuiX = spawnerInstance7XuiXRuntimeXuiX;
                 spawnerInstance7.PositionXuiOffset = spawnerInstance7.PositionXui;
@@ -281,7 +281,7 @@ namespace Slush.Screens
                 spawnerInstance8.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance8);
                 spawnerInstance8.IsInitialStateWaitForPlayer = true;
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance8, (int) (7.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance8, 7);
                 float spawnerInstance8XuiXRuntimeXuiX = spawnerInstance8.PositionXui.X;
                 spawnerInstance8.XuiX = spawnerInstance8XuiXRuntimeXuiX;
                 spawnerInstance8.PositionXuiOffset = spawnerInstance8.PositionXui;
@@ -306,7 +306,7 @@ namespace Slush.Screens
                 spawnerInstance9.Delay = 7f;
                 spawnerInstance9.SecondsPerSpawn = 7f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance9);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance9, (int) (7.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance9, 7);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance9);
                 float spawnerInstance9XuiXRuntimeXuiX = spawnerInstance9.PositionXui.X;
                 spawnerInstance9.XuiX = spawnerInstance9XuiXRuntimeXuiX;
@@ -331,7 +331,7 @@ namespace Slush.Screens
                 spawnerInstance10.SpawnQuantity = 1;
                 spawnerInstance10.SecondsPerSpawn = 3f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance10);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance10, (int) (8.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance10, 8);
                 float spawnerInstance10XuiXRuntimeXuiX = spawnerInstance10.PositionXui.X;
                 spawnerInstance10.XuiX = spawnerInstance10XuiXRuntimeXuiX;
                 spawnerInstance10.PositionXuiOffset = spawnerInstance10.PositionXui;
@@ -355,7 +355,7 @@ namespace Slush.Screens
                 spawnerInstance11.SpawnQuantity = 1;
                 spawnerInstance11.SecondsPerSpawn = 3f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance11);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance11, (int) (9.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance11, 9);
                 float spawnerInstance11XuiXRuntimeXuiX = spawnerInstance11.PositionXui.X;
                 spawnerInstance11.XuiX = spawnerInstance11XuiXRuntimeXuiX;
                 spawnerInstance11.PositionXuiOffset = spawnerInstance11.PositionXui;
@@ -378,7 +378,7 @@ namespace Slush.Screens
                 spawnerInstance12.Pivot.Z = 0f;
                 spawnerInstance12.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance12);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance12, (int) (10.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance12, 10);
                 float spawnerInstance12XuiXRuntimeXuiX = spawnerInstance12.PositionXui.X;
                 spawnerInstance12.XuiX = spawnerInstance12XuiXRuntimeXuiX;
                 spawnerInstance12.PositionXuiOffset = spawnerInstance12.PositionXui;
@@ -476,7 +476,7 @@ namespace Slush.Screens
                 flameSphincterEntityInstance2.PositionXuiOffset = flameSphincterEntityInstance2.PositionXui;
                 flameSphincterEntityInstance2.Pivot = new Microsoft.Xna.Framework.Vector3(33.6824f, 35.028f, 0f);
                 flameSphincterEntityInstance2.XuiChunk = lvl5_3;
-                flameSphincterEntityInstance2.InitialActionDelay = (int) (45.0);
+                flameSphincterEntityInstance2.InitialActionDelay = 45;
                 this.XuiEntityList.Add(flameSphincterEntityInstance2);
             }
             {
@@ -501,7 +501,7 @@ namespace Slush.Screens
                 flameSphincterEntityInstance4.PositionXuiOffset = flameSphincterEntityInstance4.PositionXui;
                 flameSphincterEntityInstance4.Pivot = new Microsoft.Xna.Framework.Vector3(35.756f, 39.1752f, 0f);
                 flameSphincterEntityInstance4.XuiChunk = lvl5_3;
-                flameSphincterEntityInstance4.InitialActionDelay = (int) (30.0);
+                flameSphincterEntityInstance4.InitialActionDelay = 30;
                 this.XuiEntityList.Add(flameSphincterEntityInstance4);
             }
             {
@@ -514,7 +514,7 @@ namespace Slush.Screens
                 flameSphincterEntityInstance5.PositionXuiOffset = flameSphincterEntityInstance5.PositionXui;
                 flameSphincterEntityInstance5.Pivot = new Microsoft.Xna.Framework.Vector3(33.6824f, 35.028f, 0f);
                 flameSphincterEntityInstance5.XuiChunk = lvl5_3;
-                flameSphincterEntityInstance5.InitialActionDelay = (int) (60.0);
+                flameSphincterEntityInstance5.InitialActionDelay = 60;
                 this.XuiEntityList.Add(flameSphincterEntityInstance5);
             }
             {
@@ -527,7 +527,7 @@ namespace Slush.Screens
                 flameSphincterImageEntityInstance2.PositionXuiOffset = flameSphincterImageEntityInstance2.PositionXui;
                 flameSphincterImageEntityInstance2.Pivot = new Microsoft.Xna.Framework.Vector3(33.6824f, 35.028f, 0f);
                 flameSphincterImageEntityInstance2.XuiChunk = lvl5_3;
-                flameSphincterImageEntityInstance2.InitialActionDelay = (int) (45.0);
+                flameSphincterImageEntityInstance2.InitialActionDelay = 45;
                 this.XuiEntityList.Add(flameSphincterImageEntityInstance2);
             }
             {
@@ -552,7 +552,7 @@ namespace Slush.Screens
                 flameSphincterImageEntityInstance4.PositionXuiOffset = flameSphincterImageEntityInstance4.PositionXui;
                 flameSphincterImageEntityInstance4.Pivot = new Microsoft.Xna.Framework.Vector3(35.756f, 39.1752f, 0f);
                 flameSphincterImageEntityInstance4.XuiChunk = lvl5_3;
-                flameSphincterImageEntityInstance4.InitialActionDelay = (int) (30.0);
+                flameSphincterImageEntityInstance4.InitialActionDelay = 30;
                 this.XuiEntityList.Add(flameSphincterImageEntityInstance4);
             }
             {
@@ -565,7 +565,7 @@ namespace Slush.Screens
                 flameSphincterImageEntityInstance5.PositionXuiOffset = flameSphincterImageEntityInstance5.PositionXui;
                 flameSphincterImageEntityInstance5.Pivot = new Microsoft.Xna.Framework.Vector3(33.6824f, 35.028f, 0f);
                 flameSphincterImageEntityInstance5.XuiChunk = lvl5_3;
-                flameSphincterImageEntityInstance5.InitialActionDelay = (int) (60.0);
+                flameSphincterImageEntityInstance5.InitialActionDelay = 60;
                 this.XuiEntityList.Add(flameSphincterImageEntityInstance5);
             }
             {
@@ -583,7 +583,7 @@ namespace Slush.Screens
                 spawnerInstance13.Pivot.Z = 0f;
                 spawnerInstance13.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance13);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance13, (int) (14.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance13, 14);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance13);
                 float spawnerInstance13XuiXRuntimeXuiX = spawnerInstance13.PositionXui.X;
                 spawnerInstance13.XuiX = spawnerInstance13XuiXRuntimeXuiX;
@@ -607,7 +607,7 @@ namespace Slush.Screens
                 spawnerInstance14.Pivot.Z = 0f;
                 spawnerInstance14.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance14);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance14, (int) (14.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance14, 14);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance14);
                 spawnerInstance14.SpecialDropType = "health";
                 float spawnerInstance14XuiXRuntimeXuiX = spawnerInstance14.PositionXui.X;
@@ -632,7 +632,7 @@ namespace Slush.Screens
                 spawnerInstance15.Pivot.Z = 0f;
                 spawnerInstance15.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance15);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance15, (int) (14.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance15, 14);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance15);
                 spawnerInstance15.SpecialDropType = "chill_shield";
                 float spawnerInstance15XuiXRuntimeXuiX = spawnerInstance15.PositionXui.X;
@@ -682,7 +682,7 @@ namespace Slush.Screens
                 spawnerInstance17.SpawnQuantity = 2;
                 spawnerInstance17.SecondsPerSpawn = 5f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance17);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance17, (int) (16.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance17, 16);
                 float spawnerInstance17XuiXRuntimeXuiX = spawnerInstance17.PositionXui.X;
                 spawnerInstance17.XuiX = spawnerInstance17XuiXRuntimeXuiX;
                 spawnerInstance17.PositionXuiOffset = spawnerInstance17.PositionXui;
@@ -705,7 +705,7 @@ namespace Slush.Screens
                 spawnerInstance18.Pivot.Z = 0f;
                 spawnerInstance18.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance18);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance18, (int) (17.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance18, 17);
                 float spawnerInstance18XuiXRuntimeXuiX = spawnerInstance18.PositionXui.X;
                 spawnerInstance18.XuiX = spawnerInstance18XuiXRuntimeXuiX;
                 spawnerInstance18.PositionXuiOffset = spawnerInstance18.PositionXui;
@@ -801,7 +801,7 @@ namespace Slush.Screens
                 spawnerInstance22.SpawnQuantity = 1;
                 spawnerInstance22.Delay = 5f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance22);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance22, (int) (21.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance22, 21);
                 float spawnerInstance22XuiXRuntimeXuiX = spawnerInstance22.PositionXui.X;
                 spawnerInstance22.XuiX = spawnerInstance22XuiXRuntimeXuiX;
                 spawnerInstance22.PositionXuiOffset = spawnerInstance22.PositionXui;
@@ -824,7 +824,7 @@ namespace Slush.Screens
                 spawnerInstance23.Pivot.Z = 0f;
                 spawnerInstance23.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance23);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance23, (int) (22.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance23, 22);
                 float spawnerInstance23XuiXRuntimeXuiX = spawnerInstance23.PositionXui.X;
                 spawnerInstance23.XuiX = spawnerInstance23XuiXRuntimeXuiX;
                 spawnerInstance23.PositionXuiOffset = spawnerInstance23.PositionXui;
@@ -847,7 +847,7 @@ namespace Slush.Screens
                 spawnerInstance24.Pivot.Z = 0f;
                 spawnerInstance24.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance24);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance24, (int) (22.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance24, 22);
                 float spawnerInstance24XuiXRuntimeXuiX = spawnerInstance24.PositionXui.X;
                 spawnerInstance24.XuiX = spawnerInstance24XuiXRuntimeXuiX;
                 spawnerInstance24.PositionXuiOffset = spawnerInstance24.PositionXui;
@@ -870,7 +870,7 @@ namespace Slush.Screens
                 spawnerInstance25.Pivot.Z = 0f;
                 spawnerInstance25.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance25);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance25, (int) (23.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance25, 23);
                 spawnerInstance25.SpecialDropType = "health";
                 float spawnerInstance25XuiXRuntimeXuiX = spawnerInstance25.PositionXui.X;
                 spawnerInstance25.XuiX = spawnerInstance25XuiXRuntimeXuiX;
@@ -894,7 +894,7 @@ namespace Slush.Screens
                 spawnerInstance26.Pivot.Z = 0f;
                 spawnerInstance26.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance26);
-                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance26, (int) (24.0));
+                SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance26, 24);
                 spawnerInstance26.SpecialDropType = "health";
                 float spawnerInstance26XuiXRuntimeXuiX = spawnerInstance26.PositionXui.X;
                 spawnerInstance26.XuiX = spawnerInstance26XuiXRuntimeXuiX;
@@ -937,7 +937,7 @@ namespace Slush.Screens
                 flameSphincterEntityInstance7.PositionXuiOffset = flameSphincterEntityInstance7.PositionXui;
                 flameSphincterEntityInstance7.Pivot = new Microsoft.Xna.Framework.Vector3(33.6824f, 35.028f, 0f);
                 flameSphincterEntityInstance7.XuiChunk = lvl5_4;
-                flameSphincterEntityInstance7.InitialActionDelay = (int) (60.0);
+                flameSphincterEntityInstance7.InitialActionDelay = 60;
                 this.XuiEntityList.Add(flameSphincterEntityInstance7);
             }
             {
@@ -950,7 +950,7 @@ namespace Slush.Screens
                 flameSphincterEntityInstance8.PositionXuiOffset = flameSphincterEntityInstance8.PositionXui;
                 flameSphincterEntityInstance8.Pivot = new Microsoft.Xna.Framework.Vector3(33.6824f, 35.028f, 0f);
                 flameSphincterEntityInstance8.XuiChunk = lvl5_4;
-                flameSphincterEntityInstance8.InitialActionDelay = (int) (60.0);
+                flameSphincterEntityInstance8.InitialActionDelay = 60;
                 this.XuiEntityList.Add(flameSphincterEntityInstance8);
             }
             {
@@ -963,7 +963,7 @@ namespace Slush.Screens
                 flameSphincterImageEntityInstance7.PositionXuiOffset = flameSphincterImageEntityInstance7.PositionXui;
                 flameSphincterImageEntityInstance7.Pivot = new Microsoft.Xna.Framework.Vector3(33.6824f, 35.028f, 0f);
                 flameSphincterImageEntityInstance7.XuiChunk = lvl5_4;
-                flameSphincterImageEntityInstance7.InitialActionDelay = (int) (60.0);
+                flameSphincterImageEntityInstance7.InitialActionDelay = 60;
                 this.XuiEntityList.Add(flameSphincterImageEntityInstance7);
             }
             {
@@ -976,7 +976,7 @@ namespace Slush.Screens
                 flameSphincterImageEntityInstance8.PositionXuiOffset = flameSphincterImageEntityInstance8.PositionXui;
                 flameSphincterImageEntityInstance8.Pivot = new Microsoft.Xna.Framework.Vector3(33.6824f, 35.028f, 0f);
                 flameSphincterImageEntityInstance8.XuiChunk = lvl5_4;
-                flameSphincterImageEntityInstance8.InitialActionDelay = (int) (60.0);
+                flameSphincterImageEntityInstance8.InitialActionDelay = 60;
                 this.XuiEntityList.Add(flameSphincterImageEntityInstance8);
             }
             {
