@@ -438,8 +438,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(SpawnerInstance);
                 // XuiX and PositionXuiOffset are copied from PositionXui after X, Y and Pivot are
                 // set, so they take the final placement.
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 // LayerToSpawnOn must be set here, since mLayer is the layer this screen's objects
                 // are drawn on.
@@ -463,8 +462,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 2.5f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(SpawnerInstance);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -487,8 +485,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 // The number passed is the enemies-killed count used by this trigger, here 2.
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 2);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -510,8 +507,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 1.5f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 1);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -533,8 +529,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 1.5f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(SpawnerInstance);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -556,8 +551,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 1f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(SpawnerInstance);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -579,8 +573,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 1.5f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(SpawnerInstance);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -602,8 +595,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 2f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(SpawnerInstance);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -627,8 +619,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 6);
                 // Gives this spawner a special drop, here a chill shield.
                 SpawnerInstance.SpecialDropType = "chill_shield";
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -650,8 +641,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 3f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 7);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -673,8 +663,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 3.5f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 8);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvlonehardFactory.Self);
@@ -697,8 +686,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 3f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 9);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -827,8 +815,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 0.5f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 12);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -850,8 +837,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 1f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 12);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -875,8 +861,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 12);
                 SpawnerInstance.SpecialDropType = "silver_bullet";
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -899,8 +884,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 13);
                 SpawnerInstance.SpecialDropType = "health";
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvlonehardFactory.Self);
@@ -922,8 +906,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 0.5f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 14);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -946,8 +929,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 0.5f;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 15);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -969,8 +951,7 @@ namespace Slush.Screens
                 // No Delay is set here, so the spawner keeps the Spawner default.
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 18);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -991,8 +972,7 @@ namespace Slush.Screens
                 SpawnerInstance.SpawnQuantity = 1;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(SpawnerInstance, 18);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.lvloneeasyFactory.Self);
@@ -1075,8 +1055,7 @@ namespace Slush.Screens
                 SpawnerInstance.Delay = 1.5f;
                 // Only the on-screen trigger is set here, with no kill or camera-halt condition.
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(SpawnerInstance);
-                float positionxui = SpawnerInstance.PositionXui.X;
-                SpawnerInstance.XuiX = positionxui;
+                SpawnerInstance.XuiX = SpawnerInstance.PositionXui.X;
                 SpawnerInstance.PositionXuiOffset = SpawnerInstance.PositionXui;
                 SpawnerInstance.LayerToSpawnOn = mLayer;
                 SpawnerInstance.SetEnemyFactory(Slush.Factories.Level1BossFactory.Self);

@@ -335,8 +335,7 @@ namespace Slush.Screens
                 slushSpawner.SpawnQuantity = 1;
                 slushSpawner.Delay = 1f;
                 slushSpawner.SetSpawnerTypeByOnScreen();
-                float spawnerXuiXTemp = slushSpawner.PositionXui.X;
-                slushSpawner.XuiX = spawnerXuiXTemp;
+                slushSpawner.XuiX = slushSpawner.PositionXui.X;
                 slushSpawner.PositionXuiOffset = slushSpawner.PositionXui;
                 slushSpawner.LayerToSpawnOn = mLayer;
                 slushSpawner.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -357,8 +356,7 @@ namespace Slush.Screens
                 slushSpawner1.SpawnQuantity = 1;
                 slushSpawner1.Delay = 1.2f;
                 slushSpawner1.SetSpawnerTypeByOnScreen();
-                float spawnerXuiXTemp1 = slushSpawner1.PositionXui.X;
-                slushSpawner1.XuiX = spawnerXuiXTemp1;
+                slushSpawner1.XuiX = slushSpawner1.PositionXui.X;
                 slushSpawner1.PositionXuiOffset = slushSpawner1.PositionXui;
                 slushSpawner1.LayerToSpawnOn = mLayer;
                 slushSpawner1.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -380,8 +378,7 @@ namespace Slush.Screens
                 slushSpawner2.SpawnQuantity = 1;
                 slushSpawner2.Delay = 1f;
                 slushSpawner2.SetSpawnerTypeByOnScreen();
-                float spawnerXuiXTemp2 = slushSpawner2.PositionXui.X;
-                slushSpawner2.XuiX = spawnerXuiXTemp2;
+                slushSpawner2.XuiX = slushSpawner2.PositionXui.X;
                 slushSpawner2.PositionXuiOffset = slushSpawner2.PositionXui;
                 slushSpawner2.LayerToSpawnOn = mLayer;
                 slushSpawner2.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -402,8 +399,7 @@ namespace Slush.Screens
                 slushSpawner3.SpawnQuantity = 1;
                 slushSpawner3.SetSpawnerTypeByOnScreen();
                 slushSpawner3.SetSpawnerTypeByEnemiesKilled(1);
-                float spawnerXuiXTemp3 = slushSpawner3.PositionXui.X;
-                slushSpawner3.XuiX = spawnerXuiXTemp3;
+                slushSpawner3.XuiX = slushSpawner3.PositionXui.X;
                 slushSpawner3.PositionXuiOffset = slushSpawner3.PositionXui;
                 slushSpawner3.LayerToSpawnOn = mLayer;
                 slushSpawner3.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -425,8 +421,7 @@ namespace Slush.Screens
                 slushSpawner4.SpawnQuantity = 1;
                 slushSpawner4.SetSpawnerTypeByOnScreen();
                 slushSpawner4.SetSpawnerTypeByEnemiesKilled(2);
-                float spawnerXuiXTemp4 = slushSpawner4.PositionXui.X;
-                slushSpawner4.XuiX = spawnerXuiXTemp4;
+                slushSpawner4.XuiX = slushSpawner4.PositionXui.X;
                 slushSpawner4.PositionXuiOffset = slushSpawner4.PositionXui;
                 slushSpawner4.LayerToSpawnOn = mLayer;
                 slushSpawner4.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -499,8 +494,7 @@ namespace Slush.Screens
                 slushSpawner5.Delay = 3f;
                 slushSpawner5.SetSpawnerTypeByOnScreen();
                 slushSpawner5.SetSpawnerTypeByEnemiesKilled(5);
-                float spawnerXuiXTemp5 = slushSpawner5.PositionXui.X;
-                slushSpawner5.XuiX = spawnerXuiXTemp5;
+                slushSpawner5.XuiX = slushSpawner5.PositionXui.X;
                 slushSpawner5.PositionXuiOffset = slushSpawner5.PositionXui;
                 slushSpawner5.LayerToSpawnOn = mLayer;
                 slushSpawner5.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -522,8 +516,7 @@ namespace Slush.Screens
                 slushSpawner6.Delay = 0f;
                 slushSpawner6.SetSpawnerTypeByOnScreen();
                 slushSpawner6.SetSpawnerTypeByEnemiesKilled(5);
-                float spawnerXuiXTemp6 = slushSpawner6.PositionXui.X;
-                slushSpawner6.XuiX = spawnerXuiXTemp6;
+                slushSpawner6.XuiX = slushSpawner6.PositionXui.X;
                 slushSpawner6.PositionXuiOffset = slushSpawner6.PositionXui;
                 slushSpawner6.LayerToSpawnOn = mLayer;
                 slushSpawner6.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -547,8 +540,7 @@ namespace Slush.Screens
                 slushSpawner7.SetSpawnerTypeByOnScreen();
                 slushSpawner7.SetSpawnerTypeByEnemiesKilled(5);
                 slushSpawner7.SpecialDropType = "silver_bullet";
-                float spawnerXuiXTemp7 = slushSpawner7.PositionXui.X;
-                slushSpawner7.XuiX = spawnerXuiXTemp7;
+                slushSpawner7.XuiX = slushSpawner7.PositionXui.X;
                 slushSpawner7.PositionXuiOffset = slushSpawner7.PositionXui;
                 slushSpawner7.LayerToSpawnOn = mLayer;
                 slushSpawner7.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -570,8 +562,7 @@ namespace Slush.Screens
                 slushSpawner8.Delay = 0f;
                 slushSpawner8.SetSpawnerTypeByOnScreen();
                 slushSpawner8.SetSpawnerTypeByEnemiesKilled(6);
-                float spawnerXuiXTemp8 = slushSpawner8.PositionXui.X;
-                slushSpawner8.XuiX = spawnerXuiXTemp8;
+                slushSpawner8.XuiX = slushSpawner8.PositionXui.X;
                 slushSpawner8.PositionXuiOffset = slushSpawner8.PositionXui;
                 slushSpawner8.LayerToSpawnOn = mLayer;
                 slushSpawner8.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -592,8 +583,7 @@ namespace Slush.Screens
                 slushSpawner9.SpawnQuantity = 1;
                 slushSpawner9.SetSpawnerTypeByOnScreen();
                 slushSpawner9.SetSpawnerTypeByEnemiesKilled(7);
-                float spawnerXuiXTemp9 = slushSpawner9.PositionXui.X;
-                slushSpawner9.XuiX = spawnerXuiXTemp9;
+                slushSpawner9.XuiX = slushSpawner9.PositionXui.X;
                 slushSpawner9.PositionXuiOffset = slushSpawner9.PositionXui;
                 slushSpawner9.LayerToSpawnOn = mLayer;
                 slushSpawner9.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -614,8 +604,7 @@ namespace Slush.Screens
                 slushSpawner10.SpawnQuantity = 1;
                 slushSpawner10.SetSpawnerTypeByOnScreen();
                 slushSpawner10.SetSpawnerTypeByEnemiesKilled(8);
-                float spawnerXuiXTemp10 = slushSpawner10.PositionXui.X;
-                slushSpawner10.XuiX = spawnerXuiXTemp10;
+                slushSpawner10.XuiX = slushSpawner10.PositionXui.X;
                 slushSpawner10.PositionXuiOffset = slushSpawner10.PositionXui;
                 slushSpawner10.LayerToSpawnOn = mLayer;
                 slushSpawner10.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -638,8 +627,7 @@ namespace Slush.Screens
                 slushSpawner11.SetSpawnerTypeByOnScreen();
                 slushSpawner11.SetSpawnerTypeByCameraHalt();
                 slushSpawner11.SetSpawnerTypeByEnemiesKilled(10);
-                float spawnerXuiXTemp11 = slushSpawner11.PositionXui.X;
-                slushSpawner11.XuiX = spawnerXuiXTemp11;
+                slushSpawner11.XuiX = slushSpawner11.PositionXui.X;
                 slushSpawner11.PositionXuiOffset = slushSpawner11.PositionXui;
                 slushSpawner11.LayerToSpawnOn = mLayer;
                 slushSpawner11.SetEnemyFactory(Slush.Factories.lvltwohardFactory.Self);
@@ -662,8 +650,7 @@ namespace Slush.Screens
                 slushSpawner12.SetSpawnerTypeByOnScreen();
                 slushSpawner12.SetSpawnerTypeByEnemiesKilled(8);
                 slushSpawner12.SetSpawnerTypeByCameraHalt();
-                float spawnerXuiXTemp12 = slushSpawner12.PositionXui.X;
-                slushSpawner12.XuiX = spawnerXuiXTemp12;
+                slushSpawner12.XuiX = slushSpawner12.PositionXui.X;
                 slushSpawner12.PositionXuiOffset = slushSpawner12.PositionXui;
                 slushSpawner12.LayerToSpawnOn = mLayer;
                 slushSpawner12.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -720,8 +707,7 @@ namespace Slush.Screens
                 slushSpawner13.SetSpawnerTypeByOnScreen();
                 slushSpawner13.SetSpawnerTypeByEnemiesKilled(13);
                 slushSpawner13.SetSpawnerTypeByCameraHalt();
-                float spawnerXuiXTemp13 = slushSpawner13.PositionXui.X;
-                slushSpawner13.XuiX = spawnerXuiXTemp13;
+                slushSpawner13.XuiX = slushSpawner13.PositionXui.X;
                 slushSpawner13.PositionXuiOffset = slushSpawner13.PositionXui;
                 slushSpawner13.LayerToSpawnOn = mLayer;
                 slushSpawner13.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -745,8 +731,7 @@ namespace Slush.Screens
                 slushSpawner14.SetSpawnerTypeByEnemiesKilled(13);
                 slushSpawner14.SetSpawnerTypeByCameraHalt();
                 slushSpawner14.SpecialDropType = "chill_shield";
-                float spawnerXuiXTemp14 = slushSpawner14.PositionXui.X;
-                slushSpawner14.XuiX = spawnerXuiXTemp14;
+                slushSpawner14.XuiX = slushSpawner14.PositionXui.X;
                 slushSpawner14.PositionXuiOffset = slushSpawner14.PositionXui;
                 slushSpawner14.LayerToSpawnOn = mLayer;
                 slushSpawner14.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -769,8 +754,7 @@ namespace Slush.Screens
                 slushSpawner15.SetSpawnerTypeByOnScreen();
                 slushSpawner15.SetSpawnerTypeByEnemiesKilled(13);
                 slushSpawner15.SetSpawnerTypeByCameraHalt();
-                float spawnerXuiXTemp15 = slushSpawner15.PositionXui.X;
-                slushSpawner15.XuiX = spawnerXuiXTemp15;
+                slushSpawner15.XuiX = slushSpawner15.PositionXui.X;
                 slushSpawner15.PositionXuiOffset = slushSpawner15.PositionXui;
                 slushSpawner15.LayerToSpawnOn = mLayer;
                 slushSpawner15.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -793,8 +777,7 @@ namespace Slush.Screens
                 slushSpawner16.SetSpawnerTypeByOnScreen();
                 slushSpawner16.SetSpawnerTypeByEnemiesKilled(14);
                 slushSpawner16.SetSpawnerTypeByCameraHalt();
-                float spawnerXuiXTemp16 = slushSpawner16.PositionXui.X;
-                slushSpawner16.XuiX = spawnerXuiXTemp16;
+                slushSpawner16.XuiX = slushSpawner16.PositionXui.X;
                 slushSpawner16.PositionXuiOffset = slushSpawner16.PositionXui;
                 slushSpawner16.LayerToSpawnOn = mLayer;
                 slushSpawner16.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -817,8 +800,7 @@ namespace Slush.Screens
                 slushSpawner17.SetSpawnerTypeByOnScreen();
                 slushSpawner17.SetSpawnerTypeByEnemiesKilled(15);
                 slushSpawner17.SetSpawnerTypeByCameraHalt();
-                float spawnerXuiXTemp17 = slushSpawner17.PositionXui.X;
-                slushSpawner17.XuiX = spawnerXuiXTemp17;
+                slushSpawner17.XuiX = slushSpawner17.PositionXui.X;
                 slushSpawner17.PositionXuiOffset = slushSpawner17.PositionXui;
                 slushSpawner17.LayerToSpawnOn = mLayer;
                 slushSpawner17.SetEnemyFactory(Slush.Factories.lvltwoeasyFactory.Self);
@@ -840,8 +822,7 @@ namespace Slush.Screens
                 slushSpawner18.SetSpawnerTypeByOnScreen();
                 slushSpawner18.IsInitialStateWaitForPlayer = true;
                 slushSpawner18.SetSpawnerTypeByEnemiesKilled(18);
-                float spawnerXuiXTemp18 = slushSpawner18.PositionXui.X;
-                slushSpawner18.XuiX = spawnerXuiXTemp18;
+                slushSpawner18.XuiX = slushSpawner18.PositionXui.X;
                 slushSpawner18.PositionXuiOffset = slushSpawner18.PositionXui;
                 slushSpawner18.LayerToSpawnOn = mLayer;
                 slushSpawner18.SetEnemyFactory(Slush.Factories.lvltwohardFactory.Self);
@@ -864,8 +845,7 @@ namespace Slush.Screens
                 slushSpawner19.IsInitialStateWaitForPlayer = true;
                 slushSpawner19.SpecialDropType = "health";
                 slushSpawner19.SetSpawnerTypeByEnemiesKilled(18);
-                float spawnerXuiXTemp19 = slushSpawner19.PositionXui.X;
-                slushSpawner19.XuiX = spawnerXuiXTemp19;
+                slushSpawner19.XuiX = slushSpawner19.PositionXui.X;
                 slushSpawner19.PositionXuiOffset = slushSpawner19.PositionXui;
                 slushSpawner19.LayerToSpawnOn = mLayer;
                 slushSpawner19.SetEnemyFactory(Slush.Factories.lvltwohardFactory.Self);
@@ -1046,8 +1026,7 @@ namespace Slush.Screens
                 slushSpawner20.SpawnQuantity = 1;
                 slushSpawner20.Delay = 1.5f;
                 slushSpawner20.SetSpawnerTypeByOnScreen();
-                float spawnerXuiXTemp20 = slushSpawner20.PositionXui.X;
-                slushSpawner20.XuiX = spawnerXuiXTemp20;
+                slushSpawner20.XuiX = slushSpawner20.PositionXui.X;
                 slushSpawner20.PositionXuiOffset = slushSpawner20.PositionXui;
                 slushSpawner20.LayerToSpawnOn = mLayer;
                 slushSpawner20.SetEnemyFactory(Slush.Factories.Level2BossFactory.Self);

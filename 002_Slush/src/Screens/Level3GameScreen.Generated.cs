@@ -714,8 +714,7 @@ namespace Slush.Screens
 		{
 			// PositionXui must already come from the spawner's X and Y; its current value becomes
 			// the fixed offset and X origin used when the chunk moves.
-			float xuiX = spawner.PositionXui.X;
-			spawner.XuiX = xuiX;
+			spawner.XuiX = spawner.PositionXui.X;
 			spawner.PositionXuiOffset = spawner.PositionXui;
 			// Spawned enemies go on this screen's layer.
 			spawner.LayerToSpawnOn = mLayer;

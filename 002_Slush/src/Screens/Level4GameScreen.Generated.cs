@@ -177,8 +177,7 @@ namespace Slush.Screens
 
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
@@ -209,8 +208,7 @@ namespace Slush.Screens
 
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -241,8 +239,7 @@ namespace Slush.Screens
 
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -275,8 +272,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 1);
                 oysterSpawnerInstance.SpecialDropType = "health";
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -308,8 +304,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 3);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -342,8 +337,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 2);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -610,8 +604,7 @@ namespace Slush.Screens
                 oysterSpawnerInstance.IsInitialStateWaitForPlayer = true;
                 oysterSpawnerInstance.SpecialDropType = "silver_bullet";
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
@@ -644,8 +637,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
@@ -677,8 +669,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 oysterSpawnerInstance.IsInitialStateWaitForPlayer = true;
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -710,8 +701,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -743,8 +733,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -777,8 +766,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -810,8 +798,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -843,8 +830,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -877,8 +863,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
                 oysterSpawnerInstance.SpecialDropType = "health";
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -910,8 +895,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -943,8 +927,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -976,8 +959,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -1008,8 +990,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -1042,8 +1023,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
                 oysterSpawnerInstance.SpecialDropType = "chill_shield";
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -1075,8 +1055,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
@@ -1108,8 +1087,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 18);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -1140,8 +1118,7 @@ namespace Slush.Screens
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 19);
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -1173,8 +1150,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 20);
                 oysterSpawnerInstance.SpecialDropType = "health";
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -1206,8 +1182,7 @@ namespace Slush.Screens
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 20);
                 oysterSpawnerInstance.SpecialDropType = "health";
-                float xuiXSet = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.XuiX = xuiXSet;
+                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
                 oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
                 oysterSpawnerInstance.LayerToSpawnOn = mLayer;
                 oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
@@ -1237,8 +1212,7 @@ namespace Slush.Screens
 
 
                 Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(bossSpawnerInstance);
-                float xuiXSet = bossSpawnerInstance.PositionXui.X;
-                bossSpawnerInstance.XuiX = xuiXSet;
+                bossSpawnerInstance.XuiX = bossSpawnerInstance.PositionXui.X;
                 bossSpawnerInstance.PositionXuiOffset = bossSpawnerInstance.PositionXui;
                 bossSpawnerInstance.LayerToSpawnOn = mLayer;
                 bossSpawnerInstance.SetEnemyFactory(Slush.Factories.Level4BossFactory.Self);

@@ -37,8 +37,7 @@ namespace Slush.Screens
                 spawnerInstance.Delay = 0.5f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
-                float spawnerInstanceXuiXRuntimeXuiX = spawnerInstance.PositionXui.X;
-                spawnerInstance.XuiX = spawnerInstanceXuiXRuntimeXuiX;
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
                 spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
                 spawnerInstance.LayerToSpawnOn = mLayer;
                 spawnerInstance.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -61,8 +60,7 @@ namespace Slush.Screens
                 spawnerInstance1.Delay = 0.5f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance1);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance1);
-                float spawnerInstance1XuiXRuntimeXuiX = spawnerInstance1.PositionXui.X;
-                spawnerInstance1.XuiX = spawnerInstance1XuiXRuntimeXuiX;
+                spawnerInstance1.XuiX = spawnerInstance1.PositionXui.X;
                 spawnerInstance1.PositionXuiOffset = spawnerInstance1.PositionXui;
                 spawnerInstance1.LayerToSpawnOn = mLayer;
                 spawnerInstance1.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -85,8 +83,7 @@ namespace Slush.Screens
                 spawnerInstance2.Delay = 1f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance2);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance2);
-                float spawnerInstance2XuiXRuntimeXuiX = spawnerInstance2.PositionXui.X;
-                spawnerInstance2.XuiX = spawnerInstance2XuiXRuntimeXuiX;
+                spawnerInstance2.XuiX = spawnerInstance2.PositionXui.X;
                 spawnerInstance2.PositionXuiOffset = spawnerInstance2.PositionXui;
                 spawnerInstance2.LayerToSpawnOn = mLayer;
                 spawnerInstance2.SetEnemyFactory(lvlfivehardFactory.Self);
@@ -109,8 +106,7 @@ namespace Slush.Screens
                 spawnerInstance3.Delay = 1f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance3);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance3);
-                float spawnerInstance3XuiXRuntimeXuiX = spawnerInstance3.PositionXui.X;
-                spawnerInstance3.XuiX = spawnerInstance3XuiXRuntimeXuiX;
+                spawnerInstance3.XuiX = spawnerInstance3.PositionXui.X;
                 spawnerInstance3.PositionXuiOffset = spawnerInstance3.PositionXui;
                 spawnerInstance3.LayerToSpawnOn = mLayer;
                 spawnerInstance3.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -133,8 +129,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance4);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance4, 1);
                 spawnerInstance4.SpecialDropType = "health";
-                float spawnerInstance4XuiXRuntimeXuiX = spawnerInstance4.PositionXui.X;
-                spawnerInstance4.XuiX = spawnerInstance4XuiXRuntimeXuiX;
+                spawnerInstance4.XuiX = spawnerInstance4.PositionXui.X;
                 spawnerInstance4.PositionXuiOffset = spawnerInstance4.PositionXui;
                 spawnerInstance4.LayerToSpawnOn = mLayer;
                 spawnerInstance4.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -158,8 +153,7 @@ namespace Slush.Screens
                 spawnerInstance5.SecondsPerSpawn = 3f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance5);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance5, 2);
-                float spawnerInstance5XuiXRuntimeXuiX = spawnerInstance5.PositionXui.X;
-                spawnerInstance5.XuiX = spawnerInstance5XuiXRuntimeXuiX;
+                spawnerInstance5.XuiX = spawnerInstance5.PositionXui.X;
                 spawnerInstance5.PositionXuiOffset = spawnerInstance5.PositionXui;
                 spawnerInstance5.LayerToSpawnOn = mLayer;
                 spawnerInstance5.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -183,8 +177,7 @@ namespace Slush.Screens
                 spawnerInstance6.SecondsPerSpawn = 3f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance6);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance6, 3);
-                float spawnerInstance6XuiXRuntimeXuiX = spawnerInstance6.PositionXui.X;
-                spawnerInstance6.XuiX = spawnerInstance6XuiXRuntimeXuiX;
+                spawnerInstance6.XuiX = spawnerInstance6.PositionXui.X;
                 spawnerInstance6.PositionXuiOffset = spawnerInstance6.PositionXui;
                 spawnerInstance6.LayerToSpawnOn = mLayer;
                 spawnerInstance6.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -258,8 +251,7 @@ namespace Slush.Screens
                 spawnerInstance7.IsInitialStateWaitForPlayer = true;
                 spawnerInstance7.SpecialDropType = "silver_bullet";
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance7, 7);
-                float spawnerInstance7XuiXRuntimeXuiX = spawnerInstance7.PositionXui.X;
-                spawnerInstance7.XuiX = spawnerInstance7XuiXRuntimeXuiX;
+                spawnerInstance7.XuiX = spawnerInstance7.PositionXui.X;
                 spawnerInstance7.PositionXuiOffset = spawnerInstance7.PositionXui;
                 spawnerInstance7.LayerToSpawnOn = mLayer;
                 spawnerInstance7.SetEnemyFactory(lvlfivehardFactory.Self);
@@ -282,8 +274,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance8);
                 spawnerInstance8.IsInitialStateWaitForPlayer = true;
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance8, 7);
-                float spawnerInstance8XuiXRuntimeXuiX = spawnerInstance8.PositionXui.X;
-                spawnerInstance8.XuiX = spawnerInstance8XuiXRuntimeXuiX;
+                spawnerInstance8.XuiX = spawnerInstance8.PositionXui.X;
                 spawnerInstance8.PositionXuiOffset = spawnerInstance8.PositionXui;
                 spawnerInstance8.LayerToSpawnOn = mLayer;
                 spawnerInstance8.SetEnemyFactory(lvlfivehardFactory.Self);
@@ -308,8 +299,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance9);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance9, 7);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance9);
-                float spawnerInstance9XuiXRuntimeXuiX = spawnerInstance9.PositionXui.X;
-                spawnerInstance9.XuiX = spawnerInstance9XuiXRuntimeXuiX;
+                spawnerInstance9.XuiX = spawnerInstance9.PositionXui.X;
                 spawnerInstance9.PositionXuiOffset = spawnerInstance9.PositionXui;
                 spawnerInstance9.LayerToSpawnOn = mLayer;
                 spawnerInstance9.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -332,8 +322,7 @@ namespace Slush.Screens
                 spawnerInstance10.SecondsPerSpawn = 3f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance10);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance10, 8);
-                float spawnerInstance10XuiXRuntimeXuiX = spawnerInstance10.PositionXui.X;
-                spawnerInstance10.XuiX = spawnerInstance10XuiXRuntimeXuiX;
+                spawnerInstance10.XuiX = spawnerInstance10.PositionXui.X;
                 spawnerInstance10.PositionXuiOffset = spawnerInstance10.PositionXui;
                 spawnerInstance10.LayerToSpawnOn = mLayer;
                 spawnerInstance10.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -356,8 +345,7 @@ namespace Slush.Screens
                 spawnerInstance11.SecondsPerSpawn = 3f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance11);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance11, 9);
-                float spawnerInstance11XuiXRuntimeXuiX = spawnerInstance11.PositionXui.X;
-                spawnerInstance11.XuiX = spawnerInstance11XuiXRuntimeXuiX;
+                spawnerInstance11.XuiX = spawnerInstance11.PositionXui.X;
                 spawnerInstance11.PositionXuiOffset = spawnerInstance11.PositionXui;
                 spawnerInstance11.LayerToSpawnOn = mLayer;
                 spawnerInstance11.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -379,8 +367,7 @@ namespace Slush.Screens
                 spawnerInstance12.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance12);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance12, 10);
-                float spawnerInstance12XuiXRuntimeXuiX = spawnerInstance12.PositionXui.X;
-                spawnerInstance12.XuiX = spawnerInstance12XuiXRuntimeXuiX;
+                spawnerInstance12.XuiX = spawnerInstance12.PositionXui.X;
                 spawnerInstance12.PositionXuiOffset = spawnerInstance12.PositionXui;
                 spawnerInstance12.LayerToSpawnOn = mLayer;
                 spawnerInstance12.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -585,8 +572,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance13);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance13, 14);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance13);
-                float spawnerInstance13XuiXRuntimeXuiX = spawnerInstance13.PositionXui.X;
-                spawnerInstance13.XuiX = spawnerInstance13XuiXRuntimeXuiX;
+                spawnerInstance13.XuiX = spawnerInstance13.PositionXui.X;
                 spawnerInstance13.PositionXuiOffset = spawnerInstance13.PositionXui;
                 spawnerInstance13.LayerToSpawnOn = mLayer;
                 spawnerInstance13.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -610,8 +596,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance14, 14);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance14);
                 spawnerInstance14.SpecialDropType = "health";
-                float spawnerInstance14XuiXRuntimeXuiX = spawnerInstance14.PositionXui.X;
-                spawnerInstance14.XuiX = spawnerInstance14XuiXRuntimeXuiX;
+                spawnerInstance14.XuiX = spawnerInstance14.PositionXui.X;
                 spawnerInstance14.PositionXuiOffset = spawnerInstance14.PositionXui;
                 spawnerInstance14.LayerToSpawnOn = mLayer;
                 spawnerInstance14.SetEnemyFactory(lvlfivehardFactory.Self);
@@ -635,8 +620,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance15, 14);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance15);
                 spawnerInstance15.SpecialDropType = "chill_shield";
-                float spawnerInstance15XuiXRuntimeXuiX = spawnerInstance15.PositionXui.X;
-                spawnerInstance15.XuiX = spawnerInstance15XuiXRuntimeXuiX;
+                spawnerInstance15.XuiX = spawnerInstance15.PositionXui.X;
                 spawnerInstance15.PositionXuiOffset = spawnerInstance15.PositionXui;
                 spawnerInstance15.LayerToSpawnOn = mLayer;
                 spawnerInstance15.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -659,8 +643,7 @@ namespace Slush.Screens
                 spawnerInstance16.Delay = 6f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance16);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance16);
-                float spawnerInstance16XuiXRuntimeXuiX = spawnerInstance16.PositionXui.X;
-                spawnerInstance16.XuiX = spawnerInstance16XuiXRuntimeXuiX;
+                spawnerInstance16.XuiX = spawnerInstance16.PositionXui.X;
                 spawnerInstance16.PositionXuiOffset = spawnerInstance16.PositionXui;
                 spawnerInstance16.LayerToSpawnOn = mLayer;
                 spawnerInstance16.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -683,8 +666,7 @@ namespace Slush.Screens
                 spawnerInstance17.SecondsPerSpawn = 5f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance17);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance17, 16);
-                float spawnerInstance17XuiXRuntimeXuiX = spawnerInstance17.PositionXui.X;
-                spawnerInstance17.XuiX = spawnerInstance17XuiXRuntimeXuiX;
+                spawnerInstance17.XuiX = spawnerInstance17.PositionXui.X;
                 spawnerInstance17.PositionXuiOffset = spawnerInstance17.PositionXui;
                 spawnerInstance17.LayerToSpawnOn = mLayer;
                 spawnerInstance17.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -706,8 +688,7 @@ namespace Slush.Screens
                 spawnerInstance18.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance18);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance18, 17);
-                float spawnerInstance18XuiXRuntimeXuiX = spawnerInstance18.PositionXui.X;
-                spawnerInstance18.XuiX = spawnerInstance18XuiXRuntimeXuiX;
+                spawnerInstance18.XuiX = spawnerInstance18.PositionXui.X;
                 spawnerInstance18.PositionXuiOffset = spawnerInstance18.PositionXui;
                 spawnerInstance18.LayerToSpawnOn = mLayer;
                 spawnerInstance18.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -729,8 +710,7 @@ namespace Slush.Screens
                 spawnerInstance19.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance19);
                 spawnerInstance19.IsInitialStateWaitForPlayer = true;
-                float spawnerInstance19XuiXRuntimeXuiX = spawnerInstance19.PositionXui.X;
-                spawnerInstance19.XuiX = spawnerInstance19XuiXRuntimeXuiX;
+                spawnerInstance19.XuiX = spawnerInstance19.PositionXui.X;
                 spawnerInstance19.PositionXuiOffset = spawnerInstance19.PositionXui;
                 spawnerInstance19.LayerToSpawnOn = mLayer;
                 spawnerInstance19.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -753,8 +733,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance20);
                 spawnerInstance20.IsInitialStateWaitForPlayer = true;
                 spawnerInstance20.SpecialDropType = "health";
-                float spawnerInstance20XuiXRuntimeXuiX = spawnerInstance20.PositionXui.X;
-                spawnerInstance20.XuiX = spawnerInstance20XuiXRuntimeXuiX;
+                spawnerInstance20.XuiX = spawnerInstance20.PositionXui.X;
                 spawnerInstance20.PositionXuiOffset = spawnerInstance20.PositionXui;
                 spawnerInstance20.LayerToSpawnOn = mLayer;
                 spawnerInstance20.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -778,8 +757,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance21);
                 SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance21);
                 spawnerInstance21.SpecialDropType = "silver_bullet";
-                float spawnerInstance21XuiXRuntimeXuiX = spawnerInstance21.PositionXui.X;
-                spawnerInstance21.XuiX = spawnerInstance21XuiXRuntimeXuiX;
+                spawnerInstance21.XuiX = spawnerInstance21.PositionXui.X;
                 spawnerInstance21.PositionXuiOffset = spawnerInstance21.PositionXui;
                 spawnerInstance21.LayerToSpawnOn = mLayer;
                 spawnerInstance21.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -802,8 +780,7 @@ namespace Slush.Screens
                 spawnerInstance22.Delay = 5f;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance22);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance22, 21);
-                float spawnerInstance22XuiXRuntimeXuiX = spawnerInstance22.PositionXui.X;
-                spawnerInstance22.XuiX = spawnerInstance22XuiXRuntimeXuiX;
+                spawnerInstance22.XuiX = spawnerInstance22.PositionXui.X;
                 spawnerInstance22.PositionXuiOffset = spawnerInstance22.PositionXui;
                 spawnerInstance22.LayerToSpawnOn = mLayer;
                 spawnerInstance22.SetEnemyFactory(lvlfivehardFactory.Self);
@@ -825,8 +802,7 @@ namespace Slush.Screens
                 spawnerInstance23.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance23);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance23, 22);
-                float spawnerInstance23XuiXRuntimeXuiX = spawnerInstance23.PositionXui.X;
-                spawnerInstance23.XuiX = spawnerInstance23XuiXRuntimeXuiX;
+                spawnerInstance23.XuiX = spawnerInstance23.PositionXui.X;
                 spawnerInstance23.PositionXuiOffset = spawnerInstance23.PositionXui;
                 spawnerInstance23.LayerToSpawnOn = mLayer;
                 spawnerInstance23.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -848,8 +824,7 @@ namespace Slush.Screens
                 spawnerInstance24.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance24);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance24, 22);
-                float spawnerInstance24XuiXRuntimeXuiX = spawnerInstance24.PositionXui.X;
-                spawnerInstance24.XuiX = spawnerInstance24XuiXRuntimeXuiX;
+                spawnerInstance24.XuiX = spawnerInstance24.PositionXui.X;
                 spawnerInstance24.PositionXuiOffset = spawnerInstance24.PositionXui;
                 spawnerInstance24.LayerToSpawnOn = mLayer;
                 spawnerInstance24.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -872,8 +847,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance25);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance25, 23);
                 spawnerInstance25.SpecialDropType = "health";
-                float spawnerInstance25XuiXRuntimeXuiX = spawnerInstance25.PositionXui.X;
-                spawnerInstance25.XuiX = spawnerInstance25XuiXRuntimeXuiX;
+                spawnerInstance25.XuiX = spawnerInstance25.PositionXui.X;
                 spawnerInstance25.PositionXuiOffset = spawnerInstance25.PositionXui;
                 spawnerInstance25.LayerToSpawnOn = mLayer;
                 spawnerInstance25.SetEnemyFactory(lvlfivehardFactory.Self);
@@ -896,8 +870,7 @@ namespace Slush.Screens
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance26);
                 SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance26, 24);
                 spawnerInstance26.SpecialDropType = "health";
-                float spawnerInstance26XuiXRuntimeXuiX = spawnerInstance26.PositionXui.X;
-                spawnerInstance26.XuiX = spawnerInstance26XuiXRuntimeXuiX;
+                spawnerInstance26.XuiX = spawnerInstance26.PositionXui.X;
                 spawnerInstance26.PositionXuiOffset = spawnerInstance26.PositionXui;
                 spawnerInstance26.LayerToSpawnOn = mLayer;
                 spawnerInstance26.SetEnemyFactory(lvlfiveeasyFactory.Self);
@@ -994,8 +967,7 @@ namespace Slush.Screens
                 spawnerInstance27.Pivot.Z = 0f;
                 spawnerInstance27.SpawnQuantity = 1;
                 SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance27);
-                float spawnerInstance27XuiXRuntimeXuiX = spawnerInstance27.PositionXui.X;
-                spawnerInstance27.XuiX = spawnerInstance27XuiXRuntimeXuiX;
+                spawnerInstance27.XuiX = spawnerInstance27.PositionXui.X;
                 spawnerInstance27.PositionXuiOffset = spawnerInstance27.PositionXui;
                 spawnerInstance27.LayerToSpawnOn = mLayer;
                 spawnerInstance27.SetEnemyFactory(Level5BossFactory.Self);
@@ -1005,8 +977,7 @@ namespace Slush.Screens
                 Slush.Entities.Spawner spawnerInstance28;
                 spawnerInstance28 = new Slush.Entities.Spawner(ContentManagerName, false);
                 spawnerInstance28.XuiChunk = lvl5_6;
-                float spawnerInstance28XuiXRuntimeXuiX = spawnerInstance28.PositionXui.X;
-                spawnerInstance28.XuiX = spawnerInstance28XuiXRuntimeXuiX;
+                spawnerInstance28.XuiX = spawnerInstance28.PositionXui.X;
                 spawnerInstance28.PositionXuiOffset = spawnerInstance28.PositionXui;
                 spawnerInstance28.LayerToSpawnOn = mLayer;
                 spawnerInstance28.SetEnemyFactory(lvlfivesummonFactory.Self);
@@ -1016,8 +987,7 @@ namespace Slush.Screens
                 Slush.Entities.Spawner spawnerInstance29;
                 spawnerInstance29 = new Slush.Entities.Spawner(ContentManagerName, false);
                 spawnerInstance29.XuiChunk = lvl5_6;
-                float spawnerInstance29XuiXRuntimeXuiX = spawnerInstance29.PositionXui.X;
-                spawnerInstance29.XuiX = spawnerInstance29XuiXRuntimeXuiX;
+                spawnerInstance29.XuiX = spawnerInstance29.PositionXui.X;
                 spawnerInstance29.PositionXuiOffset = spawnerInstance29.PositionXui;
                 spawnerInstance29.LayerToSpawnOn = mLayer;
                 spawnerInstance29.SetEnemyFactory(lvlfivesummonFactory.Self);
@@ -1027,8 +997,7 @@ namespace Slush.Screens
                 Slush.Entities.Spawner spawnerInstance30;
                 spawnerInstance30 = new Slush.Entities.Spawner(ContentManagerName, false);
                 spawnerInstance30.XuiChunk = lvl5_6;
-                float spawnerInstance30XuiXRuntimeXuiX = spawnerInstance30.PositionXui.X;
-                spawnerInstance30.XuiX = spawnerInstance30XuiXRuntimeXuiX;
+                spawnerInstance30.XuiX = spawnerInstance30.PositionXui.X;
                 spawnerInstance30.PositionXuiOffset = spawnerInstance30.PositionXui;
                 spawnerInstance30.LayerToSpawnOn = mLayer;
                 spawnerInstance30.SetEnemyFactory(lvlfivesummonFactory.Self);
@@ -1038,8 +1007,7 @@ namespace Slush.Screens
                 Slush.Entities.Spawner spawnerInstance31;
                 spawnerInstance31 = new Slush.Entities.Spawner(ContentManagerName, false);
                 spawnerInstance31.XuiChunk = lvl5_6;
-                float spawnerInstance31XuiXRuntimeXuiX = spawnerInstance31.PositionXui.X;
-                spawnerInstance31.XuiX = spawnerInstance31XuiXRuntimeXuiX;
+                spawnerInstance31.XuiX = spawnerInstance31.PositionXui.X;
                 spawnerInstance31.PositionXuiOffset = spawnerInstance31.PositionXui;
                 spawnerInstance31.LayerToSpawnOn = mLayer;
                 spawnerInstance31.SetEnemyFactory(lvlfivesummonFactory.Self);
