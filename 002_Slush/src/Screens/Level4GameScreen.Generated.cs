@@ -157,192 +157,192 @@ namespace Slush.Screens
 
         private void CreateEntitiesFromXui()
         {
-            #region OysterSpawner lvlFourHard1
+            #region Spawner lvlFourHard1
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_1;
-                oysterSpawnerInstance.Name = @"lvlFourHard1";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1093.37f;
-                oysterSpawnerInstance.Y = 517.571f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.3094f;
-                oysterSpawnerInstance.Pivot.Y = 26.3113f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 0.5f;
+                spawnerInstance.XuiChunk = lvl4_1;
+                spawnerInstance.Name = @"lvlFourHard1";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1093.37f;
+                spawnerInstance.Y = 517.571f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.3094f;
+                spawnerInstance.Pivot.Y = 26.3113f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 0.5f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy1
+            #region Spawner lvlFourEasy1
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_1;
-                oysterSpawnerInstance.Name = @"lvlFourEasy1";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 47.8244f;
-                oysterSpawnerInstance.Y = 391.62f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 32.7396f;
-                oysterSpawnerInstance.Pivot.Y = 29.1829f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 3.5f;
+                spawnerInstance.XuiChunk = lvl4_1;
+                spawnerInstance.Name = @"lvlFourEasy1";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 47.8244f;
+                spawnerInstance.Y = 391.62f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 32.7396f;
+                spawnerInstance.Pivot.Y = 29.1829f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 3.5f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy2
+            #region Spawner lvlFourEasy2
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_1;
-                oysterSpawnerInstance.Name = @"lvlFourEasy2";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 61.4826f;
-                oysterSpawnerInstance.Y = 541.918f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.8704f;
-                oysterSpawnerInstance.Pivot.Y = 28.8766f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 4f;
+                spawnerInstance.XuiChunk = lvl4_1;
+                spawnerInstance.Name = @"lvlFourEasy2";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 61.4826f;
+                spawnerInstance.Y = 541.918f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.8704f;
+                spawnerInstance.Pivot.Y = 28.8766f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 4f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy3
+            #region Spawner lvlFourEasy3
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_1;
-                oysterSpawnerInstance.Name = @"lvlFourEasy3";
-                oysterSpawnerInstance.Width = 51f;
-                oysterSpawnerInstance.Height = 50.833f;
-                oysterSpawnerInstance.X = 1051.11f;
-                oysterSpawnerInstance.Y = 413.454f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 28.1971f;
-                oysterSpawnerInstance.Pivot.Y = 25.309f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 1f;
+                spawnerInstance.XuiChunk = lvl4_1;
+                spawnerInstance.Name = @"lvlFourEasy3";
+                spawnerInstance.Width = 51f;
+                spawnerInstance.Height = 50.833f;
+                spawnerInstance.X = 1051.11f;
+                spawnerInstance.Y = 413.454f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 28.1971f;
+                spawnerInstance.Pivot.Y = 25.309f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 1f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 1);
-                oysterSpawnerInstance.SpecialDropType = "health";
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 1);
+                spawnerInstance.SpecialDropType = "health";
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy4
+            #region Spawner lvlFourEasy4
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_1;
-                oysterSpawnerInstance.Name = @"lvlFourEasy4";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1121.75f;
-                oysterSpawnerInstance.Y = 644.14f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 32.285f;
-                oysterSpawnerInstance.Pivot.Y = 28.3029f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 1f;
+                spawnerInstance.XuiChunk = lvl4_1;
+                spawnerInstance.Name = @"lvlFourEasy4";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1121.75f;
+                spawnerInstance.Y = 644.14f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 32.285f;
+                spawnerInstance.Pivot.Y = 28.3029f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 1f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 3);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 3);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy5
+            #region Spawner lvlFourEasy5
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_1;
-                oysterSpawnerInstance.Name = @"lvlFourEasy5";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 505.568f;
-                oysterSpawnerInstance.Y = 646.94f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 33.3096f;
-                oysterSpawnerInstance.Pivot.Y = 28.8762f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 4f;
+                spawnerInstance.XuiChunk = lvl4_1;
+                spawnerInstance.Name = @"lvlFourEasy5";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 505.568f;
+                spawnerInstance.Y = 646.94f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 33.3096f;
+                spawnerInstance.Pivot.Y = 28.8762f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 4f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 2);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 2);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
@@ -582,612 +582,612 @@ namespace Slush.Screens
             }
             #endregion
 
-            #region OysterSpawner lvlFourHard1
+            #region Spawner lvlFourHard1
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourHard1";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1271.24f;
-                oysterSpawnerInstance.Y = 407.928f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 27.1435f;
-                oysterSpawnerInstance.Pivot.Y = 27.4554f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourHard1";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1271.24f;
+                spawnerInstance.Y = 407.928f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 27.1435f;
+                spawnerInstance.Pivot.Y = 27.4554f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                oysterSpawnerInstance.IsInitialStateWaitForPlayer = true;
-                oysterSpawnerInstance.SpecialDropType = "silver_bullet";
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                spawnerInstance.IsInitialStateWaitForPlayer = true;
+                spawnerInstance.SpecialDropType = "silver_bullet";
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 6);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourHard2
+            #region Spawner lvlFourHard2
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourHard2";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1005.14f;
-                oysterSpawnerInstance.Y = 420.811f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = -430.699f;
-                oysterSpawnerInstance.Pivot.Y = 22.4788f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 2.5f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourHard2";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1005.14f;
+                spawnerInstance.Y = 420.811f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = -430.699f;
+                spawnerInstance.Pivot.Y = 22.4788f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 2.5f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 6);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy1
+            #region Spawner lvlFourEasy1
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy1";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1326.32f;
-                oysterSpawnerInstance.Y = 423.142f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 30.794f;
-                oysterSpawnerInstance.Pivot.Y = 28.1374f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy1";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1326.32f;
+                spawnerInstance.Y = 423.142f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 30.794f;
+                spawnerInstance.Pivot.Y = 28.1374f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                oysterSpawnerInstance.IsInitialStateWaitForPlayer = true;
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 6);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                spawnerInstance.IsInitialStateWaitForPlayer = true;
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 6);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy2
+            #region Spawner lvlFourEasy2
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy2";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 571.35f;
-                oysterSpawnerInstance.Y = 486.592f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.9767f;
-                oysterSpawnerInstance.Pivot.Y = 28.559f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 2f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy2";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 571.35f;
+                spawnerInstance.Y = 486.592f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.9767f;
+                spawnerInstance.Pivot.Y = 28.559f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 2f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 8);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy3
+            #region Spawner lvlFourEasy3
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy3";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 588.59f;
-                oysterSpawnerInstance.Y = 366.727f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.4668f;
-                oysterSpawnerInstance.Pivot.Y = 27.4526f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 0f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy3";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 588.59f;
+                spawnerInstance.Y = 366.727f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.4668f;
+                spawnerInstance.Pivot.Y = 27.4526f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 0f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 8);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy4
+            #region Spawner lvlFourEasy4
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy4";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1529f;
-                oysterSpawnerInstance.Y = 400.327f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 30.2633f;
-                oysterSpawnerInstance.Pivot.Y = 29.8526f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 0f;
-                oysterSpawnerInstance.SecondsPerSpawn = 4f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy4";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1529f;
+                spawnerInstance.Y = 400.327f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 30.2633f;
+                spawnerInstance.Pivot.Y = 29.8526f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 0f;
+                spawnerInstance.SecondsPerSpawn = 4f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 8);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 8);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy5
+            #region Spawner lvlFourEasy5
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy5";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1764.11f;
-                oysterSpawnerInstance.Y = 657.595f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 30.2901f;
-                oysterSpawnerInstance.Pivot.Y = 25.9045f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 0.5f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy5";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1764.11f;
+                spawnerInstance.Y = 657.595f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 30.2901f;
+                spawnerInstance.Pivot.Y = 25.9045f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 0.5f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy6
+            #region Spawner lvlFourEasy6
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy6";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1726.13f;
-                oysterSpawnerInstance.Y = 544.11f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 24.5521f;
-                oysterSpawnerInstance.Pivot.Y = 30.2375f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 1f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy6";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1726.13f;
+                spawnerInstance.Y = 544.11f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 24.5521f;
+                spawnerInstance.Pivot.Y = 30.2375f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 1f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy7
+            #region Spawner lvlFourEasy7
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy7";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 1680.77f;
-                oysterSpawnerInstance.Y = 431.75f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 32.0181f;
-                oysterSpawnerInstance.Pivot.Y = 29.0699f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 1.5f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy7";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 1680.77f;
+                spawnerInstance.Y = 431.75f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 32.0181f;
+                spawnerInstance.Pivot.Y = 29.0699f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 1.5f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                oysterSpawnerInstance.SpecialDropType = "health";
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
+                spawnerInstance.SpecialDropType = "health";
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy8
+            #region Spawner lvlFourEasy8
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy8";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 2332.15f;
-                oysterSpawnerInstance.Y = 657.31f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 32.0181f;
-                oysterSpawnerInstance.Pivot.Y = 29.0699f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 1f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy8";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 2332.15f;
+                spawnerInstance.Y = 657.31f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 32.0181f;
+                spawnerInstance.Pivot.Y = 29.0699f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 1f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 14);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy9
+            #region Spawner lvlFourEasy9
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy9";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 2396.08f;
-                oysterSpawnerInstance.Y = 543.55f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 32.0181f;
-                oysterSpawnerInstance.Pivot.Y = 29.0699f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 1.5f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy9";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 2396.08f;
+                spawnerInstance.Y = 543.55f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 32.0181f;
+                spawnerInstance.Pivot.Y = 29.0699f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 1.5f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 14);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy10
+            #region Spawner lvlFourEasy10
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy10";
-                oysterSpawnerInstance.Width = 61f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 2428.92f;
-                oysterSpawnerInstance.Y = 427.198f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 32.0181f;
-                oysterSpawnerInstance.Pivot.Y = 29.0699f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 2f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy10";
+                spawnerInstance.Width = 61f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 2428.92f;
+                spawnerInstance.Y = 427.198f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 32.0181f;
+                spawnerInstance.Pivot.Y = 29.0699f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 2f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 14);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 14);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy11
+            #region Spawner lvlFourEasy11
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy11";
-                oysterSpawnerInstance.Width = 68.4648f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 3942.71f;
-                oysterSpawnerInstance.Y = 579.981f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 33.283f;
-                oysterSpawnerInstance.Pivot.Y = 30.3029f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy11";
+                spawnerInstance.Width = 68.4648f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 3942.71f;
+                spawnerInstance.Y = 579.981f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 33.283f;
+                spawnerInstance.Pivot.Y = 30.3029f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy12
+            #region Spawner lvlFourEasy12
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy12";
-                oysterSpawnerInstance.Width = 68.4648f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 3863.51f;
-                oysterSpawnerInstance.Y = 481.581f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 33.283f;
-                oysterSpawnerInstance.Pivot.Y = 30.3029f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 0.5f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy12";
+                spawnerInstance.Width = 68.4648f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 3863.51f;
+                spawnerInstance.Y = 481.581f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 33.283f;
+                spawnerInstance.Pivot.Y = 30.3029f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 0.5f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                oysterSpawnerInstance.SpecialDropType = "chill_shield";
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
+                spawnerInstance.SpecialDropType = "chill_shield";
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourHard3
+            #region Spawner lvlFourHard3
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourHard3";
-                oysterSpawnerInstance.Width = 68.4648f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 3983f;
-                oysterSpawnerInstance.Y = 499.301f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.665f;
-                oysterSpawnerInstance.Pivot.Y = 28.6599f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 3f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourHard3";
+                spawnerInstance.Width = 68.4648f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 3983f;
+                spawnerInstance.Y = 499.301f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.665f;
+                spawnerInstance.Pivot.Y = 28.6599f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 3f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(oysterSpawnerInstance);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByCameraHalt(spawnerInstance);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfourhardFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy13
+            #region Spawner lvlFourEasy13
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy13";
-                oysterSpawnerInstance.Width = 68.4648f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 3148.2f;
-                oysterSpawnerInstance.Y = 529.501f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.665f;
-                oysterSpawnerInstance.Pivot.Y = 28.6599f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
-                oysterSpawnerInstance.Delay = 1f;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy13";
+                spawnerInstance.Width = 68.4648f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 3148.2f;
+                spawnerInstance.Y = 529.501f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.665f;
+                spawnerInstance.Pivot.Y = 28.6599f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.Delay = 1f;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 18);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 18);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy14
+            #region Spawner lvlFourEasy14
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy14";
-                oysterSpawnerInstance.Width = 68.4648f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 3034.2f;
-                oysterSpawnerInstance.Y = 588.301f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.665f;
-                oysterSpawnerInstance.Pivot.Y = 28.6599f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy14";
+                spawnerInstance.Width = 68.4648f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 3034.2f;
+                spawnerInstance.Y = 588.301f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.665f;
+                spawnerInstance.Pivot.Y = 28.6599f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 19);
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 19);
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy15
+            #region Spawner lvlFourEasy15
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy15";
-                oysterSpawnerInstance.Width = 68.4648f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 3059.4f;
-                oysterSpawnerInstance.Y = 421.501f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.665f;
-                oysterSpawnerInstance.Pivot.Y = 28.6599f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy15";
+                spawnerInstance.Width = 68.4648f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 3059.4f;
+                spawnerInstance.Y = 421.501f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.665f;
+                spawnerInstance.Pivot.Y = 28.6599f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 20);
-                oysterSpawnerInstance.SpecialDropType = "health";
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 20);
+                spawnerInstance.SpecialDropType = "health";
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
             #endregion
 
-            #region OysterSpawner lvlFourEasy16
+            #region Spawner lvlFourEasy16
             {
-                var oysterSpawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
+                var spawnerInstance = new Slush.Entities.Spawner(this.ContentManagerName, false);
                 
                 
-                oysterSpawnerInstance.XuiChunk = lvl4_2;
-                oysterSpawnerInstance.Name = @"lvlFourEasy16";
-                oysterSpawnerInstance.Width = 68.4648f;
-                oysterSpawnerInstance.Height = 52.833f;
-                oysterSpawnerInstance.X = 4029.6f;
-                oysterSpawnerInstance.Y = 601.101f;
-                oysterSpawnerInstance.Z = 0f;
-                oysterSpawnerInstance.Pivot.X = 31.665f;
-                oysterSpawnerInstance.Pivot.Y = 28.6599f;
-                oysterSpawnerInstance.Pivot.Z = 0f;
-                oysterSpawnerInstance.SpawnQuantity = 1;
+                spawnerInstance.XuiChunk = lvl4_2;
+                spawnerInstance.Name = @"lvlFourEasy16";
+                spawnerInstance.Width = 68.4648f;
+                spawnerInstance.Height = 52.833f;
+                spawnerInstance.X = 4029.6f;
+                spawnerInstance.Y = 601.101f;
+                spawnerInstance.Z = 0f;
+                spawnerInstance.Pivot.X = 31.665f;
+                spawnerInstance.Pivot.Y = 28.6599f;
+                spawnerInstance.Pivot.Z = 0f;
+                spawnerInstance.SpawnQuantity = 1;
 
 
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(oysterSpawnerInstance);
-                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(oysterSpawnerInstance, 20);
-                oysterSpawnerInstance.SpecialDropType = "health";
-                oysterSpawnerInstance.XuiX = oysterSpawnerInstance.PositionXui.X;
-                oysterSpawnerInstance.PositionXuiOffset = oysterSpawnerInstance.PositionXui;
-                oysterSpawnerInstance.LayerToSpawnOn = mLayer;
-                oysterSpawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByOnScreen(spawnerInstance);
+                Slush.Entities.SpawnerExtensionMethods.SetSpawnerTypeByEnemiesKilled(spawnerInstance, 20);
+                spawnerInstance.SpecialDropType = "health";
+                spawnerInstance.XuiX = spawnerInstance.PositionXui.X;
+                spawnerInstance.PositionXuiOffset = spawnerInstance.PositionXui;
+                spawnerInstance.LayerToSpawnOn = mLayer;
+                spawnerInstance.SetEnemyFactory(Slush.Factories.lvlfoureasyFactory.Self);
 
-                SpawnerList.Add(oysterSpawnerInstance);
+                SpawnerList.Add(spawnerInstance);
                 
                 
             }
