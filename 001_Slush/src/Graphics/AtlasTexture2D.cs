@@ -47,9 +47,7 @@ namespace Slush.Graphics
 
             if(contentManager.IsAssetLoadedByName<AtlasTexture2D>(texture))
             {
-                var whyIsThisHereCrash = contentManager.Load<AtlasTexture2D>(texture);
-                
-                return whyIsThisHereCrash;
+                return contentManager.Load<AtlasTexture2D>(texture);
             }
             else
             {
