@@ -53,7 +53,7 @@ namespace Slush
         public const float GravityPixelsPerFrame = 1.5f; // this is the value the player and enemy will be falling per frame 
 
         public const int FramesPerSecond = 60;
-        private static float mFrameLength = 1f / 60f;
+        private static float mFrameLength = 1f / FramesPerSecond;
         public static float FrameLength 
         {
             get {return mFrameLength;}

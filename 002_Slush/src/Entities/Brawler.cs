@@ -661,7 +661,7 @@ namespace Slush.Entities
                 // 719.998.
                 bool movingInYDirection = YVelocityFrame == 0.0f;
                 bool accellerationInYDirection = YAccelerationFrame == 0.0f;
-                bool atGroundPlane = (float)Math.Round(CollisionBoxBottom, 3) == 720f;
+                bool atGroundPlane = (float)Math.Round(CollisionBoxBottom, 3) == GlobalData.Max2DHeight;
                 if (movingInYDirection && accellerationInYDirection)
                 {
                     return atGroundPlane;
@@ -1087,7 +1087,7 @@ namespace Slush.Entities
             shadowTargetPos.X = collision.Centroid.X - ShadowEntityInstance.Pivot.X;
             // The shadow stays on the ground plane whatever the jump height; only X and depth
             // follow the brawler.
-            shadowTargetPos.Y = 720f - ShadowEntityInstance.Pivot.Y * 1.5f;
+            shadowTargetPos.Y = GlobalData.Max2DHeight - ShadowEntityInstance.Pivot.Y * 1.5f;
             shadowTargetPos.Z = XuiZ;
             ShadowEntityInstance.SetPosition(shadowTargetPos);
         }

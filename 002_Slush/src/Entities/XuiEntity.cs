@@ -234,22 +234,22 @@ namespace Slush.Entities
 		{
 			// 720 is the ground line used throughout this class. Values above it are below the
 			// ground.
-			get { return (CollisionBoxBottom >= 720f);}
+			get { return (CollisionBoxBottom >= GlobalData.Max2DHeight);}
 		}
 
 		public bool IsCollisonBelowGroundPlane
 		{
-			get { return CollisionBoxBottom > 720f; }
+			get { return CollisionBoxBottom > GlobalData.Max2DHeight; }
 		}
 
 		public bool CollisionBoxBottomEqualsGroundPlane
 		{
-			get { return CollisionBoxBottom == 720f;}
+			get { return CollisionBoxBottom == GlobalData.Max2DHeight;}
 		}
 
 		public float DifferenceBetweenGroundPlaneAndBottomOfBox
 		{
-			get { return 720f - CollisionBoxBottom; }
+			get { return GlobalData.Max2DHeight - CollisionBoxBottom; }
 		}
 
 		//collision squares needed for scene interactions
@@ -451,11 +451,11 @@ namespace Slush.Entities
 			// Height 100 give a bottom of 500, which sits 220 above 720, so XuiZ is 220 and XuiY
 			// is 620.
 			var frbBottom = currentPosition.Y + Height;
-			var xuiBottom = 720f - frbBottom;
+			var xuiBottom = GlobalData.Max2DHeight - frbBottom;
             var xuiYPixelPosition = xuiBottom / YPerZ;
 
 			this.XuiX = this.Position.X;
-            this.XuiY = 720f - this.Height;
+            this.XuiY = GlobalData.Max2DHeight - this.Height;
 
 			this.XuiZ = xuiYPixelPosition;
 		}
@@ -467,7 +467,7 @@ namespace Slush.Entities
 			// The entity is dropped onto the 720 ground line and the lift becomes depth, so the
 			// projected screen Y stays the same. Height 100 and Y 500 give xuiBottom 620 and
 			// xParam 120, so XuiY is 620 and XuiZ is 120. Projecting gives 620 - 120 = 500.
-			var xuiBottom = 720f - Height;
+			var xuiBottom = GlobalData.Max2DHeight - Height;
             var xParam = xuiBottom - currentPosition.Y;
 
             this.XuiX = currentPosition.X;
@@ -480,11 +480,11 @@ namespace Slush.Entities
 			var xuiPosition = this.PositionXui;
 
 			var frbBottom = xuiPosition.Y + Height;
-			var xuiBottom = 720f - frbBottom;
+			var xuiBottom = GlobalData.Max2DHeight - frbBottom;
 			var xuiYPixelPosition = xuiBottom / YPerZ;
 
             this.XuiX = xuiPosition.X;
-			this.XuiY = 720f - this.Height;
+			this.XuiY = GlobalData.Max2DHeight - this.Height;
 
             // Same as the FlatRedBall version but reads PositionXui and adds Pivot.Y to the
             // resulting depth.
@@ -621,7 +621,7 @@ namespace Slush.Entities
             // bottom at 700 then moves the entity down by 20. The box itself catches up on its
             // next Activity.
             this.Collision.Activity();
-            var numberOfUnitsToMove = 720f - this.CollisionBoxBottom;
+            var numberOfUnitsToMove = GlobalData.Max2DHeight - this.CollisionBoxBottom;
             this.XuiY += numberOfUnitsToMove;
         }
 

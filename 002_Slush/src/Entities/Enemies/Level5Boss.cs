@@ -168,7 +168,7 @@ namespace Slush.Entities.Enemies
       {
         // Per-frame pull scaled by the player's speed. Example: AttractForce -1 and XSpeed 300
         // move XuiX by -5 each frame.
-        gameScreen.PlayerInstance.XuiX += (float)(AttractForce * (gameScreen.PlayerInstance.PlayerInfo.XSpeed / 60f));
+        gameScreen.PlayerInstance.XuiX += (float)(AttractForce * (gameScreen.PlayerInstance.PlayerInfo.XSpeed / FramesPerSecond));
       }
     }
 

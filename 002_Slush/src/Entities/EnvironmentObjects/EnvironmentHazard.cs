@@ -155,7 +155,7 @@ namespace Slush.Entities.EnvironmentObjects
                 }
                 else
                 {
-                    mShadow.SetPosition(new Vector3(collision.Centroid.X - mShadow.Pivot.X, 720f - mShadow.Pivot.Y * 1.5f, XuiZ));
+                    mShadow.SetPosition(new Vector3(collision.Centroid.X - mShadow.Pivot.X, GlobalData.Max2DHeight - mShadow.Pivot.Y * 1.5f, XuiZ));
                     mShadow.Activity();
                 }
             }

@@ -62,7 +62,7 @@ namespace Slush.Entities.EnvironmentObjects
             collision.Name = "collision";
             collision.XuiParent = this;
             collision.RelativeX = entry.X;
-            collision.RelativeZ = 720f - entry.Y - entry.Height;
+            collision.RelativeZ = GlobalData.Max2DHeight - entry.Y - entry.Height;
             collision.ScaleX = entry.Width / 2;
             collision.ScaleY = 360f;
             collision.ScaleZ = entry.Height / 2;

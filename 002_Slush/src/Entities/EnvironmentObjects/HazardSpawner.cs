@@ -44,7 +44,7 @@ namespace Slush.Entities.EnvironmentObjects
                 mTimeOfNextFall = screen.PauseAdjustedCurrentTime + TimeBetweenFalls;
                 // The spawner stands on the ground at the depth that shows it where the level puts it.
                 var hazard = (Hazard)Factory.CreateNew(LayerProvidedByContainer);
-                hazard.Launch(new Vector3(XuiX, 720f - Height, 720f - Height - XuiY) + Pivot, Vector3.Zero, null);
+                hazard.Launch(new Vector3(XuiX, GlobalData.Max2DHeight - Height, GlobalData.Max2DHeight - Height - XuiY) + Pivot, Vector3.Zero, null);
             }
         }
     }

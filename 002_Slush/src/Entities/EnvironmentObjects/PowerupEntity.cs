@@ -157,7 +157,7 @@ namespace Slush.Entities.EnvironmentObjects
             pos.X = collision.Centroid.X - ShadowEntityInstance.Pivot.X;
             // X follows the collision box, while Y stays fixed against the 720 ground line
             // whatever the item's height.
-            pos.Y = 720f - ShadowEntityInstance.Pivot.Y * 1.5f;
+            pos.Y = GlobalData.Max2DHeight - ShadowEntityInstance.Pivot.Y * 1.5f;
             pos.Z = XuiZ;
             ShadowEntityInstance.SetPosition(pos);
             ShadowEntityInstance.MainGroup.Activity();
@@ -241,7 +241,7 @@ namespace Slush.Entities.EnvironmentObjects
             // The collision box must be refreshed before the ground plane check, which throws if
             // the scene height leaves the box off the ground line.
             PositionXui = startingPoint - Pivot;
-            XuiY = 720f - Height;
+            XuiY = GlobalData.Max2DHeight - Height;
             Collision.Activity();
             if (!CollisionBoxBottomEqualsGroundPlane)
             {
