@@ -629,15 +629,15 @@ namespace Slush
 					
 					if (offsetsByRegionSize)
 					{
-						textOffX = (float)(Texture.LeftRemoval);
-						textOffY = (float)(Texture.TopRemoval);
+						textOffX = Texture.LeftRemoval;
+						textOffY = Texture.TopRemoval;
 					}
 					else
 					{
 						// When the sprite is centred, only the imbalance between opposite removals
 						// moves the centre. With left 6 and right 2, the offset is 2 pixels.
-						textOffX = (float)(Texture.LeftRemoval - Texture.RightRemoval) / 2.0f;
-						textOffY = (float)(Texture.TopRemoval - Texture.BottomRemoval) / 2.0f;
+						textOffX = (Texture.LeftRemoval - Texture.RightRemoval) / 2.0f;
+						textOffY = (Texture.TopRemoval - Texture.BottomRemoval) / 2.0f;
 					}
 					
 					textOffX *= padScaleX;

@@ -19,11 +19,11 @@ namespace Slush
 		internal static void SetupCamera (FlatRedBall.Camera cameraToSetUp, Microsoft.Xna.Framework.GraphicsDeviceManager graphicsDeviceManager, int width, int height) {
 		if(height > width)
 		{
-		  graphicsDeviceManager.SupportedOrientations = (Microsoft.Xna.Framework.DisplayOrientation)(Microsoft.Xna.Framework.DisplayOrientation.Portrait);
+		  graphicsDeviceManager.SupportedOrientations = Microsoft.Xna.Framework.DisplayOrientation.Portrait;
 		}
 		else
 		{
-		  graphicsDeviceManager.SupportedOrientations = (Microsoft.Xna.Framework.DisplayOrientation)(Microsoft.Xna.Framework.DisplayOrientation.LandscapeLeft | Microsoft.Xna.Framework.DisplayOrientation.LandscapeRight);
+		  graphicsDeviceManager.SupportedOrientations = Microsoft.Xna.Framework.DisplayOrientation.LandscapeLeft | Microsoft.Xna.Framework.DisplayOrientation.LandscapeRight;
 		}
 		cameraToSetUp.UsePixelCoordinates (false, 1280, 720);
 		}

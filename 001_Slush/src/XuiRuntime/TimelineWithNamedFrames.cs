@@ -212,8 +212,8 @@ namespace Slush.XuiRuntime
         /// </summary>
         private void InterpolateBetween(int time)
         {
-            Keyframe firstKeyframe = this.KeyframeAtOrBefore((int)time);
-            Keyframe secondKeyframe = this.KeyframeAtOrAfter((int)time);
+            Keyframe firstKeyframe = this.KeyframeAtOrBefore(time);
+            Keyframe secondKeyframe = this.KeyframeAtOrAfter(time);
             Keyframe combined;
             // Also covers both being null, in which case a null keyframe is passed to Apply.
             if (firstKeyframe == secondKeyframe)

@@ -223,7 +223,7 @@ namespace Slush.Entities
         /// </summary>
         public virtual void PerformGrab(GrabAbility Grab)
         {
-            FacePlayer((Brawler)AIScript.player, false);
+            FacePlayer(AIScript.player, false);
 			bool didGrab = Grab.TryGrabOnTarget(this, AIScript.player);
 			if (didGrab)
 			{

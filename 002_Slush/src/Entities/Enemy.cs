@@ -385,7 +385,7 @@ namespace Slush.Entities
 
             attack.DidAttackHit = false;
 
-            var player = (Player)screen.PlayerInstance;
+            var player = screen.PlayerInstance;
 
             FacePlayer(player);
 

@@ -76,7 +76,7 @@ namespace Slush.Factories
 			}
 			if (mBaseScreenListReference != null)
 			{
-				mBaseScreenListReference.Add((Slush.Entities.XuiEntity)entity);
+				mBaseScreenListReference.Add(entity);
 			}
 
 			if (EntitySpawned != null)

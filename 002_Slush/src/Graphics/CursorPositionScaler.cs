@@ -41,7 +41,7 @@ namespace Slush.Graphics
             int toReturn;
             if(ResolutionManager.ResolutionWidthMultiplier != 1)
             {
-                toReturn = MathFunctions.RoundToInt((float)(x + CursorXOffset) * ResolutionManager.ResolutionWidthMultiplier);
+                toReturn = MathFunctions.RoundToInt((x + CursorXOffset) * ResolutionManager.ResolutionWidthMultiplier);
             }
             else
             {
@@ -56,7 +56,7 @@ namespace Slush.Graphics
 
             if(ResolutionManager.ResolutionHeightMultiplier != 1)
             {
-                toReturn = MathFunctions.RoundToInt((float)(y + CursorYOffset) * ResolutionManager.ResolutionHeightMultiplier); 
+                toReturn = MathFunctions.RoundToInt((y + CursorYOffset) * ResolutionManager.ResolutionHeightMultiplier); 
             }
             else
             {

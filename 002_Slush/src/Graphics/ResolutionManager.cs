@@ -69,7 +69,7 @@ namespace Slush.Graphics
         {
             get
             {
-                return (float)FlatRedBall.Camera.Main.DestinationRectangle.Height / (float)mCurrentResolutionHeight;
+                return (float)FlatRedBall.Camera.Main.DestinationRectangle.Height / mCurrentResolutionHeight;
             }
 
         }
@@ -78,7 +78,7 @@ namespace Slush.Graphics
         {
             get
             {
-                return (float)FlatRedBall.Camera.Main.DestinationRectangle.Width / (float)mCurrentResolutionWidth;
+                return (float)FlatRedBall.Camera.Main.DestinationRectangle.Width / mCurrentResolutionWidth;
             }
         }
 
@@ -144,8 +144,8 @@ namespace Slush.Graphics
         {
             int width = Window.ClientBounds.Width;
             int height = Window.ClientBounds.Height;
-            float renderTargetAspect = (float)renderTargetWidth / (float)renderTargetHeight;
-            float toFillAspect = (float)width / (float)height;
+            float renderTargetAspect = (float)renderTargetWidth / renderTargetHeight;
+            float toFillAspect = (float)width / height;
 
             // Start assuming that the bars will be on the sides
             bool areBarsOnSides = true;
@@ -164,11 +164,11 @@ namespace Slush.Graphics
                 areBarsOnSides = false;
             }
 
-            float deltaWidth = (float)width - (float)Window.ClientBounds.Width;
+            float deltaWidth = (float)width - Window.ClientBounds.Width;
             // This is half the unused width; Ceiling on a negative value rounds it toward zero.
             CursorPositionScaler.CursorXOffset = (int)(System.Math.Ceiling((deltaWidth / 2f)));
 
-            float deltaHeight = ((float)height - (float)Window.ClientBounds.Height);
+            float deltaHeight = ((float)height - Window.ClientBounds.Height);
             CursorPositionScaler.CursorYOffset = (int)(System.Math.Ceiling((deltaHeight / 2f)));
 
             CurrentResolutionWidth = width;
@@ -236,7 +236,7 @@ namespace Slush.Graphics
         /// </summary>
         internal void AdjustCameraDestinationRectangle()
         {
-            float aspectRatioRequested = (float) renderTargetWidth / (float) renderTargetHeight;
+            float aspectRatioRequested = (float) renderTargetWidth / renderTargetHeight;
             float currentRatio = (float) FlatRedBallServices.GraphicsOptions.ResolutionWidth /
                                FlatRedBallServices.GraphicsOptions.ResolutionHeight;
 

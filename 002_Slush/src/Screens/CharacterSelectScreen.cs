@@ -114,7 +114,7 @@ namespace Slush.Screens
             // same one confirms the choice.
             if (this.selectedPlayerGroup != player1)
             {
-                this.selectedPlayerGroup = (XuiGroupRuntime)player1;
+                this.selectedPlayerGroup = player1;
                 this.UpdateSelected();
                 this.MobileMainCharacterSelect.Play("confirm", null, true, false);
                 CoreXui.GlobalContent.OnAnyButtonHighlightedSoundFx(this, null);
@@ -132,7 +132,7 @@ namespace Slush.Screens
         {
             if (this.selectedPlayerGroup != player2)
             {
-                this.selectedPlayerGroup = (XuiGroupRuntime)player2;
+                this.selectedPlayerGroup = player2;
                 this.UpdateSelected();
                 this.MobileMainCharacterSelect.Play("confirm", null, true, false);
                 CoreXui.GlobalContent.OnAnyButtonHighlightedSoundFx(this, null);
@@ -148,7 +148,7 @@ namespace Slush.Screens
         {
             if (this.selectedPlayerGroup != player3)
             {
-                this.selectedPlayerGroup = (XuiGroupRuntime)player3;
+                this.selectedPlayerGroup = player3;
                 this.UpdateSelected();
                 this.MobileMainCharacterSelect.Play("confirm", null, true, false);
                 CoreXui.GlobalContent.OnAnyButtonHighlightedSoundFx(this, null);
@@ -164,7 +164,7 @@ namespace Slush.Screens
         {
             if (this.selectedPlayerGroup != player4)
             {
-                this.selectedPlayerGroup = (XuiGroupRuntime)player4;
+                this.selectedPlayerGroup = player4;
                 this.UpdateSelected();
                 this.MobileMainCharacterSelect.Play("confirm", null, true, false);
                 CoreXui.GlobalContent.OnAnyButtonHighlightedSoundFx(this, null);

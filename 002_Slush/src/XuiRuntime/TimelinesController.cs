@@ -126,7 +126,7 @@ namespace Slush.XuiRuntime
                 int numerator = CurrentXuiFrame - firstTime;
                 // Example: from frame 10 to frame 30, with the current frame at 15, this gives 5 /
                 // 20 = 0.25. The ratio goes past 1 if the counter runs beyond the target's time.
-                float zeroToOne = (float)numerator / (float)denominator;
+                float zeroToOne = (float)numerator / denominator;
                 InterpolateBetween(firstTime, secondTime, zeroToOne);
             }
 
